@@ -1,0 +1,18 @@
+using WELMEVEX;
+using WELMEVEX.Galvitix.PocoContext;
+using WELMEVEX.Core.Poco;
+using System.Linq;
+
+namespace ZalberelWebService.Entities.Acomba
+{
+    public class RegionActions : BaseAction, IAction
+    {
+        public IPoco SelectByNumber(string number)
+        {
+            // Empty QueryParameters reads every region, then filters in memory; returns null when
+            // no code matches exactly.
+            var s = ZalberelSDKWrapper.Instance.ZalbeRel.Read<Region>(new QueryParameters<Region>()).FirstOrDefault(x=>x.Code == number);
+            return s;
+        }
+    }
+}

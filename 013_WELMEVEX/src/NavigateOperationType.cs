@@ -1,0 +1,13 @@
+namespace WELMEVEX
+{
+    public enum NavigateOperationType
+    {
+        /// <summary>
+        /// Record-navigation commands.
+        /// </summary>
+        First,
+        Previous,
+        Next,
+        Last
+    }
+}

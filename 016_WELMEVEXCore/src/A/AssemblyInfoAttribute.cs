@@ -1,0 +1,12 @@
+using System;
+
+namespace A
+{
+	[AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+	public class AssemblyInfoAttribute : Attribute
+	{
+		public AssemblyInfoAttribute(string str)
+		{
+		}
+	}
+}

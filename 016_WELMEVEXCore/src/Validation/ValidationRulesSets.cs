@@ -1,0 +1,7 @@
+namespace WELMEVEX.Core.Validation
+{
+    public class ValidationRulesSets
+    {
+        public const string Standard = "ValidationStandardRuleset";
+    }
+}

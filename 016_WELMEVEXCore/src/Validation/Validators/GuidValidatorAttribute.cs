@@ -1,0 +1,48 @@
+using System;
+using Microsoft.Practices.EnterpriseLibrary.Validation;
+using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
+
+namespace WELMEVEX.Core.Validation.Validators
+{
+    /// <summary>
+    /// Represents an attribute that when applied on a method, field, property will cause the enclosing type
+    /// to be validated by a <see cref="GuidValidator"/>.
+    /// </summary>
+    public class GuidValidatorAttribute : ValidatorAttribute
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="GuidValidatorAttribute"/> class.
+        /// </summary>
+        public GuidValidatorAttribute() : this(ValueConditionType.NullOrEmpty) { }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="GuidValidatorAttribute"/> class.
+        /// </summary>
+        /// <param name="valueCondition">Condition to execute to validate value.</param>
+        public GuidValidatorAttribute(ValueConditionType valueCondition)
+        {
+            // The default is NullOrEmpty when the parameterless constructor is used.
+            this.ValueCondition = valueCondition;
+        }
+
+        /// <summary>
+        /// Gets or sets a value indicating if value is required or not. Default is 'NullOrEmpty'.
+        /// </summary>
+        /// <value>Indicates the value conditions. </value>
+        /// <see cref="ValueConditionType"/>
+        public ValueConditionType ValueCondition { get; set; }
+
+        /// <summary>
+        /// Creates the <see cref="GuidValidator"/> described by the attribute object.
+        /// </summary>
+        /// <param name="targetType">The type of the target that's being validated.</param>
+        /// <returns>The created <see cref="GuidValidator"/>.</returns>
+        protected override Validator DoCreateValidator(Type targetType)
+        {
+            // Only the condition is passed on, so the default message template and no tag are
+            // used.
+            return new GuidValidator(ValueCondition);
+        }
+    }
+
+}

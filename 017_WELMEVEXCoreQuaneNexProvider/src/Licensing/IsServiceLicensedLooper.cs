@@ -1,0 +1,10 @@
+namespace WELMEVEX.Core.QuaneNex.Provider.Licensing
+{
+    /// <summary>
+    /// Has no members yet.
+    /// </summary>
+    class IsServiceLicensedLooper
+    {
+
+    }
+}

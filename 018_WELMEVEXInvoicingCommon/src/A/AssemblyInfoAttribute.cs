@@ -1,0 +1,8 @@
+using System;
+namespace A
+{
+    public class AssemblyInfoAttribute : Attribute
+    {
+        public AssemblyInfoAttribute(string str) { }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+
+namespace WELMEVEX.Invoicing.Common
+{
+    /// <summary>
+    /// Constants set for use in queries and as identifiers only 
+    /// </summary>
+
+    public static class Const
+    {
+        /// <summary>
+        /// Key of the InvoicingSetup extended column that stores the FormFormatSetup. Renaming it
+        /// hides values already saved under the old key.
+        /// </summary>
+        public const string FormFormatSetupExtendedColumn = "FormFormatSetup";
+        /// <summary>
+        /// Key of the extended column holding the cash-register flag. Read and written through
+        /// InvoicingSetupExtensions.
+        /// </summary>
+        public const string IsCashRegisterExtendedColumn = "IsCashRegister";
+
+        /// <summary>
+        /// Fixed payment-method identifiers. Stored records are matched against these exact values,
+        /// so they must not change.
+        /// </summary>
+        public static readonly Guid CASH_ID = new Guid("AF453EA0-F83E-4F41-9ED9-19208B19FB9C");
+        public static readonly Guid CHECK_ID = new Guid("4EFF70CD-E77D-46F1-BF75-37FAFD5B8C6F");
+
+        public const string CanadianCurrencyCode = "CAD";
+
+        public static readonly Guid DIRECT_PAYMENT_ID = new Guid("90FAAF5B-AFDB-4891-814F-715804F6707B");
+        public static readonly Guid DIRECT_DEPOSIT_ID = new Guid("E78CD3C6-2E3A-4EFF-A0BC-EA048F2BCCFD");
+        public static readonly Guid PRE_AUTHORIZED_DEBIT_ID = new Guid("4B143125-1E54-4342-8524-DBA01532D0BE");
+        public static readonly Guid VISA_ID = new Guid("1162AF45-8C7B-4DD4-8AB3-E38B4E5767DC");
+        public static readonly Guid MASTERCARD_ID = new Guid("3ECCD298-675C-466F-A09E-BC248447F227");
+        public static readonly Guid AMERICAN_EXPRESS_ID = new Guid("3BCDB2DE-024A-4408-BD00-61D112DF4B40");
+        /// <summary>
+        /// Upper bound on the number of products listed in the product analysis report.
+        /// </summary>
+        public static readonly int MaximumProductToDisplayInProductAnalysisReport = 20;
+        public const string CurrentCashRegisterId = "CurrentCashRegisterId";
+        public const string OrderHaveInvoicedLinesExtendedColumn= "ORDER_HAVE_INVOICED_LINES";
+    }
+}

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Concurrent;
+using System.Data;
+
+using WELMEVEX.Core.Poco;
+
+namespace WELMEVEX.Galvitix.PocoContext.DataReader
+{
+    /// <summary>
+    /// Exposes a batch of Exercise records as rows of 18 values, the widest reader here, ordered as
+    /// in GetName.
+    /// </summary>
+    public class ExerciseDataReader : BaseDataReader, IBAFDataReader, IDataReader, IDataRecord, IDisposable
+    {
+        public int FieldCount
+        {
+            get
+            {
+                // Must match the 18 row values and the 18 named cases; adding a column means
+                // changing all three places together.
+                return 18;
+            }
+        }
+
+        public ExerciseDataReader()
+        { }
+
+        /// <summary>
+        /// Name_0 to Name_4 sit at positions 5 to 9, so NextAdjustmentNumber is at 10 and the last
+        /// column, ActivityBalanceTransferStatus, is at 17. Inserting a column earlier shifts every
+        /// later index. Other indexes give an empty name.
+        /// </summary>
+        public string GetName(int i)
+        {
+            switch (i)
+            {
+                case 0:
+                    return Exercise.Strings.ID;
+                case 1:
+                    return Exercise.Strings.TIMESTAMP;
+                case 2:
+                    return Exercise.Strings.ISACTIVE;
+                case 3:
+                    return Exercise.Strings.ISCLOSED;
+                case 4:
+                    return Exercise.Strings.ISBYDATE;
+                case 5:
+                    return Exercise.Strings.NAME_0;
+                case 6:
+                    return Exercise.Strings.NAME_1;
+                case 7:
+                    return Exercise.Strings.NAME_2;
+                case 8:
+                    return Exercise.Strings.NAME_3;
+                case 9:
+                    return Exercise.Strings.NAME_4;
+                case 10:
+                    return Exercise.Strings.NEXTADJUSTMENTNUMBER;
+                case 11:
+                    return Exercise.Strings.NUMBER;
+                case 12:
+                    return Exercise.Strings.NEXTOPENINGENTRYNUMBER;
+                case 13:
+                    return Exercise.Strings.NUMBEROFPERIOD;
+                case 14:
+                    return Exercise.Strings.STARTDATE;
+                case 15:
+                    return Exercise.Strings.ENDDATE;
+                case 16:
+                    return Exercise.Strings.CLOSEDDATE;
+                case 17:
+                    return Exercise.Strings.ACTIVITYBALANCETRANSFERSTATUS;
+                default:
+                    return string.Empty;
+            }
+        }
+
+        /// <summary>
+        /// Throws InvalidCastException if the poco is not an Exercise.
+        /// </summary>
+        public void AddPoco(IPoco poco)
+        {
+            Exercise typedPoco = (Exercise)poco;
+            // Each of the five names may be null on its own and is then written as DBNull.
+            // ClosedDate is also written as DBNull when null. Dates, counters and flags are stored
+            // as they stand.
+            rows.Add(new object[] {typedPoco.Id
+                                                , typedPoco.TimeStamp
+                                                , typedPoco.IsActive
+                                                , typedPoco.IsClosed
+                                                , typedPoco.IsByDate
+                                                , (object)typedPoco.Name_0 ?? System.DBNull.Value
+                                                , (object)typedPoco.Name_1 ?? System.DBNull.Value
+                                                , (object)typedPoco.Name_2 ?? System.DBNull.Value
+                                                , (object)typedPoco.Name_3 ?? System.DBNull.Value
+                                                , (object)typedPoco.Name_4 ?? System.DBNull.Value
+                                                , typedPoco.NextAdjustmentNumber
+                                                , typedPoco.Number
+                                                , typedPoco.NextOpeningEntryNumber
+                                                , typedPoco.NumberOfPeriod
+                                                , typedPoco.StartDate
+                                                , typedPoco.EndDate
+                                                , (object)typedPoco.ClosedDate ?? System.DBNull.Value
+                                                , typedPoco.ActivityBalanceTransferStatus
+                                                });
+        }
+    }
+}

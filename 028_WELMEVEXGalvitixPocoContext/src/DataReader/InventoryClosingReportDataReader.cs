@@ -1,0 +1,69 @@
+using WELMEVEX.Core.Poco;
+
+namespace WELMEVEX.Galvitix.PocoContext.DataReader
+{
+	/// <summary>
+	/// Exposes InventoryClosingReport records as 10 columns, in the same order in GetName and
+	/// AddPoco.
+	/// </summary>
+	public class InventoryClosingReportDataReader : BaseDataReader, IBAFDataReader
+	{
+		public InventoryClosingReportDataReader()
+		{}
+
+        public int FieldCount
+        {
+            get { return 10; }
+        }
+
+		public string GetName(int i)
+		{
+			// Indexes outside 0 to 9 return an empty name.
+			switch (i)
+			{
+				case 0:
+					return Res.Id;
+				case 1:
+					return Res.TimeStamp;
+				case 2:
+					return Res.Number;
+				case 3:
+					return Res.Date;
+				case 4:
+					return Res.IsDateActive;
+				case 5:
+					return Res.Type;
+				case 6:
+					return Res.StartedBy;
+				case 7:
+					return Res.StartDate;
+				case 8:
+					return Res.ClosedBy;
+				case 9:
+					return Res.Step;
+ 				default:
+					return string.Empty;
+			}
+		}
+
+		public void AddPoco(IPoco poco)
+		{
+            // Passing any other record type makes this cast throw.
+            var inventoryClosingReport = (InventoryClosingReport)poco;
+            // Only ClosedBy is turned into DBNull when null; StartedBy and StartDate are written
+            // as they stand.
+            rows.Add(new object[] {
+				inventoryClosingReport.Id,
+				inventoryClosingReport.TimeStamp,
+				inventoryClosingReport.Number,
+				inventoryClosingReport.Date,
+				inventoryClosingReport.IsDateActive,
+				inventoryClosingReport.Type,
+				inventoryClosingReport.StartedBy,
+				inventoryClosingReport.StartDate,
+				(object)inventoryClosingReport.ClosedBy ?? System.DBNull.Value,
+				inventoryClosingReport.Step
+			});
+		}
+	}
+}

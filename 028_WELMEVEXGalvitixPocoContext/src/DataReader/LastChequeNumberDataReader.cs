@@ -1,0 +1,57 @@
+using WELMEVEX.Core.Poco;
+
+namespace WELMEVEX.Galvitix.PocoContext.DataReader
+{
+	/// <summary>
+	/// Exposes LastChequeNumber records as 7 columns in the same order in GetName and AddPoco.
+	/// </summary>
+	public class LastChequeNumberDataReader : BaseDataReader, IBAFDataReader
+	{
+		public LastChequeNumberDataReader()
+		{}
+
+        public int FieldCount
+        {
+            get { return 7; }
+        }
+
+		public string GetName(int i)
+		{
+			switch (i)
+			{
+				case 0:
+					return Res.Id;
+				case 1:
+					return Res.TimeStamp;
+				case 2:
+					return Res.LastNumberUsed;
+				case 3:
+					return Res.MaxNumber;
+				case 4:
+					return Res.IsMaxNumberActive;
+				case 5:
+					return Res.Ledger;
+				case 6:
+					return Res.AccountId;
+ 				default:
+					return string.Empty;
+			}
+		}
+
+		public void AddPoco(IPoco poco)
+		{
+            // Any other record type makes this cast throw.
+            var lastChequeNumber = (LastChequeNumber)poco;
+            // Only MaxNumber becomes DBNull when null; IsMaxNumberActive is written separately.
+            rows.Add(new object[] {
+				lastChequeNumber.Id,
+				lastChequeNumber.TimeStamp,
+				lastChequeNumber.LastNumberUsed,
+				(object)lastChequeNumber.MaxNumber ?? System.DBNull.Value,
+				lastChequeNumber.IsMaxNumberActive,
+				lastChequeNumber.Ledger,
+				lastChequeNumber.AccountId
+			});
+		}
+	}
+}

@@ -1,0 +1,15 @@
+namespace WELMEVEX.Galvitix.PocoContext.Metrics
+{
+    using WELMEVEX.Core.Poco;
+
+    /// <summary>
+    /// Account type codes, spaced by hundreds like AccountCategory.
+    /// </summary>
+    public class AccountType : SysEnumBase<AccountType>
+    {
+        public const string None = "000_NONE";
+        public const string Financial = "100_FINANCIAL";
+        public const string NonFinancial = "200_NON_FINANCIAL";
+        public const string Allocation = "300_ALLOCATION";
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace WELMEVEX.Inv.Common.Shared.Contract
+{
+    /// <summary>
+    /// Gives every product number so that callers can check for duplicates or look numbers up.
+    /// </summary>
+    public interface IProductRepository
+    {
+        IEnumerable<string> FindAllNumbers();
+    }
+}
