@@ -79,7 +79,7 @@ namespace HttpServer
 
                     foreach (DataToPush dataToPush in queryList)
                     {
-                        string url = HttpServerConfiguration.AlviLixUrl + @"/" + dataToPush.Action;
+                        string url = HttpServerConfiguration.ProgressionLiveUrl + @"/" + dataToPush.Action;
 
                         LOG.Info(string.Format("Sending : {0} to {1}", dataToPush.Value, url));
 

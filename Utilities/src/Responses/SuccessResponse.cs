@@ -1,0 +1,8 @@
+using Utilities.Responses;
+
+namespace HttpServer
+{
+    public class SuccessResponse : BaseResponse
+    {
+    }
+}
