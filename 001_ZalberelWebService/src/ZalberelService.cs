@@ -26,7 +26,7 @@ namespace ZalberelWebService
 		/// </summary>
 		private static long HEARTBEAT_DELAY = 3600000; // Every hour
 
-		public static readonly string TALRAVIK_SYNC_SERVICE_NAME = "Progression - ZalbeRel Synchronization Service";
+		public static readonly string PLIVE_SYNC_SERVICE_NAME = "Progression - ZalbeRel Synchronization Service";
 
 		public static readonly string ACOMBA_WELMEVEX_SERVICE_NAME = "WELMEVEX.Core.Service.Host";
 
@@ -82,11 +82,11 @@ namespace ZalberelWebService
 			properties["quartz.threadPool.threadCount"] = "1";
 			StdSchedulerFactory schedulerFactory = new StdSchedulerFactory(properties);
 
-			IScheduler scheduler = schedulerFactory.GetScheduler();
+			IScheduler scheduler = schedulerFactory.GetScheduler().Result;
 
 			// Removes jobs and triggers left over from an earlier scheduler in this process before
 			// rescheduling.
-			scheduler.Clear();
+			scheduler.Clear().Wait();
 
 			// A job is scheduled only when its cron expression is set; jobKeys and job state then
 			// hold only configured jobs.
@@ -99,7 +99,7 @@ namespace ZalberelWebService
 					.ForJob(job_sync_clients)
 					.Build();
 
-				scheduler.ScheduleJob(job_sync_clients, trigger_sync_clients);
+				scheduler.ScheduleJob(job_sync_clients, trigger_sync_clients).Wait();
 
 				// Dictionary.Add throws on a duplicate key, so this method must run only once per
 				// service instance.
@@ -118,7 +118,7 @@ namespace ZalberelWebService
 									.ForJob(job_sync_products)
 									.Build();
 
-				scheduler.ScheduleJob(job_sync_products, trigger_sync_products);
+				scheduler.ScheduleJob(job_sync_products, trigger_sync_products).Wait();
 
 				jobKeys.Add("syncProducts", trigger_sync_products.JobKey);
 				JobStateService.Declare("syncProducts");
@@ -134,7 +134,7 @@ namespace ZalberelWebService
 									.ForJob(job_create_invoices)
 									.Build();
 
-				scheduler.ScheduleJob(job_create_invoices, trigger_create_invoices);
+				scheduler.ScheduleJob(job_create_invoices, trigger_create_invoices).Wait();
 
 				jobKeys.Add("createInvoices", trigger_create_invoices.JobKey);
 				JobStateService.Declare("createInvoices");
@@ -202,7 +202,7 @@ namespace ZalberelWebService
 			RefreshDataToPush -= OnRefreshDataToPushHandler;
 			// Shutdown(true) waits for running jobs to finish before the HTTP agents stop.
 			if (scheduler != null)
-				scheduler.Shutdown(true);
+				scheduler.Shutdown(true).Wait();
 			StopAll();
 		}
 

@@ -24,6 +24,8 @@ namespace PelriRex
         /// </summary>
         private class UpdateJob : IJob
         {
+            System.Threading.Tasks.Task IJob.Execute(IJobExecutionContext context) { Execute(context); return System.Threading.Tasks.Task.CompletedTask; }
+
             public void Execute(IJobExecutionContext context)
             {
                 // The service instance is put under the key "service" in ConfigureScheduledJob.
@@ -183,7 +185,7 @@ namespace PelriRex
             {
                 // Waits for a running job to finish, so a sync restart in progress completes
                 // before the service stops.
-                scheduler.Shutdown(true);
+                scheduler.Shutdown(true).Wait();
             }
 
             string fileErrPath = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + "\\" + ZalberelService.SDK_UPDATE_ERR_FILE;
@@ -210,10 +212,10 @@ namespace PelriRex
 
             StdSchedulerFactory factory = new StdSchedulerFactory(properties);
 
-            IScheduler scheduler = factory.GetScheduler();
+            IScheduler scheduler = factory.GetScheduler().Result;
             // Clear drops any jobs and triggers already in the scheduler, so scheduling the fixed
             // "updateSDK" trigger identity does not conflict.
-            scheduler.Clear();
+            scheduler.Clear().Wait();
 
             jobDetail = JobBuilder.Create(typeof(UpdateJob)).Build();
 
@@ -224,7 +226,7 @@ namespace PelriRex
                 .ForJob(jobDetail)
                 .Build();
 
-            scheduler.ScheduleJob(jobDetail, trigger);
+            scheduler.ScheduleJob(jobDetail, trigger).Wait();
             // The job has no constructor access to the service, so it fetches this instance from
             // the scheduler context.
             scheduler.Context.Put("service", this);

@@ -30,6 +30,8 @@ namespace ZalberelWebService.Entities.Jobs
 			LOG = LogManager.GetLogger(GetType());
 		}
 
+		System.Threading.Tasks.Task IJob.Execute(IJobExecutionContext context) { Execute(context); return System.Threading.Tasks.Task.CompletedTask; }
+
 		public void Execute(IJobExecutionContext context)
 		{
 			Manual = context.MergedJobDataMap.ContainsKey(DATA_MANUAL_KEY) && context.MergedJobDataMap[DATA_MANUAL_KEY] is bool && (bool)context.MergedJobDataMap[DATA_MANUAL_KEY];
