@@ -159,7 +159,7 @@ namespace WELMEVEX.Security.SecurityTokenService.Client
                 try
                 {
                 // Getting SecurityToken here requests a new token if none is cached.
-                var channel = (ISessionService)factory.CreateChannelWithIssuedToken(SecurityToken);
+                var channel = (ISessionService)ChannelFactoryOperations.CreateChannelWithIssuedToken(factory, SecurityToken);
                 channel.LogoutToken(SecurityToken.Id);
                 ((ICommunicationObject)channel).Close();
                 factory.Close();

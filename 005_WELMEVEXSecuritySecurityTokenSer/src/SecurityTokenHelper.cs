@@ -69,7 +69,7 @@ namespace WELMEVEX.Security.SecurityTokenService.Client
 
 			try
 			{
-				ISessionService proxy = factory.CreateChannelWithIssuedToken(sessionSecurityToken);
+				ISessionService proxy = ChannelFactoryOperations.CreateChannelWithIssuedToken(factory, sessionSecurityToken);
 				string xml = proxy.GetFullSecurityTokenXML(sessionSecurityToken.Id);
 				((IChannel)proxy).Close();
 

@@ -255,7 +255,7 @@ class ChannelCache{private readonly object lockObject = new object();
                     // a user.
                     cf.Credentials.SupportInteractive = false;
 
-                    channel = cf.CreateChannelWithIssuedToken(securityToken);
+                    channel = Microsoft.IdentityModel.Protocols.WSTrust.ChannelFactoryOperations.CreateChannelWithIssuedToken(cf, securityToken);
                     channelOfT = channel as ICommunicationObject;
                 
                     // Opened before caching, so the cache only gains opened channels; if Open

@@ -32,6 +32,7 @@ namespace WELMEVEX.SDK
 
 namespace Internal
 {
+    using WSTrustChannelFactory = Microsoft.IdentityModel.Protocols.WSTrust.WSTrustChannelFactory;
     class SessionServiceConfig
     {
         public WS2007HttpBinding CreateBinding()
