@@ -5,6 +5,7 @@
 using System;
 using System.Globalization;
 using System.Reflection;
+using System.Resources;
 using System.Text.RegularExpressions;
 
 namespace Microsoft.Practices.EnterpriseLibrary.Validation.Validators
@@ -30,8 +31,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Validation.Validators
         public string Tag { get; set; }
 
         /// <summary>
-        /// The message template: <see cref="MessageTemplate"/> when set, else the resource string, else null
-        /// (the validator's default template).
+        /// The message template: <see cref="MessageTemplate"/> when set, else the resource string (the static string
+        /// property named MessageTemplateResourceName of MessageTemplateResourceType), else null (the validator's default template).
         /// </summary>
         protected string GetMessageTemplate()
         {
@@ -43,14 +44,20 @@ namespace Microsoft.Practices.EnterpriseLibrary.Validation.Validators
             {
                 return null;
             }
-            PropertyInfo property = MessageTemplateResourceType.GetProperty(MessageTemplateResourceName,
-                BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
-            if (property == null || property.PropertyType != typeof(string))
+            const BindingFlags statics = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+            PropertyInfo property = MessageTemplateResourceType.GetProperty(MessageTemplateResourceName, statics);
+            if (property != null && property.PropertyType == typeof(string))
             {
-                throw new InvalidOperationException(string.Format(CultureInfo.CurrentCulture,
-                    "The resource type {0} has no static string property {1}.", MessageTemplateResourceType.FullName, MessageTemplateResourceName));
+                return (string)property.GetValue(null, null);
             }
-            return (string)property.GetValue(null, null);
+            // A name with no property of its own is looked up in the resource type's ResourceManager.
+            PropertyInfo resourceManager = MessageTemplateResourceType.GetProperty("ResourceManager", statics);
+            if (resourceManager != null && resourceManager.PropertyType == typeof(ResourceManager))
+            {
+                return ((ResourceManager)resourceManager.GetValue(null, null)).GetString(MessageTemplateResourceName);
+            }
+            throw new InvalidOperationException(string.Format(CultureInfo.CurrentCulture,
+                "The resource type {0} has no static string property {1}.", MessageTemplateResourceType.FullName, MessageTemplateResourceName));
         }
     }
 
@@ -236,8 +243,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Validation.Validators
     {
     }
 
-    /// <summary>The class has [SelfValidation] methods to call when it is validated.</summary>
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+    /// <summary>The class has [SelfValidation] methods to call when it is validated (each part of a partial class may say so).</summary>
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true, Inherited = false)]
     public sealed class HasSelfValidationAttribute : Attribute
     {
     }
