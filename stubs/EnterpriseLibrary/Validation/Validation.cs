@@ -14,7 +14,6 @@ using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 namespace Microsoft.Practices.EnterpriseLibrary.Validation
 {
     /// <summary>One failure found by a validator.</summary>
-    [Serializable]
     public class ValidationResult
     {
         public ValidationResult(string message, object target, string key, string tag, Validator validator)
@@ -44,7 +43,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Validation
     }
 
     /// <summary>The failures collected by a validation; valid when empty.</summary>
-    [Serializable]
     public class ValidationResults : IEnumerable<ValidationResult>
     {
         private readonly List<ValidationResult> results = new List<ValidationResult>();
