@@ -36,7 +36,7 @@ namespace Microsoft.IdentityModel.Claims
         ClaimCollection Claims { get; }
 
         /// <summary>The identity acting on behalf of this one, or null.</summary>
-        IClaimsIdentity Actor { get; set; }
+        IClaimsIdentity Actor { get; }
     }
 
     public class ClaimsIdentityCollection : Collection<IClaimsIdentity>

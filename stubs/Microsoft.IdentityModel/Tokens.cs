@@ -62,9 +62,17 @@ namespace Microsoft.IdentityModel.Tokens
             var identities = new ClaimsIdentityCollection();
             foreach (var identity in Handlers.ValidateToken(token))
             {
-                identities.Add(new ClaimsIdentity(identity.Claims.Select(c => new Claim(c.Type, c.Value)), identity.AuthenticationType));
+                identities.Add(Convert(identity));
             }
             return identities;
+        }
+
+        private static ClaimsIdentity Convert(System.Security.Claims.ClaimsIdentity identity)
+        {
+            return new ClaimsIdentity(identity.Claims.Select(c => new Claim(c.Type, c.Value)), identity.AuthenticationType)
+            {
+                Actor = identity.Actor == null ? null : Convert(identity.Actor)
+            };
         }
     }
 
