@@ -1,4 +1,4 @@
-using WELMEVEX.Core.QuaneNex.Provider.Common;
+using Helper = WELMEVEX.Core.QuaneNex.Provider.Common.Helper;
 using WELMEVEX.Security.SecurityTokenService.Contract;
 using System;
 using System.ServiceModel;
