@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.Practices.ObjectBuilder2;
-using Microsoft.Practices.Unity;
+using Unity;
 using WELMEVEX.Core.Business.Contract;
 using WELMEVEX.Core.QuaneNex.Business.Contract;
 using WELMEVEX.Core.QuaneNex.Provider.Common;

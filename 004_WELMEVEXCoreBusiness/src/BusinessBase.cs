@@ -21,7 +21,8 @@ using WELMEVEX.Core.Validation.Rules;
 using WELMEVEX.Core.Validation.Rules.Contract;
 using WELMEVEX.Core.Validation.Rules.Extensions;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
-using Microsoft.Practices.Unity;
+using Unity;
+using Unity.Resolution;
 using WELMEVEX.Security;
 using WELMEVEX.Security.SecurityTokenService.Common;
 using WELMEVEX.Security.SecurityTokenService.Common.Extensions;
@@ -63,7 +64,7 @@ namespace WELMEVEX.Core.Business
                 // Check whether client's configuration is set to use business modules.
                 var factadeAssembly = container.Resolve<IFacadeAssembly>();
             }
-            catch (Microsoft.Practices.Unity.ResolutionFailedException)
+            catch (ResolutionFailedException)
             {
                 // A missing registration is turned into a SecurityException, so construction fails
                 // outright and no business object exists without that configuration.

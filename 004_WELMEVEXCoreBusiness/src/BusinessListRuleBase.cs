@@ -2,7 +2,7 @@ namespace WELMEVEX.Core.Business
 {
 	using System.Collections.Generic;
 	using WELMEVEX.Core.Poco;
-	using Microsoft.Practices.Unity;
+	using Unity;
 	using WELMEVEX.Core.Validation.Rules.Contract;
 
 	/// <summary>

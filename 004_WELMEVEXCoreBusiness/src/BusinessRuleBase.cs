@@ -7,7 +7,7 @@ namespace WELMEVEX.Core.Business
 	using WELMEVEX.Core.Poco;
 	using WELMEVEX.Core.Validation.Rules.Contract;
 	using WELMEVEX.Core.Validation.Rules;
-	using Microsoft.Practices.Unity;
+	using Unity;
 
 	/// <summary>
 	/// Represents a basic business rule.

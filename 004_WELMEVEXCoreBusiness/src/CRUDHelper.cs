@@ -8,7 +8,7 @@ namespace WELMEVEX.Core.Business
 	using System.Transactions;
 	using WELMEVEX.Core.Business.Contract;
 	using WELMEVEX.Core.Poco;
-	using Microsoft.Practices.Unity;
+	using Unity;
 
 	public class CRUDHelper<TPoco> : IDisposable where TPoco : class, IPoco
 	{

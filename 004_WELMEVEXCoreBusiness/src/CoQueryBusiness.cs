@@ -6,7 +6,7 @@ using WELMEVEX.Core.Common.Linq;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Core.Validation.Rules.Contract;
 using WELMEVEX.Security.SecurityTokenService.Common.Extensions;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace WELMEVEX.Core.Business
 {

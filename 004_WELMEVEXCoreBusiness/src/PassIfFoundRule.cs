@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Linq.Expressions;
 using WELMEVEX.Core.Poco;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace WELMEVEX.Core.Business
 {

@@ -7,7 +7,7 @@ using System.Data.Common;
 using System.Linq;
 using System.Linq.Expressions;
 using WELMEVEX.Core.Poco;
-using Microsoft.Practices.Unity;
+using Unity;
 using WelmevexCore = WELMEVEX.Core;
 
 /// <summary>

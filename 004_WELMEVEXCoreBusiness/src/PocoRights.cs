@@ -4,7 +4,7 @@ using System.Linq;
 using System.Security.Cryptography;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Security;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace WELMEVEX.Core.Business
 {

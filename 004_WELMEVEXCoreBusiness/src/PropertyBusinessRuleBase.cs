@@ -3,7 +3,7 @@ namespace WELMEVEX.Core.Business;
 using System;
 using System.Linq.Expressions;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using Microsoft.Practices.Unity;
+using Unity;
 using WelmevexCore = WELMEVEX.Core;
 
 /// <summary>

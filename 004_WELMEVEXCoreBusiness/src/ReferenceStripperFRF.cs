@@ -7,7 +7,7 @@ using System.Linq;
 using System.Reflection;
 using WELMEVEX.Core.Business.Contract;
 using WELMEVEX.Core.Poco;
-using Microsoft.Practices.Unity;
+using Unity;
 
 /// <summary>
 /// A transformation in which IPocos are are modified to remove circular references and maintain concurrency checking using timestamps.

@@ -8,7 +8,7 @@ namespace WELMEVEX.Core.Business
     using WELMEVEX.Core.Common.Faults;
     using WELMEVEX.Core.Poco;
 
-    using Microsoft.Practices.Unity;
+    using Unity;
 
     /// <summary>
     /// Business for <c>Report</c> with context <c>ReportSetupContext</c> and result <c>ReportResult</c> and it's data is defined in <c>TObjectContext</c>. 

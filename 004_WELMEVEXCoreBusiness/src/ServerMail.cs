@@ -8,7 +8,7 @@ using System.Security.Principal;
 using WELMEVEX.Core.Business.Properties;
 using WELMEVEX.Security;
 using WELMEVEX.Security.SecurityTokenService.Common.Extensions;
-using Microsoft.Practices.Unity;
+using Unity;
 using QuaneNex = WELMEVEX.Core.QuaneNex.Business.Contract;
 
 #region Extra Classes

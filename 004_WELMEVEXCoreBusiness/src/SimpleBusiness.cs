@@ -1,6 +1,6 @@
 namespace WELMEVEX.Core.Business
 {
-    using Microsoft.Practices.Unity;
+    using Unity;
 
     using WELMEVEX.Core.Business.Contract;
     using WELMEVEX.Core.Poco;

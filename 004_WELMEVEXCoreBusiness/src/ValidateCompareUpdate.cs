@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using WELMEVEX.Core.Business.Properties;
 using WELMEVEX.Core.Validation.Rules.Extensions;
 using WELMEVEX.Core.Validation.Rules.Types;
-using Microsoft.Practices.Unity;
+using Unity;
 using WELMEVEX.Core.Poco;
 
 namespace WELMEVEX.Core.Business

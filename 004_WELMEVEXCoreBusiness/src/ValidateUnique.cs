@@ -2,7 +2,7 @@ using System;
 using System.Linq.Expressions;
 using System.Reflection;
 using WELMEVEX.Core.Business.Properties;
-using Microsoft.Practices.Unity;
+using Unity;
 using WELMEVEX.Core.Poco;
 
 namespace WELMEVEX.Core.Business

@@ -1,7 +1,7 @@
 namespace WELMEVEX.Invoicing.Common {
 	using System;
 	using System.Linq;
-	using Microsoft.Practices.Unity;
+	using Unity;
 	using WELMEVEX.Core.Poco;
 	using WELMEVEX.Galvitix.PocoContext;
 	

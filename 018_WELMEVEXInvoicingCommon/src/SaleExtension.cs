@@ -3,7 +3,7 @@ using WELMEVEX.AR.Common.Shared.AccountReceivable;
 using WELMEVEX.CRM.Common.Shared.Extensions;
 using WELMEVEX.Inv.Common.Shared.InventoryControl.Interface;
 using WELMEVEX.Invoicing.Common.Shared.Business;
-using Microsoft.Practices.Unity;
+using Unity;
 using System;
 using System.Linq;
 using System.Runtime.Serialization;

@@ -10,6 +10,11 @@ using Microsoft.Practices.EnterpriseLibrary.Common.Configuration.ContainerModel.
 using Microsoft.Practices.Prism.Modularity;
 using Microsoft.Practices.Unity;
 using Microsoft.Practices.Unity.Configuration;
+using Unity;
+using Unity.Extension;
+using Unity.Injection;
+using Unity.Lifetime;
+using Unity.Resolution;
 
 namespace WELMEVEX
 {
@@ -79,7 +84,7 @@ namespace WELMEVEX
 		public static IUnityContainer Container => _container;
 		public static IUnityContainer Parent => _container.Parent;
 
-		public static IEnumerable<ContainerRegistration> Registrations => _container.Registrations;
+		public static IEnumerable<IContainerRegistration> Registrations => _container.Registrations;
 
 
 
@@ -103,12 +108,12 @@ namespace WELMEVEX
 			return _container.CreateChildContainer();
 		}
 
-		public static void RegisterInstance(Type t, string name, object instance, LifetimeManager lifetime)
+		public static void RegisterInstance(Type t, string name, object instance, IInstanceLifetimeManager lifetime)
 		{
 			var t1 = _container.RegisterInstance(t, name, instance, lifetime);
 		}
 
-		public static void RegisterType(Type from, Type to, string name, LifetimeManager lifetimeManager,
+		public static void RegisterType(Type from, Type to, string name, ITypeLifetimeManager lifetimeManager,
 			params InjectionMember[] injectionMembers)
 		{
 			_container.RegisterType(from, to, name, lifetimeManager, injectionMembers);

@@ -1,7 +1,7 @@
 using WELMEVEX.Core.Common;
 using WELMEVEX.Core.Common.Utils;
 using WELMEVEX.Core.Poco;
-using Microsoft.Practices.Unity;
+using Unity;
 using WELMEVEX.Galvitix.PocoContext;
 
 namespace WELMEVEX.Accounting.Common

@@ -3,7 +3,7 @@ using WELMEVEX.Galvitix.PocoContext;
 using WELMEVEX.Core.Common;
 using WELMEVEX.CRM.Common.Shared;
 using WELMEVEX.Core.Poco;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace WELMEVEX.Accounting.Common
 {

@@ -1,7 +1,7 @@
 using WELMEVEX.Core.QuaneNex.Business.Contract;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Logging;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace WELMEVEX.Core.Business.Contract
 {

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using WELMEVEX.Logging;
 using System.Collections.Concurrent;
-using Microsoft.Practices.Unity;
+using Unity;
 using System.Collections;
 
 namespace WELMEVEX.Core.Business.Contract

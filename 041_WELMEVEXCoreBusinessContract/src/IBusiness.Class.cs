@@ -1,5 +1,5 @@
 using WELMEVEX.Core.QuaneNex.Business.Contract;
-using Microsoft.Practices.Unity;
+using Unity;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using System.Linq;
-using Microsoft.Practices.Unity;
+using Unity;
 using WELMEVEX.Core.QuaneNex.Business.Contract;
 using WELMEVEX.Core.Poco;
 

@@ -3,7 +3,8 @@ using System.Data.EntityClient;
 using WELMEVEX.Core.QuaneNex.Business.Contract;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Logging;
-using Microsoft.Practices.Unity;
+using Unity;
+using Unity.Resolution;
 using ServerConfigurationHelper;
 
 namespace WELMEVEX.Core.Business.Contract

@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using WELMEVEX.CompanyInfo.Common.Shared.DataImporter;
 using WELMEVEX.CompanyInfo.Common.Shared.Properties;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace WELMEVEX.CompanyInfo.Common.Shared
 {

@@ -4,7 +4,7 @@ using System.IO;
 using WELMEVEX.Galvitix.PocoContext;
 using WELMEVEX.Core.Common.Faults;
 using WELMEVEX.Validation;
-using Microsoft.Practices.Unity;
+using Unity;
 using System.ServiceModel;
 using WELMEVEX.Core.Common;
 using WELMEVEX.Core.Poco;

@@ -3,7 +3,7 @@ using WELMEVEX.Core;
 using WELMEVEX.Core.Common.Utils;
 using WELMEVEX.Core.Poco;
 using Microsoft.Practices.ObjectBuilder2;
-using Microsoft.Practices.Unity;
+using Unity;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,7 +2,7 @@ using WELMEVEX;
 using Codec;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using Microsoft.Practices.Unity;
+using Unity;
 using System;
 using System.Collections;
 using System.Collections.Concurrent;

@@ -1,5 +1,5 @@
 using WELMEVEX.Report;
-using Microsoft.Practices.Unity;
+using Unity;
 using System;
 using System.Collections.Generic;
 
