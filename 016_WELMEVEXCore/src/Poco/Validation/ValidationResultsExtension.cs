@@ -15,6 +15,11 @@ namespace WELMEVEX.Core.Poco.Validation
             valResult.AddResult(new ValidationResult(message, target, key.GetMemberName(), tag, validator));
         }
 
+        public static void AddNewResult<T>(this ValidationResults valResult, string message, T target, Expression<Func<T, object>> key)
+        {
+            valResult.AddNewResult(message, target, key, null, null);
+        }
+
         public static string GetUniqueMessages(this ValidationResults validationResults)
         {
             var result = new List<string>();

@@ -15,9 +15,9 @@ namespace WELMEVEX.Core.Validation.Validators
         private ValueConditionType valueCondition;
 
         /// <summary>
-        /// The pattern is read from resources once, when the type is initialized.
+        /// The pattern is read from CoreConst once, when the type is initialized.
         /// </summary>
-        public static readonly string ValidationRegexEmail = Properties.Resources.ValidationRegexEmail;
+        public static readonly string ValidationRegexEmail = CoreConst.ValidationRegexEmail;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="EmailAddressValidator"/> class.
