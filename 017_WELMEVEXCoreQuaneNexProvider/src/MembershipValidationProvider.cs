@@ -35,8 +35,8 @@ namespace WELMEVEX.Core.QuaneNex.Provider {
             }
             base.Initialize(name, config);
             // commandTimeout defaults to 30 when absent; the extra arguments are passed through to
-            // GetInt as they stand.
-            CommandTimeout = config.GetInt("commandTimeout", 30, true, 0);
+            // GetIntValue as they stand.
+            CommandTimeout = ValidationHelper.GetIntValue(config, "commandTimeout", 30, true, 0);
             ConnectionString = ConnectionHelper.ConnectionProvider.GetConnectionString();
             // A provider with no connection string cannot run its queries, so setup fails right
             // away instead of on first use.

@@ -17,7 +17,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider {
             if (Roles.RoleExists(rolename) == false) {
                 return id;
             }
-            var connection = SqlConnectionHelper.OpenSqlConnection(this.ConnectionString, true);
+            var connection = SqlConnectionHelper.GetConnection(this.ConnectionString, true);
             // Matches on the lowered columns with lowered parameters, so the lookup ignores case
             // in both application and role names.
             var roleidQuery = new SqlCommand("SELECT RoleId FROM dbo.aspnet_Roles WHERE " +

@@ -47,15 +47,15 @@ namespace WELMEVEX.Core.QuaneNex.Provider
         {
             // Username is required and may not exceed 256 characters; the validator may change the
             // value through ref before it is used below.
-            ParameterValidator.CheckParameter(ref username, true, false, true, 256, "username");
+            SecurityUtility.CheckParameter(ref username, true, false, true, 256, "username");
 
             SqlDataReader reader = null;
-            MyConnection conn = null;
+            SqlConnectionHolder conn = null;
             string password = null;
 
             try
             {
-                conn = SqlConnectionHelper.CreateOpenedSqlConnection(ConnectionHelper.ConnectionProvider.GetConnectionString(), true);
+                conn = SqlConnectionHelper.GetConnection(ConnectionHelper.ConnectionProvider.GetConnectionString(), true);
 
                 SqlCommand cmd = new SqlCommand("dbo.aspnet_Membership_GetPasswordWithFormat", conn.Connection)
                 {
@@ -88,7 +88,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider
                 // Reader is closed before the connection so the connection can be released
                 // cleanly; the finally block runs even if the query throws.
                 if (reader != null) { reader.Close(); reader = null; }
-                if (conn != null) { conn.EnsureClose(); conn = null; }
+                if (conn != null) { conn.Close(); conn = null; }
             }
 
             return password;
@@ -100,15 +100,15 @@ namespace WELMEVEX.Core.QuaneNex.Provider
         /// </summary>
         public static string GetPassword(string username)
         {
-            ParameterValidator.CheckParameter(ref username, true, false, true, 256, "username");
+            SecurityUtility.CheckParameter(ref username, true, false, true, 256, "username");
 
             SqlDataReader reader = null;
-            MyConnection conn = null;
+            SqlConnectionHolder conn = null;
             string password = null;
 
             try
             {
-                conn = SqlConnectionHelper.CreateOpenedSqlConnection(ConnectionHelper.ConnectionProvider.GetConnectionString(), true);
+                conn = SqlConnectionHelper.GetConnection(ConnectionHelper.ConnectionProvider.GetConnectionString(), true);
 
                 SqlCommand cmd = new SqlCommand("dbo.aspnet_Membership_GetPasswordWithFormat", conn.Connection)
                 {
@@ -134,7 +134,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider
             finally
             {
                 if (reader != null) { reader.Close(); reader = null; }
-                if (conn != null) { conn.EnsureClose(); conn = null; }
+                if (conn != null) { conn.Close(); conn = null; }
             }
 
             return password;
@@ -150,14 +150,14 @@ namespace WELMEVEX.Core.QuaneNex.Provider
             if (string.IsNullOrEmpty(newPassword) || string.IsNullOrEmpty(newSalt))
                 throw new ApplicationException(Properties.Resource.InvalidPassword);
 
-            ParameterValidator.CheckParameter(ref username, true, false, true, 256, "username");
+            SecurityUtility.CheckParameter(ref username, true, false, true, 256, "username");
 
             int? iResult = null;
-            MyConnection conn = null;
+            SqlConnectionHolder conn = null;
 
             try
             {
-                conn = SqlConnectionHelper.CreateOpenedSqlConnection(ConnectionHelper.ConnectionProvider.GetConnectionString(), true);
+                conn = SqlConnectionHelper.GetConnection(ConnectionHelper.ConnectionProvider.GetConnectionString(), true);
 
                 SqlCommand cmd = new SqlCommand("dbo.aspnet_Membership_SetPasswordWithFormat", conn.Connection)
                 {
@@ -193,7 +193,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider
             }
             finally
             {
-                if (conn != null) { conn.EnsureClose(); conn = null; }
+                if (conn != null) { conn.Close(); conn = null; }
             }
 
             if (iResult.HasValue)

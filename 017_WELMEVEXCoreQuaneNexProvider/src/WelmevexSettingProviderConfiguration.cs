@@ -7,6 +7,12 @@ namespace WELMEVEX.Core.QuaneNex.Provider
     /// </summary>
     public class WelmevexSettingProviderConfiguration : ConfigurationSection
     {
+        /// <summary>
+        /// The settings section that the server-setting, mail-setting and enterprise managers read,
+        /// the one the user settings read by name.
+        /// </summary>
+        public const string SectionName = "QuaneNex/settingProvider";
+
         public WelmevexSettingProviderConfiguration()
         {
             // Manager is added by hand rather than through an attribute, with no default, so it

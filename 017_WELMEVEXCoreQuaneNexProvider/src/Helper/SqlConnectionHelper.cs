@@ -12,11 +12,11 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Helper
 
         /// <summary>
         /// Returns a wrapper whose connection is already open; the caller owns it and must call
-        /// CloseConnection when done.
+        /// Close when done.
         /// </summary>
-        internal static SqlConnectionWrapper GetOpenConnection(string connectionString, bool isImpersonatedConnection)
+        public static SqlConnectionHolder GetConnection(string connectionString, bool isImpersonatedConnection)
         {
-            SqlConnectionWrapper conn = new SqlConnectionWrapper(connectionString);
+            SqlConnectionHolder conn = new SqlConnectionHolder(connectionString);
             try
             {
                 // No HttpContext is passed; the impersonation choice alone decides which identity
@@ -27,22 +27,30 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Helper
             {
                 // Close before rethrowing so a failed open never leaves a half-built wrapper
                 // behind; the exception is rethrown unchanged.
-                conn.CloseConnection();
+                conn.Close();
                 throw;
             }
             return conn;
         }
 
+        /// <summary>
+        /// The same opened connection, handed over as a disposable manager: disposing it closes
+        /// the connection.
+        /// </summary>
+        public static MsSqlUtilities.SqlConnectionManager OpenSqlConnectionManager(string connectionString, bool isImpersonatedConnection)
+        {
+            return new MsSqlUtilities.SqlConnectionManager(GetConnection(connectionString, isImpersonatedConnection));
+        }
     }
 
 
     //---------------------------------------------------------------------------------
-    internal sealed class SqlConnectionWrapper
+    public sealed class SqlConnectionHolder
     {
         private readonly SqlConnection _connection;
         private bool _isMyConnectionOwner;
         //---------------------------------------------------------------------------------
-        internal SqlConnectionWrapper(string connectionString)
+        internal SqlConnectionHolder(string connectionString)
         {
             // A malformed connection string surfaces from the SqlConnection constructor as
             // ArgumentException.
@@ -60,7 +68,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Helper
             }
         }
         //---------------------------------------------------------------------------------
-        internal SqlConnection Connection
+        public SqlConnection Connection
         {
             get
             {
@@ -89,11 +97,11 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Helper
             }
 
             // Set only after Open succeeds, so a failed open leaves the flag false and
-            // CloseConnection does nothing.
+            // Close does nothing.
             _isMyConnectionOwner = true;
         }
         //---------------------------------------------------------------------------------
-        internal void CloseConnection()
+        public void Close()
         {
             // Only a connection this wrapper opened is closed; repeated calls are harmless.
             if (_isMyConnectionOwner == false)

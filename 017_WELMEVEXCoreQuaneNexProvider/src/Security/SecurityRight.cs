@@ -12,7 +12,6 @@ using System.Security.Permissions;
 
 using WELMEVEX.Security;
 using WELMEVEX.Core.QuaneNex.Provider.Entity;
-using WELMEVEX.Core.QuaneNex.Provider.Exceptions;
 using WELMEVEX.Core.QuaneNex.Provider.Helper;
 
 namespace WELMEVEX.Core.QuaneNex.Provider.Security

@@ -3,6 +3,7 @@ using WELMEVEX.Core.QuaneNex.Provider.Entity;
 using WELMEVEX.Core.QuaneNex.Provider.Helper;
 using WELMEVEX.Core.QuaneNex.Provider.Licensing;
 using WELMEVEX.Security;
+using MsSqlUtilities;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -89,10 +90,10 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Security
                 // before rights are saved.
                 SecurityProfile securityProfile = GetExistingSecurityProfile(entities, userRole);
 
-                List<SecurityRight> securityRightcollection = GetSecurityRights(entities, userRole);
+                List<Entity.SecurityRight> securityRightcollection = GetSecurityRights(entities, userRole);
                 // ToDictionary throws if one profile holds two rights with the same
                 // SecurityMasterRightId, so the stored rights must be unique per master right.
-                Dictionary<Guid, SecurityRight> dicSecurityRightCollection = securityRightcollection.ToDictionary(p => p.SecurityMasterRightId);
+                Dictionary<Guid, Entity.SecurityRight> dicSecurityRightCollection = securityRightcollection.ToDictionary(p => p.SecurityMasterRightId);
 
                 foreach (Right right in rights)
                 {
@@ -100,7 +101,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Security
                     {
                         if (dicSecurityRightCollection.ContainsKey((Guid)right.MasterRightId))
                         {
-                            SecurityRight securityRight = dicSecurityRightCollection[(Guid)right.MasterRightId];
+                            Entity.SecurityRight securityRight = dicSecurityRightCollection[(Guid)right.MasterRightId];
                             // When all three flags are false the stored row is deleted rather than
                             // kept with every flag off. A row with no flags set is therefore never
                             // left behind.
@@ -118,7 +119,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Security
                         }
                         else if (right.Active || right.Read || right.IsLimited)
                         {
-                            SecurityRight securityRight = new SecurityRight();
+                            Entity.SecurityRight securityRight = new Entity.SecurityRight();
                             securityRight.Id = Guid.NewGuid();
 
                             securityRight.SecurityProfileId = securityProfile.Id;
@@ -127,7 +128,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Security
                             securityRight.srActive = right.Active;
                             securityRight.srIsLimited = right.IsLimited;
 
-                            SecurityRight entity = entities.SecurityRight.Add(securityRight);
+                            Entity.SecurityRight entity = entities.SecurityRight.Add(securityRight);
                         }
                     }
                 }
@@ -170,9 +171,9 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Security
         /// <param name="entities">The entities.</param>
         /// <param name="userRole">The user role.</param>
         /// <returns></returns>
-        private List<SecurityRight> GetSecurityRights(QuaneNexEntities entities, UserRole userRole)
+        private List<Entity.SecurityRight> GetSecurityRights(QuaneNexEntities entities, UserRole userRole)
         {
-            List<SecurityRight> securityRights;
+            List<Entity.SecurityRight> securityRights;
 
             if (userRole.Type == UserRoleType.Role)
             {
@@ -467,7 +468,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Security
 
             try
             {
-                SecurityRight securityRight;
+                Entity.SecurityRight securityRight;
 
                 using (QuaneNexEntities entities = factory.Create())
                 {
@@ -506,7 +507,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Security
 
             List<AuditRight> auditRights = new List<AuditRight>();
 
-            SqlConnectionHelper sqlConnectionHelper = null;
+            SqlConnectionManager sqlConnectionHelper = null;
 
             try
             {
@@ -547,7 +548,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Security
         /// <returns></returns>
         public override bool SaveAuditRights(AuditRight auditRight)
         {
-            SqlConnectionHelper sqlConnectionHelper = null;
+            SqlConnectionManager sqlConnectionHelper = null;
 
             try
             {
@@ -604,13 +605,13 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Security
         /// <param name="returnValue">The return value.</param>
         /// <param name="sqlConnectionHelper">The SQL connection helper.</param>
         /// <returns></returns>
-        private SqlCommand GetSqlCommand(string storedProcedure, out SqlParameter returnValue, ref SqlConnectionHelper sqlConnectionHelper)
+        private SqlCommand GetSqlCommand(string storedProcedure, out SqlParameter returnValue, ref SqlConnectionManager sqlConnectionHelper)
         {
             if (sqlConnectionHelper == null)
             {
                 // A new helper is created only when the caller passes null, so a caller can reuse
                 // an existing connection across several commands.
-                sqlConnectionHelper = SqlConnectionHelper.CreateFromConnectionStrings(base.ConnectionString, true);
+                sqlConnectionHelper = SqlConnectionHelper.OpenSqlConnectionManager(base.ConnectionString, true);
             }
 
             SqlCommand cmd = new SqlCommand(storedProcedure, sqlConnectionHelper.SqlConnection);

@@ -258,7 +258,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Server
             base.Initialize(name, config);
 
             // CommandTimeout 설정
-            CommandTimeout = ConfigurationHelper.GetValueAsInt(config, "commandTimeout", 30, true, 0);
+            CommandTimeout = ValidationHelper.GetIntValue(config, "commandTimeout", 30, true, 0);
 
             // 연결 문자열 가져오기
             ConnectionString = ConnectionHelper.ConnectionProvider.GetConnectionString();

@@ -136,7 +136,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Settings
                 // password is returned unchanged.
                 if (!string.IsNullOrEmpty(mailSetting.Password))
                 {
-                    mailSetting.Password = AESCrypt.DecrypString(Convert.FromBase64String(mailSetting.Password), Convert.FromBase64String(mailSetting.PasswordKey), Convert.FromBase64String(mailSetting.PasswordIV));
+                    mailSetting.Password = A.SymmetricCryptoHelper.Decrypt(Convert.FromBase64String(mailSetting.Password), Convert.FromBase64String(mailSetting.PasswordKey), Convert.FromBase64String(mailSetting.PasswordIV));
                     // After decryption the key and IV are cleared, so the returned object holds
                     // only the plain password.
                     mailSetting.PasswordIV = null;
@@ -159,7 +159,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Settings
             if (!string.IsNullOrEmpty(myMailServerSettings.Password))
             {
                 byte[] psKey, psIV;
-                var encHash = AESCrypt.EncryString(myMailServerSettings.Password, out psKey, out psIV);
+                var encHash = A.SymmetricCryptoHelper.Encrypt(myMailServerSettings.Password, out psKey, out psIV);
                 myMailServerSettings.Password = Convert.ToBase64String(encHash);
                 myMailServerSettings.PasswordIV = Convert.ToBase64String(psIV);
                 myMailServerSettings.PasswordKey = Convert.ToBase64String(psKey);

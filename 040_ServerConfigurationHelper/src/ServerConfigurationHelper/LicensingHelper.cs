@@ -114,6 +114,14 @@ namespace ServerConfigurationHelper
             }
         }
 
+        /// <summary>
+        /// The installation plan from the servers configuration; null when it holds none.
+        /// </summary>
+        public static string Plan
+        {
+            get { return Servers.Plan; }
+        }
+
         private static string sid = null;
         public static string SID
         {

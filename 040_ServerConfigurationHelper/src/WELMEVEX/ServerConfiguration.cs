@@ -16,6 +16,10 @@ namespace WELMEVEX
         public string CIU { get; set; }
         public string Version { get; set; }
         public string PcdbVersion { get; set; }
+        /// <summary>
+        /// The installation plan of a server deployed from a licence file; null when none was set.
+        /// </summary>
+        public string Plan { get; set; }
 
         public List<ServerInstance> Servers { get; set; }
     }
