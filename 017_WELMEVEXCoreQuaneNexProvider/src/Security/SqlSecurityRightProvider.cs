@@ -591,11 +591,11 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Security
                                     description: dr.GetString("Quantity"),
                                     description_1: dr.GetNullableString("Description"),
                                     action: dr.GetString("Action"),
-                                    dateSaved: dr.GetDateTime("DateSaved"),
+                                    changedObject: null,
                                     userName: dr.GetString("Profile"),
                                     userRoleName: dataLng == 0 ? dr.GetNullableString("UserRole") : dr.GetNullableString("UserRoleCLR"),
                                     enterpriseName: taskName
-                                 );
+                                 ) { Date = dr.GetDateTime("DateSaved") };
         }
 
         /// <summary>

@@ -44,7 +44,20 @@ namespace WELMEVEX.Security
         EntitySub,
 
         [EnumMember]
-        ModuleSecurity
+        ModuleSecurity,
+
+        // The kinds the security-right provider (017) hands out beside the ones above.
+        [EnumMember]
+        DataSourcePermissions,
+
+        [EnumMember]
+        DataSources,
+
+        [EnumMember]
+        Report,
+
+        [EnumMember]
+        Menu
     };
 
     [DataContract]
