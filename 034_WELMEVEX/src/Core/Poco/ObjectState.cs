@@ -11,6 +11,9 @@ namespace WELMEVEX.Core.Poco
         Unchanged = 1,
         Added = 2,
         Modified = 4,
-        Deleted = 8
+        Deleted = 8,
+        // Names other parts read for the states above.
+        New = Added, Created = Added, PartiallyCreated = Added, Changed = Modified,
+        Saved = Unchanged, Exists = Unchanged, Queried = Unchanged, Clean = Unchanged, NotAModifiedPoco = Unchanged
     }
 }

@@ -15,6 +15,8 @@ namespace WELMEVEX.Core.Poco
         /// <summary>
         /// A separate bit that stays independent of the read and write denials.
         /// </summary>
-        NotIncluded = 4
+        NotIncluded = 4,
+        // Names 010 reads: no denial, read only, the row-set bit, the mask of the denials.
+        None = DenyNone, Read = DenyWrite, Rowset = NotIncluded, MaxValue = DenyAll
     }
 }
