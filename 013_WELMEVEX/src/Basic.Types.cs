@@ -74,7 +74,7 @@ namespace WELMEVEX
 
 		public object AsyncQueryInfo { get; set; }
 
-		public Core.QuaneNex.Provider.Common.Contract.EndXceedQuery EndQuery { get; set; }
+		public EndXceedQuery EndQuery { get; set; }
 		/// <summary>
 		/// Called after query is completed.
 		/// NEVER USE "=" operator to set this property. 

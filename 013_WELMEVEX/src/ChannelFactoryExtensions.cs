@@ -1,6 +1,6 @@
 using System.ServiceModel;
 
-using Microsoft.Practices.Unity;
+using Unity;
 
 using WELMEVEX.Core.MembershipManager.Contract;
 

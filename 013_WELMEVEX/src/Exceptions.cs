@@ -38,4 +38,22 @@ namespace WELMEVEX
         {
         }
     }
+
+    public class BusinessException : Exception
+    {
+        public BusinessException()
+            : base(Resources.BusinessException)
+        {
+        }
+
+        public BusinessException(string message)
+            : base(message)
+        {
+        }
+
+        public BusinessException(string message, Exception innerException)
+            : base(message, innerException)
+        {
+        }
+    }
 }

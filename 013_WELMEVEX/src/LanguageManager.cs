@@ -3,7 +3,7 @@ using WELMEVEX.Core.QuaneNex.Provider.Server;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Security.SecurityTokenService.Common.Extensions;
 using WELMEVEX.Security;
-using Microsoft.Practices.Unity;
+using Unity;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;

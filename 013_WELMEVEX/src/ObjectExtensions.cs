@@ -22,7 +22,7 @@ namespace WELMEVEX
         /// Clone an object with the same type
         /// </summary>
         /// <typeparam name="T">One of sample type</typeparam>
-        public static T Clone<T>(this T objectToClone, Microsoft.Practices.Unity.IUnityContainer container = null)
+        public static T Clone<T>(this T objectToClone, Unity.IUnityContainer container = null)
         {
             if (objectToClone == null)
                 return objectToClone;
@@ -89,7 +89,7 @@ namespace WELMEVEX
         /// <param name="afterCloneHandler">If User choose to use AfterCloneHandler, he/she must add the code logic to copy properties manually. </param>
         public static T Clone<T>(
             this T modelToClone,
-            Microsoft.Practices.Unity.IUnityContainer container,
+            Unity.IUnityContainer container,
             ModelProperties modelPropertiesOptions,
             AfterClone<T> afterCloneHandler = null
             )

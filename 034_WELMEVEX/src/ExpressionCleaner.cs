@@ -8,7 +8,7 @@ namespace WELMEVEX
 	internal static class ExpressionCleaner 
 	{
  
-		public static Expression Clean(Expression expression) 
+		public static Expression Clean(this Expression expression) 
 		{
 			return new CleanVisitor(new EvaluatableExpressionFinder().Find(expression)).Process(expression);
 		}
@@ -24,7 +24,7 @@ namespace WELMEVEX
 				return Visit(expression);
 			}
 	 
-			protected override Expression Visit(Expression exp) {
+			public override Expression Visit(Expression exp) {
 				if (exp == null) {
 					return null;
 				}
@@ -74,7 +74,7 @@ namespace WELMEVEX
 				return candidates;
 			}
 	 
-			protected override Expression Visit(Expression expression) {
+			public override Expression Visit(Expression expression) {
 				if (expression != null) {
 					bool saveCannotBeEvaluated = cannotBeEvaluated;
 					cannotBeEvaluated = false;

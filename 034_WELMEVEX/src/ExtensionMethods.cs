@@ -15,7 +15,7 @@ namespace WELMEVEX
         /// <typeparam name="T">Class from an object</typeparam>
         /// <typeparam name="T2">Type of the selected property</typeparam>
         /// <returns>The name of the desired property</returns>
-        public static string ExpressionToPropertyName<T, T2>(Expression<Func<T, T2>> selector)
+        public static string ExpressionToPropertyName<T, T2>(this Expression<Func<T, T2>> selector)
         {
             // A body wrapped in a conversion, as when a value-type property is selected as object,
             // is neither a member access nor a call and ends in the exception below.

@@ -46,12 +46,12 @@ namespace WELMEVEX
                 return Visit(exp);
             }
 
-            protected override Expression Visit(Expression exp)
+            public override Expression Visit(Expression exp)
             {
                 return base.Visit(exp);
             }
 
-            protected override Expression VisitMemberAccess(
+            protected override Expression VisitMember(
                MemberExpression m)
             {
 

@@ -19,7 +19,7 @@ namespace WELMEVEX.Security
         private Guid[] _idList;
 
         public RoleItem()
-            : this(null, UserRoleType.RoleFunction)
+            : this(null, UserRoleType.Role)
         {
         }
 
@@ -128,7 +128,7 @@ namespace WELMEVEX.Security
         {
             // RoleFunction names are shown in brackets, so a role and an operation with the same
             // name can be told apart in lists.
-            if (this.Type == UserRoleType.RoleFunction)
+            if (this.Type == UserRoleType.Role)
                 return "[" + this.Name + "]";
             else
                 return this.Name;

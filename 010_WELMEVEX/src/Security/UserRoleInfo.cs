@@ -20,7 +20,7 @@ namespace WELMEVEX.Security
         /// Initializes a new instance of the <see cref="UserRoleInfo"/> class.
         /// </summary>
         public UserRoleInfo()
-            : this(null, UserRoleType.RoleFunction)
+            : this(null, UserRoleType.Role)
         {
         }
 

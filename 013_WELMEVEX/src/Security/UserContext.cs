@@ -2,7 +2,7 @@ using System.Linq;
 using System.ServiceModel;
 using WELMEVEX.Logging;
 using Microsoft.IdentityModel.Claims;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace WELMEVEX.Security
 {

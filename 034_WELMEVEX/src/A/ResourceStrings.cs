@@ -14,6 +14,7 @@ Data = c77b575b794580341c3a43c3f8bc8bbb5.c4ee08e670a3ca7c3188d2068c0d9aed1(rm);
 }
 public ResourceStrings() {
 }
+internal static string GetString(int index) { return Get(index); }
 internal static string Get(int index) {
 int length = 0;
                 if ((Data[index] & 0x80) == 0) {

@@ -2,7 +2,7 @@ using WELMEVEX;
 using Codec;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using Microsoft.Practices.Unity;
+using Unity;
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
@@ -18,6 +18,7 @@ using System.Security.Cryptography;
 using System.Threading;
 using System.Xml;
 using WELMEVEX.Core.Poco;
+using ResourceStrings = A.ResourceStrings;
 
 namespace WELMEVEX.Core.Poco
 {
@@ -444,16 +445,16 @@ namespace WELMEVEX.Core.Poco
 
         public static TPoco CloneItem<TPoco>(this TPoco item) where TPoco : class, new()
         {
-            string serializedItem = item.SerializeObject<TPoco>();
+            string serializedItem = DataContractSerializerHelper.SerializeObject<TPoco>(item);
             XmlDictionaryReaderQuotas quotas = new XmlDictionaryReaderQuotas { MaxArrayLength = int.MaxValue, MaxStringContentLength = int.MaxValue, MaxDepth = int.MaxValue };
-            return serializedItem.DeserializeObject<TPoco>(quotas);
+            return DataContractSerializerHelper.DeserializeObject<TPoco>(serializedItem, quotas);
         }
 
         public static List<TPoco> CloneItems<TPoco>(this List<TPoco> items) where TPoco : class, new()
         {
-            string serializedItems = items.SerializeObject<List<TPoco>>();
+            string serializedItems = DataContractSerializerHelper.SerializeObject<List<TPoco>>(items);
             XmlDictionaryReaderQuotas quotas = new XmlDictionaryReaderQuotas { MaxArrayLength = int.MaxValue, MaxStringContentLength = int.MaxValue, MaxDepth = int.MaxValue };
-            return serializedItems.DeserializeObject<List<TPoco>>(quotas);
+            return DataContractSerializerHelper.DeserializeObject<List<TPoco>>(serializedItems, quotas);
         }
 
         /// <summary>
