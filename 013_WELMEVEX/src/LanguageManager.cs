@@ -4,6 +4,7 @@ using WELMEVEX.Core.Poco;
 using WELMEVEX.Security.SecurityTokenService.Common.Extensions;
 using WELMEVEX.Security;
 using Unity;
+using Unity.Lifetime;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;

@@ -8,7 +8,7 @@ using System.Data.Objects;
 using System.Security;
 using System.Security.Principal;
 using System.Security.Permissions;
-using Unity; 
+using Unity;
 using System.Security.Cryptography;
 
 namespace WELMEVEX.Security

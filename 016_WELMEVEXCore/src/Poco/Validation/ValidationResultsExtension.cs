@@ -10,7 +10,7 @@ namespace WELMEVEX.Core.Poco.Validation
 {
     public static class ValidationResultsExtension
     {
-        public static void AddNewResult<T>(this ValidationResults valResult, string message, object target, Expression<Func<T, object>> key, string tag = null, Validator validator = null)
+        public static void AddNewResult<T>(this ValidationResults valResult, string message, object target, Expression<Func<T, object>> key, string tag, Validator validator)
         {
             valResult.AddResult(new ValidationResult(message, target, key.GetMemberName(), tag, validator));
         }

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Resources;
 using System.Threading;
-using WELMEVEX.Core.Poco.Helper;
 
 namespace WELMEVEX.Core.Poco
 {
