@@ -25,8 +25,8 @@ namespace WELMEVEX.Core.Poco.Configuration
         [ConfigurationProperty(c7f869fa7f313592320434f3d5ef3adcf, IsRequired = true)]
         public string EntityAssembly
         {
-            get { return (string)this[c7f869fa7f313592320434f3d5ef3adcf]; }
-            set { this[c7f869fa7f313592320434f3d5ef3adcf] = value; }
+            get { return (string)base[c7f869fa7f313592320434f3d5ef3adcf]; }
+            set { base[c7f869fa7f313592320434f3d5ef3adcf] = value; }
         }
 
        
