@@ -26,39 +26,6 @@ using System.Collections.Generic;
         [DataMemberAttribute] public String EntityTypeName { get{return _entityTypeName;} set{_entityTypeName = value;}}
     } 
 } 
-namespace WELMEVEX.Core.Common.Faults{using System;using System.Runtime.Serialization;using System.Collections.Generic;[DataContractAttribute] public class BusinessRuleFault:StandardFault {
-    private Boolean _silentConcurrency;
-private String _source;
-private List<ValidationData> _validationData;
-                
-        [DataMemberAttribute]
-        public Boolean SilentConcurrency
-        {
-            get { return _silentConcurrency; }
-            set { _silentConcurrency = value; }
-        }
-            
-              [DataMemberAttribute]
-        public String Source
-        {
-            get { return _source; }
-            set { _source = value; }
-        }
-            
-              /// <summary>
-              /// No Name is given, so the wire name follows this property name; renaming it changes
-              /// the contract.
-              /// </summary>
-              [DataMemberAttribute]
-        public List<ValidationData> validationData
-        {
-            get { return _validationData; }
-            set { _validationData = value; }
-        }
-            
-           
-
-} } 
 namespace WELMEVEX.Core.Common.Faults{using System;using System.ServiceModel;using System.Runtime.Serialization;[DataContractAttribute] public class OptimisticConcurrencyFault:StandardFault {
         public OptimisticConcurrencyFault()
            : this(547, String.Empty, null, String.Empty, false)
@@ -131,50 +98,6 @@ private Exception _exception;
             set { _exception = value; }
         }      
     } 
-} 
-namespace WELMEVEX.Core.Common.Faults{using System;using System.Runtime.Serialization;[DataContractAttribute] public abstract class StandardFault {
-    private String _message;
-private Int32 _id;
-private Exception _innerException;
-                
-        public StandardFault()
-        {
-        }
-
-        public StandardFault(int id)
-            : this()
-        {
-            this.Id = id;
-        }
-
-        public StandardFault(int id, string message)
-            : this(id)
-        {
-            this.Message = message;
-        }
-
-        [DataMemberAttribute]
-        public String Message
-        {
-            get { return _message; }
-            set { _message = value; }
-        }
-            
-              [DataMemberAttribute]
-        public Int32 Id
-        {
-            get { return _id; }
-            set { _id = value; }
-        }
-            
-              [DataMemberAttribute]
-        public Exception InnerException
-        {
-            get { return _innerException; }
-            set { _innerException = value; }
-        }
-            
-           } 
 } 
 namespace WELMEVEX.Core.Common.Faults{using System.Linq;using System.ServiceModel;using System.Runtime.Serialization;[DataContractAttribute] public class ValidationFault:BusinessRuleFault {
         public ValidationFault()
