@@ -21,6 +21,13 @@ namespace WELMEVEX.Galvitix.PocoContext
     [KnownType(typeof(WebPage))]
     [KnownType(typeof(Relationship))]
     [KnownType(typeof(Member))]
+    [UpdateType(typeof(Address))]
+    [UpdateType(typeof(Email))]
+    [UpdateType(typeof(EMailOperation))]
+    [UpdateType(typeof(Phone))]
+    [UpdateType(typeof(Relationship))]
+    [UpdateType(typeof(WebPage))]
+    [UpdateType(typeof(Member))]
     public class Contact : IObjectWithChangeTracker, IPoco, ISearchable, INotifyPropertyChanged
     {
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]

@@ -25,6 +25,12 @@ namespace WELMEVEX.Galvitix.PocoContext
     [KnownType(typeof(TaxExemption))]
     [KnownType(typeof(CustomerPersonalizedField))]
     [KnownType(typeof(Member))]
+    [UpdateType(typeof(CreditLine))]
+    [UpdateType(typeof(TaxExemption))]
+    [UpdateType(typeof(NoteSet))]
+    [UpdateType(typeof(Note))]
+    [UpdateType(typeof(CustomerPersonalizedField))]
+    [UpdateType(typeof(Member))]
     public class Customer : IObjectWithChangeTracker, IPoco, ISearchable, INotifyPropertyChanged
     {
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]

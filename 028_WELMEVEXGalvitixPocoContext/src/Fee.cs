@@ -17,6 +17,11 @@ namespace WELMEVEX.Galvitix.PocoContext
     [KnownType(typeof(TaxException))]
     [KnownType(typeof(FeeAccount))]
     [KnownType(typeof(FeeItem))]
+    [UpdateType(typeof(FeeAccount))]
+    [UpdateType(typeof(InventoryControlAccountSet))]
+    [UpdateType(typeof(InventoryControlAccount))]
+    [UpdateType(typeof(ControlAccount))]
+    [UpdateType(typeof(FeeItem))]
     [MultiLanguageAttribute("Description")]
     public class Fee : IObjectWithChangeTracker, IPoco, ISearchable, INotifyPropertyChanged
     {

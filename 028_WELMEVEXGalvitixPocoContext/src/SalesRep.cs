@@ -16,6 +16,7 @@ namespace WELMEVEX.Galvitix.PocoContext
     [DataContract(IsReference = true)]
     [KnownType(typeof(Contact))]
     [KnownType(typeof(Member))]
+    [UpdateType(typeof(Member))]
     public class SalesRep : IObjectWithChangeTracker, IPoco, ISearchable, INotifyPropertyChanged
     {
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]

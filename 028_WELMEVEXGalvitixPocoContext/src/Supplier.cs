@@ -20,6 +20,10 @@ namespace WELMEVEX.Galvitix.PocoContext
     [KnownType(typeof(Product))]
     [KnownType(typeof(Purchase))]
     [KnownType(typeof(Member))]
+    [UpdateType(typeof(NoteSet))]
+    [UpdateType(typeof(Note))]
+    [UpdateType(typeof(BankAccountNumber))]
+    [UpdateType(typeof(Member))]
     public class Supplier : IObjectWithChangeTracker, IPoco, ISearchable, INotifyPropertyChanged
     {
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
