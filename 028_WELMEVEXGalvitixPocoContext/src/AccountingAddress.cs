@@ -12,6 +12,11 @@ namespace WELMEVEX.Galvitix.PocoContext
     using WELMEVEX.Core.Poco;
     using WELMEVEX.Galvitix.PocoContext.Properties;
 
+    /// <summary>
+    /// The POCO class for the 'AccountingAddress' entity. Its columns, in their order, are those of
+    /// AccountingAddressDataReader; its navigations and child sets are the ones the related entities,
+    /// the data reader factory and the callers use.
+    /// </summary>
     [DataContract(IsReference = true)]
     public class AccountingAddress : IObjectWithChangeTracker, IPoco, ISearchable, INotifyPropertyChanged
     {

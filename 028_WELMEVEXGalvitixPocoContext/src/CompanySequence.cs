@@ -12,6 +12,11 @@ namespace WELMEVEX.Galvitix.PocoContext
     using WELMEVEX.Core.Poco;
     using WELMEVEX.Galvitix.PocoContext.Properties;
 
+    /// <summary>
+    /// The POCO class for the 'CompanySequence' entity. Its columns, in their order, are those of
+    /// CompanySequenceDataReader; its navigations and child sets are the ones the related entities,
+    /// the data reader factory and the callers use.
+    /// </summary>
     [DataContract(IsReference = true)]
     public class CompanySequence : IObjectWithChangeTracker, IPoco, ISearchable, INotifyPropertyChanged
     {

@@ -13,6 +13,11 @@ namespace WELMEVEX.Galvitix.PocoContext
     using WELMEVEX.Core.Poco;
     using WELMEVEX.Galvitix.PocoContext.Properties;
 
+    /// <summary>
+    /// The POCO class for the 'Contact' entity. Its columns, in their order, are those of
+    /// ContactDataReader; its navigations and child sets are the ones the related entities,
+    /// the data reader factory and the callers use.
+    /// </summary>
     [DataContract(IsReference = true)]
     [KnownType(typeof(EnumLookup))]
     [KnownType(typeof(Address))]

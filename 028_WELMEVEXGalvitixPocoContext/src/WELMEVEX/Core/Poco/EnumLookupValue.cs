@@ -12,6 +12,11 @@ namespace WELMEVEX.Core.Poco
     using WELMEVEX.Core.Poco;
     using WELMEVEX.Galvitix.PocoContext.Properties;
 
+    /// <summary>
+    /// The POCO class for the 'EnumLookupValue' entity. Its columns, in their order, are those of
+    /// EnumLookupValueDataReader; its navigations and child sets are the ones the related entities,
+    /// the data reader factory and the callers use.
+    /// </summary>
     [DataContract(IsReference = true)]
     [KnownType(typeof(EnumLookup))]
     public class EnumLookupValue : IObjectWithChangeTracker, IPoco, ISearchable, INotifyPropertyChanged
