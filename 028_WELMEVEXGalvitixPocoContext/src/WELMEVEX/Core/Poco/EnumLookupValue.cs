@@ -33,19 +33,6 @@ namespace WELMEVEX.Core.Poco
             }
         }
 
-        /// <summary>
-        /// Column names of the Enum_Lookup_Value rows, in the order the data reader writes them.
-        /// </summary>
-        public static class Strings
-        {
-            public const string ID = "Id";
-            public const string TIMESTAMP = "TimeStamp";
-            public const string LANGUAGE = "Language";
-            public const string ENUMID = "EnumId";
-            public const string VALUE = "Value";
-            public const string SEQUENCE = "Sequence";
-        }
-
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
         [ExcludeFromCodeCoverage]
         public ObjectState State
