@@ -6,7 +6,7 @@ namespace WELMEVEX.Core.Poco
     /// Attribute marking an entity for multi language correlation and properties for alternative resource name template location
     /// </summary>
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true, Inherited = true)]
-    class MultiLanguageAttribute : Attribute
+    public class MultiLanguageAttribute : Attribute
     {
         /// <summary>
         /// Marks an entity class. It can be applied several times and is inherited by subclasses.
