@@ -1,8 +1,6 @@
 using System;
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.Database;
 using System.Collections.Concurrent;
-using WELMEVEX.Core.Common.Utils;
 
 namespace WELMEVEX.Galvitix.PocoContext.DataReader
 {

@@ -1,7 +1,6 @@
 namespace WELMEVEX.Galvitix.PocoContext.DataReader
 {
     using System.Collections.Concurrent;
-    using WELMEVEX.Core.Common.Utils;
     using WELMEVEX.Core.Poco;
 
     /// <summary>

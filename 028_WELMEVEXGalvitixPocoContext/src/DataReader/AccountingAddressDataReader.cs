@@ -1,7 +1,5 @@
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.Database;
 using System.Collections.Concurrent;
-using WELMEVEX.Core.Common.Utils;
 
 namespace WELMEVEX.Galvitix.PocoContext.DataReader
 {

@@ -2,16 +2,10 @@ using System;
 
 using System.Data;
 
-using WELMEVEX.Galvitix.DataAccess.GalvitixEntity;
 
-using DataReaderScriptGenerator;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Core.Validation;
-using WELMEVEX.Core.Validation.Resources;
 
-using WELMEVEX.Core.Poco.Resources;
-using WELMEVEX.Galvitix.Interface.Galvitix;
-using WELMEVEX.Galvitix.Interface.Galvitix.Core;
 using System.Collections.Concurrent;
 using System.Linq.Expressions;
 

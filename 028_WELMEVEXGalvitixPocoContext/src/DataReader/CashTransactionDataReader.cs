@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Data.Entity;
 using System.Linq.Expressions;
-using WELMEVEX.Galvitix.PocoContext.PocoClasses;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Core.Validation;
 

@@ -1,4 +1,3 @@
-using WELMEVEX.Galvitix.PocoContext.PocoClasses;
 using WELMEVEX.Core.Poco;
 
 namespace WELMEVEX.Galvitix.PocoContext.DataReader

@@ -1,5 +1,4 @@
 using System;
-using WELMEVEX.Galvitix.PocoContext.PocoClasses;
 using WELMEVEX.Core.Poco;
 
 namespace WELMEVEX.Galvitix.PocoContext.DataReader

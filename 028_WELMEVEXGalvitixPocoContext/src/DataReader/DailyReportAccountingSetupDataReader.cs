@@ -1,10 +1,8 @@
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.Utility;
 using WELMEVEX.Core.Validation;
 using System.Collections.Concurrent;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
-using WELMEVEX.Core.Common.Utils;
 
 namespace WELMEVEX.Galvitix.PocoContext.DataReader
 {

@@ -1,5 +1,4 @@
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.Utility;
 using WELMEVEX.Core.Validation;
 using System;
 using System.Collections.Concurrent;

@@ -3,19 +3,9 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using System.ServiceModel;
 
-    using WELMEVEX.Galvitix.ServiceContracts.ERP.Financial;
-    using WELMEVEX.Galvitix.ServiceContracts.ERP.GeneralLedger;
     using WELMEVEX.Core.Poco;
-    using WELMEVEX.ServiceContracts.ERP.Common;
-    using WELMEVEX.ServiceContracts.ERP.Common.POCOTypes;
-    using WELMEVEX.ServiceContracts.ERP.FixedAssets;
-    using WELMEVEX.ServiceContracts.ERP.Inventory;
-    using WELMEVEX.ServiceContracts.ERP.Inventory.InventoryEvaluation;
-    using WELMEVEX.ServiceContracts.ERP.ManufacturingInfo;
-    using WELMEVEX.ServiceContracts.ERP.Payroll;
-    using WELMEVEX.ServiceContracts.ERP.Purchases;
-    using WELMEVEX.ServiceContracts.ERP.Revenues;
 
     /// <summary>
     /// Class DataReaderFactory.
@@ -134,14 +124,6 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             }
 
             return resultPocos;
-        }
-        
-        /// <summary>
-        /// Disposes this instance.
-        /// </summary>
-        public void Dispose()
-        {
-            // Nothing to do
         }
 
         #endregion

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.Poco.DataReader;
-using WELMEVEX.Galvitix.PocoContext.Wsdl;
-using WELMEVEX.Core.Common.Exceptions;
 using WELMEVEX.Core.Validation;
 
 namespace WELMEVEX.Galvitix.PocoContext.DataReader

@@ -1,4 +1,3 @@
-using WELMEVEX.Galvitix.PocoContext.Pocos;
 using WELMEVEX.Core.Poco;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,15 +7,8 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
     /// Each method filters the mixed record set by type and walks one relation. Missing references
     /// and null children are skipped rather than reported.
     /// </summary>
-    public class DataReaderFactory : IDataReaderFactory
+    public partial class DataReaderFactory : IDataReaderFactory
     {
-        /// <summary>
-        /// The factory holds no resources, so there is nothing to release.
-        /// </summary>
-        public void Dispose()
-        {
-        }
-
         #region FEE 
 
         /// <summary>

@@ -1,4 +1,3 @@
-using WELMEVEX.Galvitix.PocoContext.Context;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Core.Validation;
 using System;
@@ -137,7 +136,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
         IEnumerable<Sale> sales = pocos.OfType<Sale>();
         return sales
           .SelectMany(sale => sale.SaleReceipts)
-          .Where(c93f2de5a09e31b9421bd3ffb314c58b2);
+          .Where(IsSaleReceiptPresent);
       }
     }
 

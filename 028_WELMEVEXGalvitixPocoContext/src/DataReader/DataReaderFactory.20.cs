@@ -2,7 +2,6 @@ using WELMEVEX.Galvitix.PocoContext.Contact;
 using WELMEVEX.Core;
 using WELMEVEX.Core.Data;
 using WELMEVEX.Core.Data.Poco;
-using WELMEVEX.Core.Exceptions;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Core.Validation;
 using System;

@@ -4,7 +4,6 @@ using WELMEVEX.Galvitix.PocoContext.ReaderPocoContext;
 using WELMEVEX.Galvitix.PocoContext.ReaderPocoContext.Context;
 using WELMEVEX.CE.Core.Enums;
 using WELMEVEX.Core.Enums;
-using WELMEVEX.Core.Exceptions;
 using WELMEVEX.Core.ExpressionAdapter;
 using WELMEVEX.Core.Extensions;
 using WELMEVEX.Core.Poco;

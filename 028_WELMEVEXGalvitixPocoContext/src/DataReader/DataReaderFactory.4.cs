@@ -3,14 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Core.Validation;
-using WELMEVEX.Galvitix.PocoContext.DataReader.Entities;
 using System.ServiceModel.Syndication;
-using WELMEVEX.Core.Common.Utils;
 using ServerConfigurationHelper;
-using WELMEVEX.Galvitix.Core.Utils;
-using WELMEVEX.Galvitix.Core.Logger;
 using System.Web.Hosting;
-using WELMEVEX.Galvitix.Core.Exceptions;
 
 namespace WELMEVEX.Galvitix.PocoContext.DataReader
 {

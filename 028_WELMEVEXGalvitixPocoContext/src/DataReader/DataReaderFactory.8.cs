@@ -2,7 +2,6 @@ using WELMEVEX.Core.Poco;
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using WELMEVEX.Galvitix.PocoContext.Model;
 
 namespace WELMEVEX.Galvitix.PocoContext.DataReader
 {

@@ -1,6 +1,5 @@
 using System;
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.ConfigurationHelper;
 using System.Collections.Concurrent;
 namespace WELMEVEX.Galvitix.PocoContext.DataReader {
     /// <summary>

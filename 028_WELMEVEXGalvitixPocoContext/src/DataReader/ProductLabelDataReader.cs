@@ -1,7 +1,6 @@
 using System.Collections.Concurrent;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Galvitix.PocoContext.DataReader;
-using WELMEVEX.Core.Exceptions;
 using WELMEVEX.Galvitix.PocoContext.Configuration;
 
 namespace WELMEVEX.Galvitix.PocoContext.DataReader

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.Logger;
 using WELMEVEX.Core.Validation;
 
 namespace WELMEVEX.Galvitix.PocoContext.DataReader

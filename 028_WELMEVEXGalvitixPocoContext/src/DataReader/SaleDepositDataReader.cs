@@ -1,4 +1,3 @@
-using WELMEVEX.Galvitix.SQLPocoContext;
 using WELMEVEX.Core.Poco;
 using System;
 

@@ -4,7 +4,6 @@ using System.Collections.Concurrent;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Core.Validation;
 
-using WELMEVEX.Galvitix.PocoContext.Resources.Localization;
 
 namespace WELMEVEX.Galvitix.PocoContext.DataReader
 {

@@ -1,7 +1,5 @@
 using System.Collections.Concurrent;
 using System.ComponentModel.DataAnnotations;
-using WELMEVEX.Core.Common.Config;
-using WELMEVEX.Core.Common.Utils;
 using WELMEVEX.Core.Poco;
 
 namespace WELMEVEX.Galvitix.PocoContext.DataReader

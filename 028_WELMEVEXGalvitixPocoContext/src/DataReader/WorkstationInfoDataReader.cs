@@ -3,7 +3,6 @@
 using System;
 using WELMEVEX.Core.Poco;
 // ReSharper disable RedundantUsingDirective
-using WELMEVEX.Core.PocoContext;
 // ReSharper restore RedundantUsingDirective
 using System.Collections.Concurrent;
 using WELMEVEX.Galvitix.Poco;
