@@ -163,7 +163,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         [DataMember(EmitDefaultValue = false)]
         [ExcludeFromCodeCoverage]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-        public string AcombaCompanyPath
+        public string GalvitixCompanyPath
                 {
                     get { return _acombaCompanyPath; }
                     set
@@ -171,7 +171,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                         if (this._acombaCompanyPath != value)
                         {
                             _acombaCompanyPath = value;
-                            OnPropertyChanged("AcombaCompanyPath");
+                            OnPropertyChanged("GalvitixCompanyPath");
                         }
                     }
                 }

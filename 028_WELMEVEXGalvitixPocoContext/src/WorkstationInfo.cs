@@ -146,7 +146,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         [GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
 		[DataMember(EmitDefaultValue = false)]
 		[ExcludeFromCodeCoverage]
-		public string AcombaPath
+		public string GalvitixPath
 		{
 			get { return _acombaPath; }
 			set
@@ -154,7 +154,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 				if (_acombaPath != value)
 				{
 					this._acombaPath = value;
-					OnPropertyChanged("AcombaPath");
+					OnPropertyChanged("GalvitixPath");
 				}
 			}
 		}

@@ -20,17 +20,17 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return PropertyNames.Id;
+                    return ColumnName.Id;
                 case 1:
-                    return PropertyNames.TimeStamp;
+                    return ColumnName.TimeStamp;
                 case 2:
-                    return PropertyNames.PositiveBalanceIndexLineId;
+                    return ColumnName.PositiveBalanceIndexLineId;
                 case 3:
-                    return PropertyNames.NegativeBalanceIndexLineId;
+                    return ColumnName.NegativeBalanceIndexLineId;
                 case 4:
-                    return PropertyNames.AccountId;
+                    return ColumnName.AccountId;
                 case 5:
-                    return PropertyNames.IsAlwaysNegativeBalance;
+                    return ColumnName.IsAlwaysNegativeBalance;
                 default:
                     return string.Empty;
             }

@@ -20,19 +20,19 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return PropertyNames.Id;
+                    return ColumnName.Id;
                 case 1:
-                    return PropertyNames.TimeStamp;
+                    return ColumnName.TimeStamp;
                 case 2:
-                    return PropertyNames.PeriodId;
+                    return ColumnName.PeriodId;
                 case 3:
-                    return PropertyNames.AccountId;
+                    return ColumnName.AccountId;
                 case 4:
-                    return PropertyNames.Balance;
+                    return ColumnName.Balance;
                 case 5:
-                    return PropertyNames.CurrencyBalance;
+                    return ColumnName.CurrencyBalance;
                 case 6:
-                    return PropertyNames.QuantityBalance;
+                    return ColumnName.QuantityBalance;
                 default:
                     return string.Empty;
             }

@@ -27,61 +27,61 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return PropertyNames.Id;
+                    return ColumnName.Id;
                 case 1:
-                    return PropertyNames.TimeStamp;
+                    return ColumnName.TimeStamp;
                 case 2:
-                    return PropertyNames.Title_0;
+                    return ColumnName.Title_0;
                 case 3:
-                    return PropertyNames.Title_1;
+                    return ColumnName.Title_1;
                 case 4:
-                    return PropertyNames.Title_2;
+                    return ColumnName.Title_2;
                 case 5:
-                    return PropertyNames.Title_3;
+                    return ColumnName.Title_3;
                 case 6:
-                    return PropertyNames.Title_4;
+                    return ColumnName.Title_4;
                 case 7:
-                    return PropertyNames.Message_0;
+                    return ColumnName.Message_0;
                 case 8:
-                    return PropertyNames.Message_1;
+                    return ColumnName.Message_1;
                 case 9:
-                    return PropertyNames.Message_2;
+                    return ColumnName.Message_2;
                 case 10:
-                    return PropertyNames.Message_3;
+                    return ColumnName.Message_3;
                 case 11:
-                    return PropertyNames.Message_4;
+                    return ColumnName.Message_4;
                 case 12:
-                    return PropertyNames.DelayInPaymentTitle_0;
+                    return ColumnName.DelayInPaymentTitle_0;
                 case 13:
-                    return PropertyNames.DelayInPaymentTitle_1;
+                    return ColumnName.DelayInPaymentTitle_1;
                 case 14:
-                    return PropertyNames.DelayInPaymentTitle_2;
+                    return ColumnName.DelayInPaymentTitle_2;
                 case 15:
-                    return PropertyNames.DelayInPaymentTitle_3;
+                    return ColumnName.DelayInPaymentTitle_3;
                 case 16:
-                    return PropertyNames.DelayInPaymentTitle_4;
+                    return ColumnName.DelayInPaymentTitle_4;
                 case 17:
-                    return PropertyNames.DelayInPaymentMessage_0;
+                    return ColumnName.DelayInPaymentMessage_0;
                 case 18:
-                    return PropertyNames.DelayInPaymentMessage_1;
+                    return ColumnName.DelayInPaymentMessage_1;
                 case 19:
-                    return PropertyNames.DelayInPaymentMessage_2;
+                    return ColumnName.DelayInPaymentMessage_2;
                 case 20:
-                    return PropertyNames.DelayInPaymentMessage_3;
+                    return ColumnName.DelayInPaymentMessage_3;
                 case 21:
-                    return PropertyNames.DelayInPaymentMessage_4;
+                    return ColumnName.DelayInPaymentMessage_4;
                 case 22:
-                    return PropertyNames.IsPrintedOnForm;
+                    return ColumnName.IsPrintedOnForm;
                 case 23:
-                    return PropertyNames.ReportTemplateId;
+                    return ColumnName.ReportTemplateId;
                 case 24:
-                    return PropertyNames.IsNameAndAddressPrintedOnForm;
+                    return ColumnName.IsNameAndAddressPrintedOnForm;
                 case 25:
-                    return PropertyNames.PrintColumnsName;
+                    return ColumnName.PrintColumnsName;
                 case 26:
-                    return PropertyNames.PrintColumnsHeaderBackgroundColor;
+                    return ColumnName.PrintColumnsHeaderBackgroundColor;
                 case 27:
-                    return PropertyNames.CompanyLogo;
+                    return ColumnName.CompanyLogo;
                 default:
                     return string.Empty;
             }

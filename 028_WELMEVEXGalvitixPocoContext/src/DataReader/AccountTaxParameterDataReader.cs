@@ -18,31 +18,31 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return PropertyNames.Id;
+                    return ColumnName.Id;
                 case 1:
-                    return PropertyNames.TimeStamp;
+                    return ColumnName.TimeStamp;
                 case 2:
-                    return PropertyNames.UsedInAR;
+                    return ColumnName.UsedInAR;
                 case 3:
-                    return PropertyNames.UsedInAP;
+                    return ColumnName.UsedInAP;
                 case 4:
-                    return PropertyNames.UsedInGL;
+                    return ColumnName.UsedInGL;
                 case 5:
-                    return PropertyNames.IsTaxIncluded;
+                    return ColumnName.IsTaxIncluded;
                 case 6:
-                    return PropertyNames.TaxRateId;
+                    return ColumnName.TaxRateId;
                 case 7:
-                    return PropertyNames.TaxId;
+                    return ColumnName.TaxId;
                 case 8:
-                    return PropertyNames.AccountId;
+                    return ColumnName.AccountId;
                 case 9:
-                    return PropertyNames.PurchaseTax;
+                    return ColumnName.PurchaseTax;
                 case 10:
-                    return PropertyNames.SalesTax;
+                    return ColumnName.SalesTax;
                 case 11:
-                    return PropertyNames.IsPurchaseAccount;
+                    return ColumnName.IsPurchaseAccount;
                 case 12:
-                    return PropertyNames.IsSalesAccount;
+                    return ColumnName.IsSalesAccount;
                 default:
                     return string.Empty;
             }

@@ -20,13 +20,13 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return PropertyNames.Id;
+                    return ColumnName.Id;
                 case 1:
-                    return PropertyNames.TimeStamp;
+                    return ColumnName.TimeStamp;
                 case 2:
-                    return PropertyNames.PeriodId;
+                    return ColumnName.PeriodId;
                 case 3:
-                    return PropertyNames.AccountingTransactionId;
+                    return ColumnName.AccountingTransactionId;
                 default:
                     return string.Empty;
             }

@@ -28,63 +28,63 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return PropertyNames.Id;
+                    return ColumnName.Id;
                 case 1:
-                    return PropertyNames.TimeStamp;
+                    return ColumnName.TimeStamp;
                 case 2:
-                    return PropertyNames.PeriodId;
+                    return ColumnName.PeriodId;
                 case 3:
-                    return PropertyNames.TransactionStatus;
+                    return ColumnName.TransactionStatus;
                 case 4:
-                    return PropertyNames.Type;
+                    return ColumnName.Type;
                 case 5:
-                    return PropertyNames.Number;
+                    return ColumnName.Number;
                 case 6:
-                    return PropertyNames.BankAccountId;
+                    return ColumnName.BankAccountId;
                 case 7:
-                    return PropertyNames.Date;
+                    return ColumnName.Date;
                 case 8:
-                    return PropertyNames.HasGLImpact;
+                    return ColumnName.HasGLImpact;
                 case 9:
-                    return PropertyNames.IsCommitedToGL;
+                    return ColumnName.IsCommitedToGL;
                 case 10:
-                    return PropertyNames.CurrencyId;
+                    return ColumnName.CurrencyId;
                 case 11:
-                    return PropertyNames.Description;
+                    return ColumnName.Description;
                 case 12:
-                    return PropertyNames.Ledger;
+                    return ColumnName.Ledger;
                 case 13:
-                    return PropertyNames.Module;
+                    return ColumnName.Module;
                 case 14:
-                    return PropertyNames.Reference;
+                    return ColumnName.Reference;
                 case 15:
-                    return PropertyNames.Amount;
+                    return ColumnName.Amount;
                 case 16:
-                    return PropertyNames.BaseCurrencyAmount;
+                    return ColumnName.BaseCurrencyAmount;
                 case 17:
-                    return PropertyNames.ExchangeRate;
+                    return ColumnName.ExchangeRate;
                 case 18:
-                    return PropertyNames.IsExchangeRateManual;
+                    return ColumnName.IsExchangeRateManual;
                 case 19:
-                    return PropertyNames.BatchSequence;
+                    return ColumnName.BatchSequence;
                 case 20:
-                    return PropertyNames.BatchLastTransfertDate;
+                    return ColumnName.BatchLastTransfertDate;
                 case 21:
-                    return PropertyNames.AccountingBatchId;
+                    return ColumnName.AccountingBatchId;
                 case 22:
-                    return PropertyNames.ChequeId;
+                    return ColumnName.ChequeId;
                 case 23:
-                    return PropertyNames.CheckPrintType;
+                    return ColumnName.CheckPrintType;
                 case 24:
-                    return PropertyNames.CheckRemarks;
+                    return ColumnName.CheckRemarks;
                 case 25:
-                    return PropertyNames.LastPrintDate;
+                    return ColumnName.LastPrintDate;
                 case 26:
-                    return PropertyNames.ContactId;
+                    return ColumnName.ContactId;
                 case 27:
-                    return PropertyNames.HistorizedTransactionId;
+                    return ColumnName.HistorizedTransactionId;
                 case 28:
-                    return PropertyNames.CorrectedTransactionId;
+                    return ColumnName.CorrectedTransactionId;
                 default:
                     return string.Empty;
             }

@@ -15,6 +15,11 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
     {
         protected ConcurrentBag<object[]> rows = new ConcurrentBag<object[]>();
 
+        // Column names shared by several readers.
+        protected const string TABID = "Id";
+        protected const string TABTimeStamp = "TimeStamp";
+        protected const string TABXRMSetupID = "XRMSetupID";
+
         private object[][] readRows;
         private int position = -1;
         private bool closed;

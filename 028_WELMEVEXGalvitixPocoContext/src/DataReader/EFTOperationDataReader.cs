@@ -34,27 +34,27 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return EFTOperation.Strings.ID;
+                    return ColumnName.Id;
                 case 1:
-                    return EFTOperation.Strings.TIMESTAMP;
+                    return ColumnName.TimeStamp;
                 case 2:
-                    return EFTOperation.Strings.FILEFOLDER;
+                    return ColumnName.FileFolder;
                 case 3:
-                    return EFTOperation.Strings.FILENAME;
+                    return ColumnName.FileName;
                 case 4:
-                    return EFTOperation.Strings.PASSWORD;
+                    return ColumnName.Password;
                 case 5:
-                    return EFTOperation.Strings.TRANSMISSION;
+                    return ColumnName.Transmission;
                 case 6:
-                    return EFTOperation.Strings.TYPE;
+                    return ColumnName.Type;
                 case 7:
-                    return EFTOperation.Strings.URL;
+                    return ColumnName.URL;
                 case 8:
-                    return EFTOperation.Strings.USERNAME;
+                    return ColumnName.UserName;
                 case 9:
-                    return EFTOperation.Strings.EFTID;
+                    return ColumnName.EFTId;
                 case 10:
-                    return EFTOperation.Strings.EFTORIGINATORID;
+                    return ColumnName.EFTOriginatorId;
                 default:
                     return string.Empty;
             }

@@ -31,23 +31,23 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return EFTOriginator.Strings.ID;
+                    return ColumnName.Id;
                 case 1:
-                    return EFTOriginator.Strings.TIMESTAMP;
+                    return ColumnName.TimeStamp;
                 case 2:
-                    return EFTOriginator.Strings.FILECREATIONNUMBER;
+                    return ColumnName.FileCreationNumber;
                 case 3:
-                    return EFTOriginator.Strings.ORIGINATORLONGNAME;
+                    return ColumnName.OriginatorLongName;
                 case 4:
-                    return EFTOriginator.Strings.ORIGINATORNUMBER;
+                    return ColumnName.OriginatorNumber;
                 case 5:
-                    return EFTOriginator.Strings.ORIGINATORSHORTNAME;
+                    return ColumnName.OriginatorShortName;
                 case 6:
-                    return EFTOriginator.Strings.TESTFILECREATIONNUMBER;
+                    return ColumnName.TestFileCreationNumber;
                 case 7:
-                    return EFTOriginator.Strings.EFTID;
+                    return ColumnName.EFTId;
                 case 8:
-                    return EFTOriginator.Strings.SEQUENCE;
+                    return ColumnName.Sequence;
                 default:
                     return string.Empty;
             }

@@ -32,35 +32,35 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return EFTTransaction.Strings.ID;
+                    return ColumnName.Id;
                 case 1:
-                    return EFTTransaction.Strings.TIMESTAMP;
+                    return ColumnName.TimeStamp;
                 case 2:
-                    return EFTTransaction.Strings.ACCOUNTNUMBER;
+                    return ColumnName.AccountNumber;
                 case 3:
-                    return EFTTransaction.Strings.AMOUNT;
+                    return ColumnName.Amount;
                 case 4:
-                    return EFTTransaction.Strings.BRANCHNUMBER;
+                    return ColumnName.BranchNumber;
                 case 5:
-                    return EFTTransaction.Strings.DATE;
+                    return ColumnName.Date;
                 case 6:
-                    return EFTTransaction.Strings.INSTITUTIONNUMBER;
+                    return ColumnName.InstitutionNumber;
                 case 7:
-                    return EFTTransaction.Strings.REFERENCENUMBER;
+                    return ColumnName.ReferenceNumber;
                 case 8:
-                    return EFTTransaction.Strings.EXPECTEDDATE;
+                    return ColumnName.ExpectedDate;
                 case 9:
-                    return EFTTransaction.Strings.NUMBEROFEARNINGS;
+                    return ColumnName.NumberOfEarnings;
                 case 10:
-                    return EFTTransaction.Strings.PAYPERIOD;
+                    return ColumnName.PayPeriod;
                 case 11:
-                    return EFTTransaction.Strings.RECIPIENTFIRSTNAME;
+                    return ColumnName.RecipientFirstName;
                 case 12:
-                    return EFTTransaction.Strings.RECIPIENTNAME;
+                    return ColumnName.RecipientName;
                 case 13:
-                    return EFTTransaction.Strings.RECIPIENTNUMBER;
+                    return ColumnName.RecipientNumber;
                 case 14:
-                    return EFTTransaction.Strings.EFTFILEID;
+                    return ColumnName.EFTFileId;
                 default:
                     return string.Empty;
             }

@@ -31,13 +31,13 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return EMailOperation.Strings.ID;
+                    return ColumnName.Id;
                 case 1:
-                    return EMailOperation.Strings.TIMESTAMP;
+                    return ColumnName.TimeStamp;
                 case 2:
-                    return EMailOperation.Strings.TYPE;
+                    return ColumnName.Type;
                 case 3:
-                    return EMailOperation.Strings.EMAILID;
+                    return ColumnName.EmailId;
                 default:
                     return string.Empty;
             }

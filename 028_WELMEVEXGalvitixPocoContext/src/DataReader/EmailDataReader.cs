@@ -31,17 +31,17 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return Email.Strings.ID;
+                    return ColumnName.Id;
                 case 1:
-                    return Email.Strings.TIMESTAMP;
+                    return ColumnName.TimeStamp;
                 case 2:
-                    return Email.Strings.CONTACTID;
+                    return ColumnName.ContactId;
                 case 3:
-                    return Email.Strings.SEQUENCE;
+                    return ColumnName.Sequence;
                 case 4:
-                    return Email.Strings.TYPEID;
+                    return ColumnName.TypeId;
                 case 5:
-                    return Email.Strings.ADDRESS;
+                    return ColumnName.Address;
                 default:
                     return string.Empty;
             }

@@ -32,17 +32,17 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return EntityRecordInfo.Strings.ID;
+                    return ColumnName.Id;
                 case 1:
-                    return EntityRecordInfo.Strings.TIMESTAMP;
+                    return ColumnName.TimeStamp;
                 case 2:
-                    return EntityRecordInfo.Strings.CREATEDBY;
+                    return ColumnName.CreatedBy;
                 case 3:
-                    return EntityRecordInfo.Strings.CREATEDON;
+                    return ColumnName.CreatedOn;
                 case 4:
-                    return EntityRecordInfo.Strings.UPDATEDBY;
+                    return ColumnName.UpdatedBy;
                 case 5:
-                    return EntityRecordInfo.Strings.UPDATEDON;
+                    return ColumnName.UpdatedOn;
                 default:
                     return string.Empty;
             }

@@ -33,17 +33,17 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return EnumLookup.Strings.ENUMID;
+                    return ColumnName.EnumId;
                 case 1:
-                    return EnumLookup.Strings.ID;
+                    return ColumnName.Id;
                 case 2:
-                    return EnumLookup.Strings.TIMESTAMP;
+                    return ColumnName.TimeStamp;
                 case 3:
-                    return EnumLookup.Strings.ENUMNAME;
+                    return ColumnName.EnumName;
                 case 4:
-                    return EnumLookup.Strings.SEQUENCE;
+                    return ColumnName.Sequence;
                 case 5:
-                    return EnumLookup.Strings.ISFIXED;
+                    return ColumnName.IsFixed;
                 default:
                     return string.Empty;
             }

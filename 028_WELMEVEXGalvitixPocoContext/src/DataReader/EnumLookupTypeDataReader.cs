@@ -31,13 +31,13 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return EnumLookupType.Strings.ID;
+                    return ColumnName.Id;
                 case 1:
-                    return EnumLookupType.Strings.TIMESTAMP;
+                    return ColumnName.TimeStamp;
                 case 2:
-                    return EnumLookupType.Strings.ENUMNAME;
+                    return ColumnName.EnumName;
                 case 3:
-                    return EnumLookupType.Strings.ISFIXED;
+                    return ColumnName.IsFixed;
                 default:
                     return string.Empty;
             }

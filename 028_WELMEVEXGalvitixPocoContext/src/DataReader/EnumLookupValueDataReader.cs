@@ -31,17 +31,17 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return EnumLookupValue.Strings.ID;
+                    return ColumnName.Id;
                 case 1:
-                    return EnumLookupValue.Strings.TIMESTAMP;
+                    return ColumnName.TimeStamp;
                 case 2:
-                    return EnumLookupValue.Strings.LANGUAGE;
+                    return ColumnName.Language;
                 case 3:
-                    return EnumLookupValue.Strings.ENUMID;
+                    return ColumnName.EnumId;
                 case 4:
-                    return EnumLookupValue.Strings.VALUE;
+                    return ColumnName.Value;
                 case 5:
-                    return EnumLookupValue.Strings.SEQUENCE;
+                    return ColumnName.Sequence;
                 default:
                     return string.Empty;
             }

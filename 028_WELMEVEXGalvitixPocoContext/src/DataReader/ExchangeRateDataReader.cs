@@ -31,15 +31,15 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return ExchangeRate.Strings.ID;
+                    return ColumnName.Id;
                 case 1:
-                    return ExchangeRate.Strings.TIMESTAMP;
+                    return ColumnName.TimeStamp;
                 case 2:
-                    return ExchangeRate.Strings.DATE;
+                    return ColumnName.Date;
                 case 3:
-                    return ExchangeRate.Strings.RATE;
+                    return ColumnName.Rate;
                 case 4:
-                    return ExchangeRate.Strings.CURRENCYID;
+                    return ColumnName.CurrencyId;
                 default:
                     return string.Empty;
             }

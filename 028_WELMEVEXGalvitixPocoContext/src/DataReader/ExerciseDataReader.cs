@@ -35,41 +35,41 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return Exercise.Strings.ID;
+                    return ColumnName.Id;
                 case 1:
-                    return Exercise.Strings.TIMESTAMP;
+                    return ColumnName.TimeStamp;
                 case 2:
-                    return Exercise.Strings.ISACTIVE;
+                    return ColumnName.IsActive;
                 case 3:
-                    return Exercise.Strings.ISCLOSED;
+                    return ColumnName.IsClosed;
                 case 4:
-                    return Exercise.Strings.ISBYDATE;
+                    return ColumnName.IsByDate;
                 case 5:
-                    return Exercise.Strings.NAME_0;
+                    return ColumnName.Name_0;
                 case 6:
-                    return Exercise.Strings.NAME_1;
+                    return ColumnName.Name_1;
                 case 7:
-                    return Exercise.Strings.NAME_2;
+                    return ColumnName.Name_2;
                 case 8:
-                    return Exercise.Strings.NAME_3;
+                    return ColumnName.Name_3;
                 case 9:
-                    return Exercise.Strings.NAME_4;
+                    return ColumnName.Name_4;
                 case 10:
-                    return Exercise.Strings.NEXTADJUSTMENTNUMBER;
+                    return ColumnName.NextAdjustmentNumber;
                 case 11:
-                    return Exercise.Strings.NUMBER;
+                    return ColumnName.Number;
                 case 12:
-                    return Exercise.Strings.NEXTOPENINGENTRYNUMBER;
+                    return ColumnName.NextOpeningEntryNumber;
                 case 13:
-                    return Exercise.Strings.NUMBEROFPERIOD;
+                    return ColumnName.NumberOfPeriod;
                 case 14:
-                    return Exercise.Strings.STARTDATE;
+                    return ColumnName.StartDate;
                 case 15:
-                    return Exercise.Strings.ENDDATE;
+                    return ColumnName.EndDate;
                 case 16:
-                    return Exercise.Strings.CLOSEDDATE;
+                    return ColumnName.ClosedDate;
                 case 17:
-                    return Exercise.Strings.ACTIVITYBALANCETRANSFERSTATUS;
+                    return ColumnName.ActivityBalanceTransferStatus;
                 default:
                     return string.Empty;
             }

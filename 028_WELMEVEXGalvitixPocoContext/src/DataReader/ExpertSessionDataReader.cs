@@ -31,15 +31,15 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return ExpertSession.Strings.ID;
+                    return ColumnName.Id;
                 case 1:
-                    return ExpertSession.Strings.TIMESTAMP;
+                    return ColumnName.TimeStamp;
                 case 2:
-                    return ExpertSession.Strings.STARTDATE;
+                    return ColumnName.StartDate;
                 case 3:
-                    return ExpertSession.Strings.ENDDATE;
+                    return ColumnName.EndDate;
                 case 4:
-                    return ExpertSession.Strings.DESCRIPTION;
+                    return ColumnName.Description;
                 default:
                     return string.Empty;
             }

@@ -32,25 +32,25 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             switch (i)
             {
                 case 0:
-                    return Expression.Strings.ID;
+                    return ColumnName.Id;
                 case 1:
-                    return Expression.Strings.TIMESTAMP;
+                    return ColumnName.TimeStamp;
                 case 2:
-                    return Expression.Strings.TYPE;
+                    return ColumnName.Type;
                 case 3:
-                    return Expression.Strings.DESCRIPTION_0;
+                    return ColumnName.Description_0;
                 case 4:
-                    return Expression.Strings.DESCRIPTION_1;
+                    return ColumnName.Description_1;
                 case 5:
-                    return Expression.Strings.DESCRIPTION_2;
+                    return ColumnName.Description_2;
                 case 6:
-                    return Expression.Strings.DESCRIPTION_3;
+                    return ColumnName.Description_3;
                 case 7:
-                    return Expression.Strings.DESCRIPTION_4;
+                    return ColumnName.Description_4;
                 case 8:
-                    return Expression.Strings.BODY;
+                    return ColumnName.Body;
                 case 9:
-                    return Expression.Strings.ACCOUNTINGBUDGETSCENARIOID;
+                    return ColumnName.AccountingBudgetScenarioId;
                 default:
                     return string.Empty;
             }

@@ -22,27 +22,27 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
 			switch (i)
 			{
 				case 0:
-					return Res.Id;
+					return ColumnName.Id;
 				case 1:
-					return Res.TimeStamp;
+					return ColumnName.TimeStamp;
 				case 2:
-					return Res.Number;
+					return ColumnName.Number;
 				case 3:
-					return Res.Category;
+					return ColumnName.Category;
 				case 4:
-					return Res.Description_0;
+					return ColumnName.Description_0;
 				case 5:
-					return Res.Description_1;
+					return ColumnName.Description_1;
 				case 6:
-					return Res.Description_2;
+					return ColumnName.Description_2;
 				case 7:
-					return Res.Description_3;
+					return ColumnName.Description_3;
 				case 8:
-					return Res.Description_4;
+					return ColumnName.Description_4;
 				case 9:
-					return Res.IndexId;
+					return ColumnName.IndexId;
 				case 10:
-					return Res.AccountId;
+					return ColumnName.AccountId;
  				default:
 					return string.Empty;
 			}

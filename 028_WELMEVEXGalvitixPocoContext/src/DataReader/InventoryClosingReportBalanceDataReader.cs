@@ -21,15 +21,15 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
 			switch (i)
 			{
 				case 0:
-					return Res.Id;
+					return ColumnName.Id;
 				case 1:
-					return Res.TimeStamp;
+					return ColumnName.TimeStamp;
 				case 2:
-					return Res.PreviousBalance;
+					return ColumnName.PreviousBalance;
 				case 3:
-					return Res.InventoryClosingReportId;
+					return ColumnName.InventoryClosingReportId;
 				case 4:
-					return Res.AccountId;
+					return ColumnName.AccountId;
  				default:
 					return string.Empty;
 			}

@@ -22,25 +22,25 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
 			switch (i)
 			{
 				case 0:
-					return Res.Id;
+					return ColumnName.Id;
 				case 1:
-					return Res.TimeStamp;
+					return ColumnName.TimeStamp;
 				case 2:
-					return Res.Number;
+					return ColumnName.Number;
 				case 3:
-					return Res.Date;
+					return ColumnName.Date;
 				case 4:
-					return Res.IsDateActive;
+					return ColumnName.IsDateActive;
 				case 5:
-					return Res.Type;
+					return ColumnName.Type;
 				case 6:
-					return Res.StartedBy;
+					return ColumnName.StartedBy;
 				case 7:
-					return Res.StartDate;
+					return ColumnName.StartDate;
 				case 8:
-					return Res.ClosedBy;
+					return ColumnName.ClosedBy;
 				case 9:
-					return Res.Step;
+					return ColumnName.Step;
  				default:
 					return string.Empty;
 			}

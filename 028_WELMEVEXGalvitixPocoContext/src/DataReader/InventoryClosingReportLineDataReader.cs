@@ -21,13 +21,13 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
 			switch (i)
 			{
 				case 0:
-					return Res.Id;
+					return ColumnName.Id;
 				case 1:
-					return Res.TimeStamp;
+					return ColumnName.TimeStamp;
 				case 2:
-					return Res.ProductMovementId;
+					return ColumnName.ProductMovementId;
 				case 3:
-					return Res.InventoryClosingReportBalanceId;
+					return ColumnName.InventoryClosingReportBalanceId;
  				default:
 					return string.Empty;
 			}

@@ -21,21 +21,21 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
 			switch (i)
 			{
 				case 0:
-					return Res.Id;
+					return ColumnName.Id;
 				case 1:
-					return Res.TimeStamp;
+					return ColumnName.TimeStamp;
 				case 2:
-					return Res.ActivityId;
+					return ColumnName.ActivityId;
 				case 3:
-					return Res.InventoryControlAccountSetId;
+					return ColumnName.InventoryControlAccountSetId;
 				case 4:
 					// The column is named ControlAccount while AddPoco fills it from
 					// ControlAccountId.
-					return Res.ControlAccount;
+					return ColumnName.ControlAccount;
 				case 5:
-					return Res.ARAccountingSetupId;
+					return ColumnName.ARAccountingSetupId;
 				case 6:
-					return Res.APAccountingSetupId;
+					return ColumnName.APAccountingSetupId;
  				default:
 					return string.Empty;
 			}

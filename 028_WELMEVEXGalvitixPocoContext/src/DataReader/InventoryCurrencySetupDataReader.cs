@@ -21,24 +21,24 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
 			switch (i)
 			{
 				case 0:
-					return Res.Id;
+					return ColumnName.Id;
 				case 1:
-					return Res.TimeStamp;
+					return ColumnName.TimeStamp;
 				case 2:
-					return Res.Sequence;
+					return ColumnName.Sequence;
 				case 3:
-					return Res.IsActive;
+					return ColumnName.IsActive;
 				case 4:
-					return Res.ExchangeRateType;
+					return ColumnName.ExchangeRateType;
 				case 5:
-					return Res.FixedExchangeRate;
+					return ColumnName.FixedExchangeRate;
 				case 6:
 					// The columns Currency and TaxGroup are filled from CurrencyId and TaxGroupId.
-					return Res.Currency;
+					return ColumnName.Currency;
 				case 7:
-					return Res.InventorySetupId;
+					return ColumnName.InventorySetupId;
 				case 8:
-					return Res.TaxGroup;
+					return ColumnName.TaxGroup;
  				default:
 					return string.Empty;
 			}

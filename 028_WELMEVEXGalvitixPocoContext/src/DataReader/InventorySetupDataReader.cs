@@ -23,63 +23,63 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
 			switch (i)
 			{
 				case 0:
-					return Res.Id;
+					return ColumnName.Id;
 				case 1:
-					return Res.TimeStamp;
+					return ColumnName.TimeStamp;
 				case 2:
-					return Res.HasMultipleProductCategory;
+					return ColumnName.HasMultipleProductCategory;
 				case 3:
-					return Res.IsActive;
+					return ColumnName.IsActive;
 				case 4:
-					return Res.IsInventoryAccountingOn;
+					return ColumnName.IsInventoryAccountingOn;
 				case 5:
-					return Res.InventoryControlAccountSetId;
+					return ColumnName.InventoryControlAccountSetId;
 				case 6:
-					return Res.PriceDecimalPlace;
+					return ColumnName.PriceDecimalPlace;
 				case 7:
-					return Res.ProductNumberMaximumLength;
+					return ColumnName.ProductNumberMaximumLength;
 				case 8:
-					return Res.DefaultProductCategoryId;
+					return ColumnName.DefaultProductCategoryId;
 				case 9:
-					return Res.DefaultLocationId;
+					return ColumnName.DefaultLocationId;
 				case 10:
-					return Res.EncodingString;
+					return ColumnName.EncodingString;
 				case 11:
-					return Res.IsKitManagingOn;
+					return ColumnName.IsKitManagingOn;
 				case 12:
-					return Res.IsAccountingTransferOn;
+					return ColumnName.IsAccountingTransferOn;
 				case 13:
-					return Res.IsProductCategoryAccountMandatory;
+					return ColumnName.IsProductCategoryAccountMandatory;
 				case 14:
 					// The name TransfertType is used as it stands in both the name and the
 					// property.
-					return Res.TransfertType;
+					return ColumnName.TransfertType;
 				case 15:
-					return Res.IsMultipleCurrencyPricingOn;
+					return ColumnName.IsMultipleCurrencyPricingOn;
 				case 16:
-					return Res.IsProductItemCreatable;
+					return ColumnName.IsProductItemCreatable;
 				case 17:
-					return Res.IsProductItemCreationValidated;
+					return ColumnName.IsProductItemCreationValidated;
 				case 18:
-					return Res.IsProductItemMandatory;
+					return ColumnName.IsProductItemMandatory;
 				case 19:
-					return Res.IsSegmentationOn;
+					return ColumnName.IsSegmentationOn;
 				case 20:
-					return Res.HasMultipleLocation;
+					return ColumnName.HasMultipleLocation;
 				case 21:
-					return Res.DefaultInventoryClosingReportType;
+					return ColumnName.DefaultInventoryClosingReportType;
 				case 22:
-					return Res.IsSerialNumberOn;
+					return ColumnName.IsSerialNumberOn;
 				case 23:
-					return Res.DefaultCostType;
+					return ColumnName.DefaultCostType;
 				case 24:
-					return Res.IsTaxIncludedOn;
+					return ColumnName.IsTaxIncludedOn;
 				case 25:
-					return Res.IsFeeManagementOn;
+					return ColumnName.IsFeeManagementOn;
 				case 26:
-					return Res.IsPromotionsOn;
+					return ColumnName.IsPromotionsOn;
 				case 27:
-					return Res.IsStocktakingProductFilterActive;
+					return ColumnName.IsStocktakingProductFilterActive;
  				default:
 					return string.Empty;
 			}

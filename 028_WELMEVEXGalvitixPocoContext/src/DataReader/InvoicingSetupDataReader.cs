@@ -20,36 +20,36 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
 			switch (i)
 			{
 				case 0:
-					return Res.Id;
+					return ColumnName.Id;
 				case 1:
-					return Res.TimeStamp;
+					return ColumnName.TimeStamp;
 				case 2:
-					return Res.DefaultProductQuantity;
+					return ColumnName.DefaultProductQuantity;
 				case 3:
-					return Res.IsCategoryWarningEnabled;
+					return ColumnName.IsCategoryWarningEnabled;
 				case 4:
-					return Res.DefaultARAccountingSetupCounterId;
+					return ColumnName.DefaultARAccountingSetupCounterId;
 				case 5:
-					return Res.IsWarningPriceUnderTheLastCost;
+					return ColumnName.IsWarningPriceUnderTheLastCost;
 				case 6:
-					return Res.CostType;
+					return ColumnName.CostType;
 				case 7:
 					// The column ProductAdjustment is filled from ProductAdjustmentId.
-					return Res.ProductAdjustment;
+					return ColumnName.ProductAdjustment;
 				case 8:
-					return Res.PrintOn;
+					return ColumnName.PrintOn;
 				case 9:
-					return Res.DefaultSaleInvoiceReceiptFormatId;
+					return ColumnName.DefaultSaleInvoiceReceiptFormatId;
 				case 10:
-					return Res.IsKeepInvoiceDateEnabled;
+					return ColumnName.IsKeepInvoiceDateEnabled;
 				case 11:
-					return Res.IsPriceNavigationEnabled;
+					return ColumnName.IsPriceNavigationEnabled;
 				case 12:
-					return Res.IsInvoiceModificationEnabled;
+					return ColumnName.IsInvoiceModificationEnabled;
 				case 13:
 					// The column IsReversalDefaultDate is filled from
 					// IsInvoiceReversedAtInvoiceDate.
-					return Res.IsReversalDefaultDate;
+					return ColumnName.IsReversalDefaultDate;
  				default:
 					return string.Empty;
 			}

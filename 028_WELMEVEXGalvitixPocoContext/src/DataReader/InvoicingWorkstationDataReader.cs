@@ -20,13 +20,13 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
 			switch (i)
 			{
 				case 0:
-					return Res.Id;
+					return ColumnName.Id;
 				case 1:
-					return Res.TimeStamp;
+					return ColumnName.TimeStamp;
 				case 2:
-					return Res.MachineSID;
+					return ColumnName.MachineSID;
 				case 3:
-					return Res.HasCashRegister;
+					return ColumnName.HasCashRegister;
  				default:
 					return string.Empty;
 			}

@@ -21,31 +21,31 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
 			switch (i)
 			{
 				case 0:
-					return Res.Id;
+					return ColumnName.Id;
 				case 1:
-					return Res.TimeStamp;
+					return ColumnName.TimeStamp;
 				case 2:
-					return Res.Height;
+					return ColumnName.Height;
 				case 3:
-					return Res.HorizontalPitch;
+					return ColumnName.HorizontalPitch;
 				case 4:
-					return Res.IsCustomized;
+					return ColumnName.IsCustomized;
 				case 5:
-					return Res.LabelId;
+					return ColumnName.LabelId;
 				case 6:
-					return Res.LabelProductId;
+					return ColumnName.LabelProductId;
 				case 7:
-					return Res.PaperKindId;
+					return ColumnName.PaperKindId;
 				case 8:
-					return Res.SideMargin;
+					return ColumnName.SideMargin;
 				case 9:
-					return Res.TopMargin;
+					return ColumnName.TopMargin;
 				case 10:
-					return Res.Width;
+					return ColumnName.Width;
 				case 11:
-					return Res.ReportTemplateId;
+					return ColumnName.ReportTemplateId;
 				case 12:
-					return Res.VerticalPitch;
+					return ColumnName.VerticalPitch;
  				default:
 					return string.Empty;
 			}

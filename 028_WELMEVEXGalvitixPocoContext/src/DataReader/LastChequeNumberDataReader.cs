@@ -20,19 +20,19 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
 			switch (i)
 			{
 				case 0:
-					return Res.Id;
+					return ColumnName.Id;
 				case 1:
-					return Res.TimeStamp;
+					return ColumnName.TimeStamp;
 				case 2:
-					return Res.LastNumberUsed;
+					return ColumnName.LastNumberUsed;
 				case 3:
-					return Res.MaxNumber;
+					return ColumnName.MaxNumber;
 				case 4:
-					return Res.IsMaxNumberActive;
+					return ColumnName.IsMaxNumberActive;
 				case 5:
-					return Res.Ledger;
+					return ColumnName.Ledger;
 				case 6:
-					return Res.AccountId;
+					return ColumnName.AccountId;
  				default:
 					return string.Empty;
 			}

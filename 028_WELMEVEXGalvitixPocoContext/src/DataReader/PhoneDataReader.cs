@@ -1,6 +1,5 @@
 using WELMEVEX.Core.Poco;
 using System.Data;
-using WELMEVEX.Galvitix.Poco;
 
 namespace WELMEVEX.Galvitix.PocoContext.DataReader
 {

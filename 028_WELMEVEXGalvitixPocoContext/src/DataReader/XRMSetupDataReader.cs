@@ -5,7 +5,6 @@ using WELMEVEX.Core.Poco;
 // ReSharper disable RedundantUsingDirective
 // ReSharper restore RedundantUsingDirective
 using System.Collections.Concurrent;
-using WELMEVEX.Galvitix.Poco;
 using System.Data.Common;
 using System.Data.Entity.Infrastructure;
 
