@@ -12,7 +12,7 @@ namespace WELMEVEX.Galvitix.PocoContext
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public partial class AcombaEntities : ObjectContext, IObjectContext
+    public partial class GalvitixEntities : ObjectContext, IObjectContext
     {
         System.Data.Objects.ObjectResult<TElement> IObjectContext.ExecuteStoreQuery<TElement>(string commandText, params object[] parameters)
         {

@@ -1,33 +1,6 @@
-using WELMEVEX.Galvitix.PocoContext.SupplierProductPrices;
-using WELMEVEX.Galvitix.PocoContext.CashTransactions;
-using WELMEVEX.Galvitix.PocoContext.DailyReportCashes;
-using WELMEVEX.Galvitix.PocoContext.SerialNumbers;
-using WELMEVEX.Galvitix.PocoContext.PriceRules;
-using WELMEVEX.Galvitix.PocoContext.PriceRuleLists;
-using WELMEVEX.Galvitix.PocoContext.CustomerDiscounts;
-using WELMEVEX.Galvitix.PocoContext.CashRegisters;
-using WELMEVEX.Galvitix.PocoContext.InvoicingWorkstations;
-using WELMEVEX.Galvitix.PocoContext.SCParameterValues;
-using WELMEVEX.Galvitix.PocoContext.ProductStatuses;
-using WELMEVEX.Galvitix.PocoContext.SCReasonCodes;
-using WELMEVEX.Galvitix.PocoContext.Carriers;
-using WELMEVEX.Galvitix.PocoContext.SCDocuments;
-using WELMEVEX.Galvitix.PocoContext.SCOperations;
-using WELMEVEX.Galvitix.PocoContext.SCOperationSets;
-using WELMEVEX.Galvitix.PocoContext.Stocktakings;
-using WELMEVEX.Galvitix.PocoContext.StocktakingLines;
-using WELMEVEX.Galvitix.PocoContext.WorkstationGroups;
-using WELMEVEX.Galvitix.PocoContext.CustomerGroups;
-using WELMEVEX.Galvitix.PocoContext.CustomerStatuses;
-using WELMEVEX.Galvitix.PocoContext.Purchases;
-using WELMEVEX.Galvitix.PocoContext.PurchaseAmountTaxLines;
-using WELMEVEX.Galvitix.PocoContext.PurchaseLines;
-using WELMEVEX.Galvitix.PocoContext.PurchaseTaxLines;
-using WELMEVEX.Galvitix.PocoContext.SupplierProducts;
-using WELMEVEX.Galvitix.PocoContext.DeliveryCodes;
 
 namespace WELMEVEX.Galvitix.PocoContext {
-    public partial class AcombaEntities {
+    public partial class GalvitixEntities {
         /// <summary>
         /// Each property here exposes one entity set of the model as a typed ObjectSet. All of them
         /// follow one rule: create lazily, cache in the matching underscore field, and return the
@@ -35,103 +8,103 @@ namespace WELMEVEX.Galvitix.PocoContext {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.InventoryClosingReportLines.InventoryClosingReportLine> InventoryClosingReportLines {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.InventoryClosingReportLine> InventoryClosingReportLines {
             get {
                 // The set is built on first read and cached in the backing field for the life of
                 // this context instance. Later reads return the same ObjectSet, so every query and
                 // added entity goes through one set bound to this context's state manager.
-                if ((_InventoryClosingReportLines == null)) {
+                if ((m_InventoryClosingReportLines == null)) {
                     // The string must match the entity set name in the conceptual model exactly,
                     // not the property or type name. CreateObjectSet resolves it at run time, so a
                     // typo or a rename on only one side compiles fine and then throws when the
                     // property is first read.
-                    _InventoryClosingReportLines = CreateObjectSet<InventoryClosingReportLines.InventoryClosingReportLine>("InventoryClosingReportLines");
+                    m_InventoryClosingReportLines = CreateObjectSet<InventoryClosingReportLine>("InventoryClosingReportLines");
                 }
                 // After the first read this is never null, because CreateObjectSet either returns
                 // a set or throws. If it throws, the field stays null and the next read tries
                 // again.
-                return _InventoryClosingReportLines;
+                return m_InventoryClosingReportLines;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.InventoryCurrencySetups.InventoryCurrencySetup> InventoryCurrencySetups {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.InventoryCurrencySetup> InventoryCurrencySetups {
             get {
-                if ((_InventoryCurrencySetups == null)) {
-                    _InventoryCurrencySetups = CreateObjectSet<InventoryCurrencySetups.InventoryCurrencySetup>("InventoryCurrencySetups");
+                if ((m_InventoryCurrencySetups == null)) {
+                    m_InventoryCurrencySetups = CreateObjectSet<InventoryCurrencySetup>("InventoryCurrencySetups");
                 }
-                return _InventoryCurrencySetups;
+                return m_InventoryCurrencySetups;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.Units.Unit> Units {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.Unit> Units {
             get {
-                if ((_Units == null)) {
+                if ((m_Units == null)) {
                     // Units.Unit is resolved relative to the enclosing WELMEVEX.Acomba.PocoContext
                     // namespace, so it names the same type as the fully qualified return type
                     // above. If a type or namespace named Units is added closer in scope, this
                     // line and the return type could stop agreeing.
-                    _Units = CreateObjectSet<Units.Unit>("Units");
+                    m_Units = CreateObjectSet<Unit>("Units");
                 }
-                return _Units;
+                return m_Units;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.ProductComponents.ProductComponent> ProductComponents {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.ProductComponent> ProductComponents {
             get {
-                if ((_ProductComponents == null)) {
-                    _ProductComponents = CreateObjectSet<ProductComponents.ProductComponent>("ProductComponents");
+                if ((m_ProductComponents == null)) {
+                    m_ProductComponents = CreateObjectSet<ProductComponent>("ProductComponents");
                 }
-                return _ProductComponents;
+                return m_ProductComponents;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.Segments.Segment> Segments {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.Segment> Segments {
             get {
-                if ((_Segments == null)) {
-                    _Segments = CreateObjectSet<Segments.Segment>("Segments");
+                if ((m_Segments == null)) {
+                    m_Segments = CreateObjectSet<Segment>("Segments");
                 }
-                return _Segments;
+                return m_Segments;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SegmentSpecifications.SegmentSpecification> SegmentSpecifications {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SegmentSpecification> SegmentSpecifications {
             get {
-                if ((_SegmentSpecifications == null)) {
-                    _SegmentSpecifications = CreateObjectSet<SegmentSpecifications.SegmentSpecification>("SegmentSpecifications");
+                if ((m_SegmentSpecifications == null)) {
+                    m_SegmentSpecifications = CreateObjectSet<SegmentSpecification>("SegmentSpecifications");
                 }
-                return _SegmentSpecifications;
+                return m_SegmentSpecifications;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.Specifications.Specification> Specifications {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.Specification> Specifications {
             get {
-                if ((_Specifications == null)) {
-                    _Specifications = CreateObjectSet<Specifications.Specification>("Specifications");
+                if ((m_Specifications == null)) {
+                    m_Specifications = CreateObjectSet<Specification>("Specifications");
                 }
-                return _Specifications;
+                return m_Specifications;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SpecificationItems.SpecificationItem> SpecificationItems {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SpecificationItem> SpecificationItems {
             get {
-                if ((_SpecificationItems == null)) {
-                    _SpecificationItems = CreateObjectSet<SpecificationItems.SpecificationItem>("SpecificationItems");
+                if ((m_SpecificationItems == null)) {
+                    m_SpecificationItems = CreateObjectSet<SpecificationItem>("SpecificationItems");
                 }
-                return _SpecificationItems;
+                return m_SpecificationItems;
             }
         }
     
@@ -141,12 +114,12 @@ namespace WELMEVEX.Galvitix.PocoContext {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.ProductPrices.ProductPrice> ProductPrices {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.ProductPrice> ProductPrices {
             get {
-                if ((_ProductPrices == null)) {
-                    _ProductPrices = CreateObjectSet<ProductPrices.ProductPrice>("ProductPrices");
+                if ((m_ProductPrices == null)) {
+                    m_ProductPrices = CreateObjectSet<ProductPrice>("ProductPrices");
                 }
-                return _ProductPrices;
+                return m_ProductPrices;
             }
         }
     
@@ -156,23 +129,23 @@ namespace WELMEVEX.Galvitix.PocoContext {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.ARAccountingSetupCounters.ARAccountingSetupCounter> ARAccountingSetupCounters {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.ARAccountingSetupCounter> ARAccountingSetupCounters {
             get {
-                if ((_ARAccountingSetupCounters == null)) {
-                    _ARAccountingSetupCounters = CreateObjectSet<ARAccountingSetupCounters.ARAccountingSetupCounter>("ARAccountingSetupCounters");
+                if ((m_ARAccountingSetupCounters == null)) {
+                    m_ARAccountingSetupCounters = CreateObjectSet<ARAccountingSetupCounter>("ARAccountingSetupCounters");
                 }
-                return _ARAccountingSetupCounters;
+                return m_ARAccountingSetupCounters;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SCSetups.SCSetup> SCSetups {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SCSetup> SCSetups {
             get {
-                if ((_SCSetups == null)) {
-                    _SCSetups = CreateObjectSet<SCSetups.SCSetup>("SCSetups");
+                if ((m_SCSetups == null)) {
+                    m_SCSetups = CreateObjectSet<SCSetup>("SCSetups");
                 }
-                return _SCSetups;
+                return m_SCSetups;
             }
         }
     
@@ -182,34 +155,34 @@ namespace WELMEVEX.Galvitix.PocoContext {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.Workstations.Workstation> Workstations {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.Workstation> Workstations {
             get {
-                if ((_Workstations == null)) {
-                    _Workstations = CreateObjectSet<Workstations.Workstation>("Workstations");
+                if ((m_Workstations == null)) {
+                    m_Workstations = CreateObjectSet<Workstation>("Workstations");
                 }
-                return _Workstations;
+                return m_Workstations;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.ProductOtherQuantities.ProductOtherQuantity> ProductOtherQuantities {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.ProductOtherQuantity> ProductOtherQuantities {
             get {
-                if ((_ProductOtherQuantities == null)) {
-                    _ProductOtherQuantities = CreateObjectSet<ProductOtherQuantities.ProductOtherQuantity>("ProductOtherQuantities");
+                if ((m_ProductOtherQuantities == null)) {
+                    m_ProductOtherQuantities = CreateObjectSet<ProductOtherQuantity>("ProductOtherQuantities");
                 }
-                return _ProductOtherQuantities;
+                return m_ProductOtherQuantities;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.ProductSupplierRatios.ProductSupplierRatio> ProductSupplierRatios {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.ProductSupplierRatio> ProductSupplierRatios {
             get {
-                if ((_ProductSupplierRatios == null)) {
-                    _ProductSupplierRatios = CreateObjectSet<ProductSupplierRatios.ProductSupplierRatio>("ProductSupplierRatios");
+                if ((m_ProductSupplierRatios == null)) {
+                    m_ProductSupplierRatios = CreateObjectSet<ProductSupplierRatio>("ProductSupplierRatios");
                 }
-                return _ProductSupplierRatios;
+                return m_ProductSupplierRatios;
             }
         }
     
@@ -219,23 +192,23 @@ namespace WELMEVEX.Galvitix.PocoContext {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SupplierProducts.SupplierProduct> SupplierProducts {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SupplierProduct> SupplierProducts {
             get {
                 // This has the same effect as the if-null form used elsewhere. The assignment
                 // inside the ?? runs only when the field is null, and its value is what gets
                 // returned. The two styles can be swapped without changing behaviour.
-                return _SupplierProducts ?? (_SupplierProducts = CreateObjectSet<SupplierProducts.SupplierProduct>("SupplierProducts"));
+                return m_SupplierProducts ?? (m_SupplierProducts = CreateObjectSet<SupplierProduct>("SupplierProducts"));
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SupplierProductPrices.SupplierProductPrice> SupplierProductPrices {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SupplierProductPrice> SupplierProductPrices {
             get {
-                if ((_SupplierProductPrices == null)) {
-                    _SupplierProductPrices = CreateObjectSet<SupplierProductPrices.SupplierProductPrice>("SupplierProductPrices");
+                if ((m_SupplierProductPrices == null)) {
+                    m_SupplierProductPrices = CreateObjectSet<SupplierProductPrice>("SupplierProductPrices");
                 }
-                return _SupplierProductPrices;
+                return m_SupplierProductPrices;
             }
         }
     
@@ -246,86 +219,86 @@ namespace WELMEVEX.Galvitix.PocoContext {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.CashTransactions.CashTransaction> CashTransactions {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.CashTransaction> CashTransactions {
             get {
-                if ((_CashTransactions == null)) {
-                    _CashTransactions = CreateObjectSet<CashTransactions.CashTransaction>("CashTransactions");
+                if ((m_CashTransactions == null)) {
+                    m_CashTransactions = CreateObjectSet<CashTransaction>("CashTransactions");
                 }
-                return _CashTransactions;
+                return m_CashTransactions;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.DailyReportCashes.DailyReportCash> DailyReportCashes {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.DailyReportCash> DailyReportCashes {
             get {
-                if ((_DailyReportCashes == null)) {
-                    _DailyReportCashes = CreateObjectSet<DailyReportCashes.DailyReportCash>("DailyReportCashes");
+                if ((m_DailyReportCashes == null)) {
+                    m_DailyReportCashes = CreateObjectSet<DailyReportCash>("DailyReportCashes");
                 }
-                return _DailyReportCashes;
+                return m_DailyReportCashes;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SerialNumbers.SerialNumber> SerialNumbers {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SerialNumber> SerialNumbers {
             get {
-                if ((_SerialNumbers == null)) {
-                    _SerialNumbers = CreateObjectSet<SerialNumbers.SerialNumber>("SerialNumbers");
+                if ((m_SerialNumbers == null)) {
+                    m_SerialNumbers = CreateObjectSet<SerialNumber>("SerialNumbers");
                 }
-                return _SerialNumbers;
+                return m_SerialNumbers;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.PriceRules.PriceRule> PriceRules {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.PriceRule> PriceRules {
             get {
                 // The field is filled on the first read only. Later reads return the cached
                 // PriceRules set, and no query runs here. Queries run only when the caller
                 // enumerates the set.
-                return _PriceRules ?? (_PriceRules = CreateObjectSet<PriceRules.PriceRule>("PriceRules"));
+                return m_PriceRules ?? (m_PriceRules = CreateObjectSet<PriceRule>("PriceRules"));
             }
         }
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.PriceRuleLists.PriceRuleList> PriceRuleLists {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.PriceRuleList> PriceRuleLists {
             get {
-                if ((_PriceRuleLists == null)) {
-                    _PriceRuleLists = CreateObjectSet<PriceRuleLists.PriceRuleList>("PriceRuleLists");
+                if ((m_PriceRuleLists == null)) {
+                    m_PriceRuleLists = CreateObjectSet<PriceRuleList>("PriceRuleLists");
                 }
-                return _PriceRuleLists;
+                return m_PriceRuleLists;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.CustomerDiscounts.CustomerDiscount> CustomerDiscounts {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.CustomerDiscount> CustomerDiscounts {
             get {
-                return _CustomerDiscounts ?? (_CustomerDiscounts = CreateObjectSet<CustomerDiscounts.CustomerDiscount>("CustomerDiscounts"));
+                return m_CustomerDiscounts ?? (m_CustomerDiscounts = CreateObjectSet<CustomerDiscount>("CustomerDiscounts"));
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.CashRegisters.CashRegister> CashRegisters {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.CashRegister> CashRegisters {
             get {
-                if ((_CashRegisters == null)) {
-                    _CashRegisters = CreateObjectSet<CashRegisters.CashRegister>("CashRegisters");
+                if ((m_CashRegisters == null)) {
+                    m_CashRegisters = CreateObjectSet<CashRegister>("CashRegisters");
                 }
-                return _CashRegisters;
+                return m_CashRegisters;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.InvoicingWorkstations.InvoicingWorkstation> InvoicingWorkstations {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.InvoicingWorkstation> InvoicingWorkstations {
             get {
-                if ((_InvoicingWorkstations == null)) {
-                    _InvoicingWorkstations = CreateObjectSet<InvoicingWorkstations.InvoicingWorkstation>("InvoicingWorkstations");
+                if ((m_InvoicingWorkstations == null)) {
+                    m_InvoicingWorkstations = CreateObjectSet<InvoicingWorkstation>("InvoicingWorkstations");
                 }
-                return _InvoicingWorkstations;
+                return m_InvoicingWorkstations;
             }
         }
     
@@ -335,12 +308,12 @@ namespace WELMEVEX.Galvitix.PocoContext {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SCParameterValues.SCParameterValue> SCParameterValues {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SCParameterValue> SCParameterValues {
             get {
-                if ((_SCParameterValues == null)) {
-                    _SCParameterValues = CreateObjectSet<SCParameterValues.SCParameterValue>("SCParameterValues");
+                if ((m_SCParameterValues == null)) {
+                    m_SCParameterValues = CreateObjectSet<SCParameterValue>("SCParameterValues");
                 }
-                return _SCParameterValues;
+                return m_SCParameterValues;
             }
         }
     
@@ -351,60 +324,60 @@ namespace WELMEVEX.Galvitix.PocoContext {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.ProductStatuses.ProductStatus> ProductStatus {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.ProductStatus> ProductStatus {
             get {
-                if ((_ProductStatus == null)) {
+                if ((m_ProductStatuses == null)) {
                     // The set name is "ProductStatus", not "ProductStatuses". It has to match the
                     // name in the model, whatever the namespace is called.
-                    _ProductStatus = CreateObjectSet<ProductStatuses.ProductStatus>("ProductStatus");
+                    m_ProductStatuses = CreateObjectSet<ProductStatus>("ProductStatus");
                 }
-                return _ProductStatus;
+                return m_ProductStatuses;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SCReasonCodes.SCReasonCode> SCReasonCodes {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SCReasonCode> SCReasonCodes {
             get {
-                return _SCReasonCodes ?? (_SCReasonCodes = CreateObjectSet<SCReasonCodes.SCReasonCode>("SCReasonCodes"));
+                return m_SCReasonCodes ?? (m_SCReasonCodes = CreateObjectSet<SCReasonCode>("SCReasonCodes"));
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.Carriers.Carrier> Carriers {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.Carrier> Carriers {
             get {
-                return _Carriers ?? (_Carriers = CreateObjectSet<Carriers.Carrier>("Carriers"));
+                return m_Carriers ?? (m_Carriers = CreateObjectSet<Carrier>("Carriers"));
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SCDocuments.SCDocument> SCDocuments {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SCDocument> SCDocuments {
             get {
-                if ((_SCDocuments == null)) {
-                    _SCDocuments = CreateObjectSet<SCDocuments.SCDocument>("SCDocuments");
+                if ((m_SCDocuments == null)) {
+                    m_SCDocuments = CreateObjectSet<SCDocument>("SCDocuments");
                 }
-                return _SCDocuments;
+                return m_SCDocuments;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SCOperations.SCOperation> SCOperations {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SCOperation> SCOperations {
             get {
-                if ((_SCOperations == null)) {
-                    _SCOperations = CreateObjectSet<SCOperations.SCOperation>("SCOperations");
+                if ((m_SCOperations == null)) {
+                    m_SCOperations = CreateObjectSet<SCOperation>("SCOperations");
                 }
-                return _SCOperations;
+                return m_SCOperations;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SCOperationSets.SCOperationSet> SCOperationSets {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.SCOperationSet> SCOperationSets {
             get {
-                return _SCOperationSets ?? (_SCOperationSets = CreateObjectSet<SCOperationSets.SCOperationSet>("SCOperationSets"));
+                return m_SCOperationSets ?? (m_SCOperationSets = CreateObjectSet<SCOperationSet>("SCOperationSets"));
             }
         }
 
@@ -415,39 +388,39 @@ namespace WELMEVEX.Galvitix.PocoContext {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.Stocktakings.Stocktaking> Stocktakings {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.Stocktaking> Stocktakings {
             get {
-                return _Stocktakings ?? (_Stocktakings = CreateObjectSet<Stocktakings.Stocktaking>("Stocktakings"));
+                return m_Stocktakings ?? (m_Stocktakings = CreateObjectSet<Stocktaking>("Stocktakings"));
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.StocktakingLines.StocktakingLine> StocktakingLines {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.StocktakingLine> StocktakingLines {
             get {
-                return _StocktakingLines ?? (_StocktakingLines = CreateObjectSet<StocktakingLines.StocktakingLine>("StocktakingLines"));
+                return m_StocktakingLines ?? (m_StocktakingLines = CreateObjectSet<StocktakingLine>("StocktakingLines"));
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.WorkstationGroups.WorkstationGroup> WorkstationGroups {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.WorkstationGroup> WorkstationGroups {
             get {
-                if ((_WorkstationGroups == null)) {
-                    _WorkstationGroups = CreateObjectSet<WorkstationGroups.WorkstationGroup>("WorkstationGroups");
+                if ((m_WorkstationGroups == null)) {
+                    m_WorkstationGroups = CreateObjectSet<WorkstationGroup>("WorkstationGroups");
                 }
-                return _WorkstationGroups;
+                return m_WorkstationGroups;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.CustomerGroups.CustomerGroup> CustomerGroups {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.CustomerGroup> CustomerGroups {
             get {
-                if ((_CustomerGroups == null)) {
-                    _CustomerGroups = CreateObjectSet<CustomerGroups.CustomerGroup>("CustomerGroups");
+                if ((m_CustomerGroups == null)) {
+                    m_CustomerGroups = CreateObjectSet<CustomerGroup>("CustomerGroups");
                 }
-                return _CustomerGroups;
+                return m_CustomerGroups;
             }
         }
     
@@ -458,14 +431,14 @@ namespace WELMEVEX.Galvitix.PocoContext {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.CustomerStatuses.CustomerStatus> CustomerStatus {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.CustomerStatus> CustomerStatus {
             get {
-                if ((_CustomerStatus == null)) {
+                if ((m_CustomerStatuses == null)) {
                     // The set name is "CustomerStatus" and must equal the model's entity set name,
                     // which here differs from the CustomerStatuses namespace.
-                    _CustomerStatus = CreateObjectSet<CustomerStatuses.CustomerStatus>("CustomerStatus");
+                    m_CustomerStatuses = CreateObjectSet<CustomerStatus>("CustomerStatus");
                 }
-                return _CustomerStatus;
+                return m_CustomerStatuses;
             }
         }
     
@@ -476,45 +449,45 @@ namespace WELMEVEX.Galvitix.PocoContext {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.Purchases.Purchase> Purchases {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.Purchase> Purchases {
             get {
-                if ((_Purchases == null)) {
-                    _Purchases = CreateObjectSet<Purchases.Purchase>("Purchases");
+                if ((m_Purchases == null)) {
+                    m_Purchases = CreateObjectSet<Purchase>("Purchases");
                 }
-                return _Purchases;
+                return m_Purchases;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.PurchaseAmountTaxLines.PurchaseAmountTaxLine> PurchaseAmountTaxLines {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.PurchaseAmountTaxLine> PurchaseAmountTaxLines {
             get {
-                if ((_PurchaseAmountTaxLines == null)) {
-                    _PurchaseAmountTaxLines = CreateObjectSet<PurchaseAmountTaxLines.PurchaseAmountTaxLine>("PurchaseAmountTaxLines");
+                if ((m_PurchaseAmountTaxLines == null)) {
+                    m_PurchaseAmountTaxLines = CreateObjectSet<PurchaseAmountTaxLine>("PurchaseAmountTaxLines");
                 }
-                return _PurchaseAmountTaxLines;
+                return m_PurchaseAmountTaxLines;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.PurchaseLines.PurchaseLine> PurchaseLines {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.PurchaseLine> PurchaseLines {
             get {
-                if ((_PurchaseLines == null)) {
-                    _PurchaseLines = CreateObjectSet<PurchaseLines.PurchaseLine>("PurchaseLines");
+                if ((m_PurchaseLines == null)) {
+                    m_PurchaseLines = CreateObjectSet<PurchaseLine>("PurchaseLines");
                 }
-                return _PurchaseLines;
+                return m_PurchaseLines;
             }
         }
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.PurchaseTaxLines.PurchaseTaxLine> PurchaseTaxLines {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.PurchaseTaxLine> PurchaseTaxLines {
             get {
-                if ((_PurchaseTaxLines == null)) {
-                    _PurchaseTaxLines = CreateObjectSet<PurchaseTaxLines.PurchaseTaxLine>("PurchaseTaxLines");
+                if ((m_PurchaseTaxLines == null)) {
+                    m_PurchaseTaxLines = CreateObjectSet<PurchaseTaxLine>("PurchaseTaxLines");
                 }
-                return _PurchaseTaxLines;
+                return m_PurchaseTaxLines;
             }
         }
     
@@ -525,12 +498,12 @@ namespace WELMEVEX.Galvitix.PocoContext {
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.DeliveryCodes.DeliveryCode> DeliveryCodes {
+        public global::System.Data.Objects.ObjectSet<global::WELMEVEX.Galvitix.PocoContext.DeliveryCode> DeliveryCodes {
             get {
-                if ((_DeliveryCodes == null)) {
-                    _DeliveryCodes = CreateObjectSet<DeliveryCodes.DeliveryCode>("DeliveryCodes");
+                if ((m_DeliveryCodes == null)) {
+                    m_DeliveryCodes = CreateObjectSet<DeliveryCode>("DeliveryCodes");
                 }
-                return _DeliveryCodes;
+                return m_DeliveryCodes;
             }
         }
     }

@@ -13,7 +13,7 @@ namespace WELMEVEX.Galvitix.PocoContext
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public partial class AcombaEntities : ObjectContext, IObjectContext
+    public partial class GalvitixEntities : ObjectContext, IObjectContext
     {
         #region ObjectSet Properties
     

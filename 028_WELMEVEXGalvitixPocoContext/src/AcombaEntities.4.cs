@@ -8,7 +8,7 @@ namespace WELMEVEX.Galvitix.PocoContext
     /// There are no comments for <xref href="WELMEVEX.Acomba.PocoContext.AcombaEntities" data-throw-if-not-resolved="false"/>
     /// in the schema.
     /// </summary>
-    public partial class AcombaEntities : WELMEVEX.Core.Poco.IObjectContext, IQueryCache
+    public partial class GalvitixEntities : WELMEVEX.Core.Poco.IObjectContext, IQueryCache
     {
         /// <summary>
         /// There are no comments for LinePrinterConfigs in the schema.

@@ -10,28 +10,28 @@ namespace WELMEVEX.Galvitix.PocoContext
     using WELMEVEX.Core.Poco;
     using System.Linq;
 
-    public partial class AcombaEntities : ObjectContext, IObjectContext, IQueryCache, IDisposable
+    public partial class GalvitixEntities : ObjectContext, IObjectContext, IQueryCache, IDisposable
     {
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [ExcludeFromCodeCoverage]
         public System.Data.Objects.ObjectSet<ViewCustomerList> ViewCustomerLists
         {
-            get { return cc5ee2cec30bba44306af744c514e3b37  ?? (cc5ee2cec30bba44306af744c514e3b37 = base.CreateObjectSet<ViewCustomerList>("ViewCustomerLists")); }
+            get { return m_ViewCustomerLists  ?? (m_ViewCustomerLists = base.CreateObjectSet<ViewCustomerList>("ViewCustomerLists")); }
         }
         [ExcludeFromCodeCoverage]
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         public System.Data.Objects.ObjectSet<ViewProduct> ViewProducts
         {
-            get { return cbda2028e271a4518ddc83549bb4015d2  ?? (cbda2028e271a4518ddc83549bb4015d2 = base.CreateObjectSet<ViewProduct>("ViewProducts")); }
+            get { return m_ViewProducts  ?? (m_ViewProducts = base.CreateObjectSet<ViewProduct>("ViewProducts")); }
         }
         [ExcludeFromCodeCoverage]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         public System.Data.Objects.ObjectSet<ViewAccountingTransactionWithBatch> ViewAccountingTransactionWithBatches
         {
-            get { return c2e1a2577e208cc88db4da782b79f297c  ?? (c2e1a2577e208cc88db4da782b79f297c = base.CreateObjectSet<ViewAccountingTransactionWithBatch>("ViewAccountingTransactionWithBatches")); }
+            get { return m_ViewAccountingTransactionWithBatches  ?? (m_ViewAccountingTransactionWithBatches = base.CreateObjectSet<ViewAccountingTransactionWithBatch>("ViewAccountingTransactionWithBatches")); }
         }
 
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
@@ -39,14 +39,14 @@ namespace WELMEVEX.Galvitix.PocoContext
         [GeneratedCode("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         public System.Data.Objects.ObjectSet<PaymentStatementFormat> PaymentStatementFormats
         {
-            get { return cb70c96348456c162e0d98a7a33841e91  ?? (cb70c96348456c162e0d98a7a33841e91 = base.CreateObjectSet<PaymentStatementFormat>("PaymentStatementFormats")); }
+            get { return m_PaymentStatementFormats  ?? (m_PaymentStatementFormats = base.CreateObjectSet<PaymentStatementFormat>("PaymentStatementFormats")); }
         }
         [ExcludeFromCodeCoverage]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         public System.Data.Objects.ObjectSet<ViewProduct_Indexed> ViewProduct_Indexed
         {
-            get { return ccd88dd26f4cdcbbaa4a023b7d4317ac2  ?? (ccd88dd26f4cdcbbaa4a023b7d4317ac2 = base.CreateObjectSet<ViewProduct_Indexed>("ViewProduct_Indexed")); }
+            get { return m_ViewProduct_Indexed  ?? (m_ViewProduct_Indexed = base.CreateObjectSet<ViewProduct_Indexed>("ViewProduct_Indexed")); }
         }
 
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
@@ -54,14 +54,14 @@ namespace WELMEVEX.Galvitix.PocoContext
         [ExcludeFromCodeCoverage]
         public System.Data.Objects.ObjectSet<ViewPurchase> ViewPurchases
         {
-            get { return cf4222a193fbd763d649072c0ee4d727a  ?? (cf4222a193fbd763d649072c0ee4d727a = base.CreateObjectSet<ViewPurchase>("ViewPurchases")); }
+            get { return m_ViewPurchases  ?? (m_ViewPurchases = base.CreateObjectSet<ViewPurchase>("ViewPurchases")); }
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
         [ExcludeFromCodeCoverage]
         public System.Data.Objects.ObjectSet<ViewSaleList> ViewSaleLists
         {
-            get { return c79770de46b0570b33bf491a86bc42b1e  ?? (c79770de46b0570b33bf491a86bc42b1e = base.CreateObjectSet<ViewSaleList>("ViewSaleLists")); }
+            get { return m_ViewSaleLists  ?? (m_ViewSaleLists = base.CreateObjectSet<ViewSaleList>("ViewSaleLists")); }
         }
 
         [ExcludeFromCodeCoverage]
@@ -121,28 +121,28 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public TResult QueryAutoCompiled<TEntity, TResult>(String queryName, Expression<Func<ObjectQuery<TEntity>, TResult>> expression) where TEntity : class
         {
-            return ((Func<AcombaEntities, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
-                return new Func<AcombaEntities, TResult>(context => compiledExpression(context.CreateObjectSet<TEntity>()));
+                return new Func<GalvitixEntities, TResult>(context => compiledExpression(context.CreateObjectSet<TEntity>()));
             }))(this);
         }
 
         public IEnumerable<TResult> QueryAutoCompiledL0<TEntity, TResult>(String queryName, Expression<Func<IQueryable<TEntity>, IQueryable<TResult>>> expression) where TEntity : class
         {
-            return ((Func<AcombaEntities, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
-                return new Func<AcombaEntities, IQueryable<TResult>>(context => compiledExpression(context.CreateObjectSet<TEntity>()));
+                return new Func<GalvitixEntities, IQueryable<TResult>>(context => compiledExpression(context.CreateObjectSet<TEntity>()));
             }))(this).AsEnumerable();
         }
 
         public IEnumerable<TResult> QueryAutoCompiled0<TEntity, TResult>(String queryName, Expression<Func<ObjectQuery<TEntity>, TResult>> expression) where TEntity : class
         {
-            return ((Func<AcombaEntities, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
-                return new Func<AcombaEntities, IQueryable<TResult>>(context => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>()));
+                return new Func<GalvitixEntities, IQueryable<TResult>>(context => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>()));
             }))(this).AsEnumerable();
         }
 
@@ -170,28 +170,28 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public TResult QueryAutoCompiled<TArg1, TEntity, TResult>(String queryName, TArg1 arg1, Expression<Func<ObjectQuery<TEntity>, TArg1, TResult>> expression) where TEntity : class
         {
-            return ((Func<AcombaEntities, TArg1, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
-                return new Func<AcombaEntities, TArg1, TResult>((context, a1) => compiledExpression(context.CreateObjectSet<TEntity>(), a1));
+                return new Func<GalvitixEntities, TArg1, TResult>((context, a1) => compiledExpression(context.CreateObjectSet<TEntity>(), a1));
             }))(this, arg1);
         }
 
         public IEnumerable<TResult> QueryAutoCompiledL1<TArg1, TEntity, TResult>(String queryName, TArg1 arg1, Expression<Func<IQueryable<TEntity>, TArg1, IQueryable<TResult>>> expression) where TEntity : class
         {
-            return ((Func<AcombaEntities, TArg1, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
-                return new Func<AcombaEntities, TArg1, IQueryable<TResult>>((context, a1) => compiledExpression(context.CreateObjectSet<TEntity>(), a1));
+                return new Func<GalvitixEntities, TArg1, IQueryable<TResult>>((context, a1) => compiledExpression(context.CreateObjectSet<TEntity>(), a1));
             }))(this, arg1).AsEnumerable();
         }
 
         public IEnumerable<TResult> QueryAutoCompiled1<TArg1, TEntity, TResult>(String queryName, TArg1 arg1, Expression<Func<ObjectQuery<TEntity>, TArg1, TResult>> expression) where TEntity : class
         {
-            return ((Func<AcombaEntities, TArg1, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
-                return new Func<AcombaEntities, TArg1, IQueryable<TResult>>((context, a1) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1));
+                return new Func<GalvitixEntities, TArg1, IQueryable<TResult>>((context, a1) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1));
             }))(this, arg1).AsEnumerable();
         }
 
@@ -219,28 +219,28 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public TResult QueryAutoCompiled<TArg1, TArg2, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TResult>> expression) where TEntity : class
         {
-            return ((Func<AcombaEntities, TArg1, TArg2, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, TArg2, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
-                return new Func<AcombaEntities, TArg1, TArg2, TResult>((context, a1, a2) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2));
+                return new Func<GalvitixEntities, TArg1, TArg2, TResult>((context, a1, a2) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2));
             }))(this, arg1, arg2);
         }
 
         public IEnumerable<TResult> QueryAutoCompiledL2<TArg1, TArg2, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, Expression<Func<IQueryable<TEntity>, TArg1, TArg2, IQueryable<TResult>>> expression) where TEntity : class
         {
-            return ((Func<AcombaEntities, TArg1, TArg2, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, TArg2, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
-                return new Func<AcombaEntities, TArg1, TArg2, IQueryable<TResult>>((context, a1, a2) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2));
+                return new Func<GalvitixEntities, TArg1, TArg2, IQueryable<TResult>>((context, a1, a2) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2));
             }))(this, arg1, arg2).AsEnumerable();
         }
 
         public IEnumerable<TResult> QueryAutoCompiled2<TArg1, TArg2, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TResult>> expression) where TEntity : class
         {
-            return ((Func<AcombaEntities, TArg1, TArg2, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, TArg2, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
-                return new Func<AcombaEntities, TArg1, TArg2, IQueryable<TResult>>((context, a1, a2) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2));
+                return new Func<GalvitixEntities, TArg1, TArg2, IQueryable<TResult>>((context, a1, a2) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2));
             }))(this, arg1, arg2).AsEnumerable();
         }
 
@@ -268,28 +268,28 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public TResult QueryAutoCompiled<TArg1, TArg2, TArg3, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TResult>> expression) where TEntity : class
         {
-            return ((Func<AcombaEntities, TArg1, TArg2, TArg3, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
-                return new Func<AcombaEntities, TArg1, TArg2, TArg3, TResult>((context, a1, a2, a3) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3));
+                return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TResult>((context, a1, a2, a3) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3));
             }))(this, arg1, arg2, arg3);
         }
 
         public IEnumerable<TResult> QueryAutoCompiledL3<TArg1, TArg2, TArg3, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, Expression<Func<IQueryable<TEntity>, TArg1, TArg2, TArg3, IQueryable<TResult>>> expression) where TEntity : class
         {
-            return ((Func<AcombaEntities, TArg1, TArg2, TArg3, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
-                return new Func<AcombaEntities, TArg1, TArg2, TArg3, IQueryable<TResult>>((context, a1, a2, a3) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3));
+                return new Func<GalvitixEntities, TArg1, TArg2, TArg3, IQueryable<TResult>>((context, a1, a2, a3) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3));
             }))(this, arg1, arg2, arg3).AsEnumerable();
         }
 
         public IEnumerable<TResult> QueryAutoCompiled3<TArg1, TArg2, TArg3, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TResult>> expression) where TEntity : class
         {
-            return ((Func<AcombaEntities, TArg1, TArg2, TArg3, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
-                return new Func<AcombaEntities, TArg1, TArg2, TArg3, IQueryable<TResult>>((context, a1, a2, a3) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3));
+                return new Func<GalvitixEntities, TArg1, TArg2, TArg3, IQueryable<TResult>>((context, a1, a2, a3) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3));
             }))(this, arg1, arg2, arg3).AsEnumerable();
         }
 
@@ -317,19 +317,19 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public TResult QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TResult>> expression) where TEntity : class
         {
-            return ((Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
-                return new Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TResult>((context, a1, a2, a3, a4) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4));
+                return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TResult>((context, a1, a2, a3, a4) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4));
             }))(this, arg1, arg2, arg3, arg4);
         }
 
         public IEnumerable<TResult> QueryAutoCompiledL4<TArg1, TArg2, TArg3, TArg4, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, Expression<Func<IQueryable<TEntity>, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>> expression) where TEntity : class
         {
-            return ((Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
-                return new Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>((context, a1, a2, a3, a4) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4));
+                return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>((context, a1, a2, a3, a4) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4));
             }))(this, arg1, arg2, arg3, arg4).AsEnumerable();
         }
     }

@@ -13,7 +13,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 	/// <summary>
 	/// Represents the default data context for  Acomba entities.
 	/// </summary>
-	public partial class AcombaEntities : ObjectContext, IObjectContext, IQueryCache
+	public partial class GalvitixEntities : ObjectContext, IObjectContext, IQueryCache
 	{
 		/// <summary>
 		/// Gets the underlying code construct for an implicit compiled query with 8 parameters  and cache result key.
@@ -54,7 +54,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// expression passed under the same name is ignored. Under contention GetOrAdd may run
 			// the factory more than once, but only one delegate is stored. A null queryName
 			// throws, because a concurrent dictionary does not accept null keys.
-			return ((Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,
@@ -79,7 +79,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// The name is shared with every other method that uses the same compiled-query store.
 			// A name used once with one delegate shape fails the cast here if it is later used
 			// with another shape.
-			return ((Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,
@@ -102,7 +102,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		public IEnumerable<TResult> QueryAutoCompiled9<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, TArg9 arg9, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TResult>> expression)
 			where TEntity : class
 		{
-			return ((Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,
@@ -171,7 +171,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// The compiled delegate is reused by name, exactly as in the shorter overloads. The
 			// arguments are passed in declared order, so the expression's parameters must follow
 			// that order.
-			return ((Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,
@@ -196,7 +196,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			// The query is deferred until the sequence is enumerated, and the delegate is keyed
 			// only by name.
-			return ((Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,
@@ -216,7 +216,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		public IEnumerable<TResult> QueryAutoCompiled10<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, TArg9 arg9, TArg10 arg10, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TResult>> expression)
 			where TEntity : class
 		{
-			return ((Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,
@@ -278,7 +278,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			where TEntity : class
 		{
 			// One delegate per name, compiled on first use, and it runs against this context.
-			return ((Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,
@@ -303,7 +303,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			where TEntity : class
 		{
 			// Deferred execution: the database is queried on enumeration, not on return.
-			return ((Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,
@@ -324,7 +324,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		public IEnumerable<TResult> QueryAutoCompiled11<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, TArg9 arg9, TArg10 arg10, TArg11 arg11, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TResult>> expression)
 			where TEntity : class
 		{
-			return ((Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,
@@ -388,7 +388,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			// The delegate is keyed by name only, so a name must always be used with the same
 			// twelve-argument shape.
-			return ((Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,

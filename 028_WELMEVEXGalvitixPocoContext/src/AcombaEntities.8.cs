@@ -8,7 +8,7 @@ using System.Data.Objects.SqlClient;
 using WELMEVEX.Core.Poco;
 namespace WELMEVEX.Galvitix.PocoContext
 {
-    public partial class AcombaEntities : ObjectContext, IObjectContext, IQueryCache
+    public partial class GalvitixEntities : ObjectContext, IObjectContext, IQueryCache
     {
         private sealed partial class c90b9f18b9b3d74b3a9758b5ece83c8ff<cf122c87f1bea4bf98546f9f1997840f1, c23dda058dc206c6ee475549c535abafd, c1b21901dd2a8d1104adb6db941bf74cb, c4158e2f4b489026047c4def6830fd96c, c73de00552f37a53f2eec204aebfeb69d, cf0b58a2520223cb7be08632e68f34761> where c73de00552f37a53f2eec204aebfeb69d : class
         {
@@ -21,8 +21,8 @@ namespace WELMEVEX.Galvitix.PocoContext
                 // Parameters[0] of the stored expression is replaced by the constant object set.
                 // Parameters[1] to [4] are carried over unchanged as the compiled query's
                 // arguments.
-                return CompiledQuery.Compile<AcombaEntities, cf122c87f1bea4bf98546f9f1997840f1, c23dda058dc206c6ee475549c535abafd, c1b21901dd2a8d1104adb6db941bf74cb, c4158e2f4b489026047c4def6830fd96c, IQueryable<cf0b58a2520223cb7be08632e68f34761>>(Expression.Lambda<Func<AcombaEntities, cf122c87f1bea4bf98546f9f1997840f1, c23dda058dc206c6ee475549c535abafd, c1b21901dd2a8d1104adb6db941bf74cb, c4158e2f4b489026047c4def6830fd96c, IQueryable<cf0b58a2520223cb7be08632e68f34761>>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(c4886b10ca8fa0e3c9637a011632ab33c.CreateObjectSet<c73de00552f37a53f2eec204aebfeb69d>(), typeof(ObjectSet<c73de00552f37a53f2eec204aebfeb69d>)), cb442d8216f0d18715016475c19133e59.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(cb442d8216f0d18715016475c19133e59.Body), new ParameterExpression[] {
-                    Expression.Parameter(typeof(AcombaEntities)), cb442d8216f0d18715016475c19133e59.Parameters[1], cb442d8216f0d18715016475c19133e59.Parameters[2], cb442d8216f0d18715016475c19133e59.Parameters[3], cb442d8216f0d18715016475c19133e59.Parameters[4]
+                return CompiledQuery.Compile<GalvitixEntities, cf122c87f1bea4bf98546f9f1997840f1, c23dda058dc206c6ee475549c535abafd, c1b21901dd2a8d1104adb6db941bf74cb, c4158e2f4b489026047c4def6830fd96c, IQueryable<cf0b58a2520223cb7be08632e68f34761>>(Expression.Lambda<Func<GalvitixEntities, cf122c87f1bea4bf98546f9f1997840f1, c23dda058dc206c6ee475549c535abafd, c1b21901dd2a8d1104adb6db941bf74cb, c4158e2f4b489026047c4def6830fd96c, IQueryable<cf0b58a2520223cb7be08632e68f34761>>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(c4886b10ca8fa0e3c9637a011632ab33c.CreateObjectSet<c73de00552f37a53f2eec204aebfeb69d>(), typeof(ObjectSet<c73de00552f37a53f2eec204aebfeb69d>)), cb442d8216f0d18715016475c19133e59.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(cb442d8216f0d18715016475c19133e59.Body), new ParameterExpression[] {
+                    Expression.Parameter(typeof(GalvitixEntities)), cb442d8216f0d18715016475c19133e59.Parameters[1], cb442d8216f0d18715016475c19133e59.Parameters[2], cb442d8216f0d18715016475c19133e59.Parameters[3], cb442d8216f0d18715016475c19133e59.Parameters[4]
                 }));
             }
         }
@@ -37,7 +37,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             /// Must be set before Compile runs. CreateObjectSet&lt;TEntity&gt; is called on it, and
             /// it throws if the context has no entity set for TEntity.
             /// </summary>
-            public AcombaEntities Context;
+            public GalvitixEntities Context;
             /// <summary>
             /// The query's first parameter stands for the entity set. The others become the
             /// compiled delegate's arguments, in the same order.
@@ -50,18 +50,18 @@ namespace WELMEVEX.Galvitix.PocoContext
             internal object Compile(string key)
             {
                 // The body is rewritten so that every use of Query.Parameters[0] becomes a
-                // constant ObjectSet<TEntity> from Context. A fresh AcombaEntities parameter is
+                // constant ObjectSet<TEntity> from Context. A fresh GalvitixEntities parameter is
                 // then put in its place, because CompiledQuery needs the context as its first
                 // argument. The argument parameters are reused as they are, not copied, so the
                 // rewritten body still refers to them.
-                return CompiledQuery.Compile<AcombaEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>(Expression.Lambda<Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
-                    Expression.Parameter(typeof(AcombaEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4]
+                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>(Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
+                    Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4]
                 }));
             }
         }
         private sealed class ObjectQueryResultCompiler5<TArg1, TArg2, TArg3, TArg4, TArg5, TEntity, TResult> where TEntity : class
         {
-            public AcombaEntities Context;
+            public GalvitixEntities Context;
             public Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>> Query;
             /// <summary>
             /// A "Result" compiler passes TResult straight through as the delegate's return type,
@@ -75,14 +75,14 @@ namespace WELMEVEX.Galvitix.PocoContext
                 // to [5]. That is exactly one parameter per type argument of Func. Adding or
                 // dropping a parameter here without changing the generic list makes
                 // Expression.Lambda throw.
-                return CompiledQuery.Compile<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>(Expression.Lambda<Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
-                    Expression.Parameter(typeof(AcombaEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5]
+                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>(Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
+                    Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5]
                 }));
             }
         }
         private sealed class QueryableCompiler5<TArg1, TArg2, TArg3, TArg4, TArg5, TEntity, TResult> where TEntity : class
         {
-            public AcombaEntities Context;
+            public GalvitixEntities Context;
             /// <summary>
             /// Unlike the ObjectQuery forms, this one takes IQueryable&lt;TEntity&gt; as its first
             /// parameter. The ObjectSet constant substituted for it is typed as
@@ -91,14 +91,14 @@ namespace WELMEVEX.Galvitix.PocoContext
             public Expression<Func<IQueryable<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>> Query;
             internal object Compile(string key)
             {
-                return CompiledQuery.Compile<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>(Expression.Lambda<Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
-                    Expression.Parameter(typeof(AcombaEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5]
+                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>(Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
+                    Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5]
                 }));
             }
         }
         private sealed class ObjectQuerySequenceCompiler5<TArg1, TArg2, TArg3, TArg4, TArg5, TEntity, TResult> where TEntity : class
         {
-            public AcombaEntities Context;
+            public GalvitixEntities Context;
             /// <summary>
             /// Query is typed to return TResult, but Compile wraps TResult in
             /// IQueryable&lt;TResult&gt;. For the lambda to build, the body must produce something
@@ -107,57 +107,57 @@ namespace WELMEVEX.Galvitix.PocoContext
             public Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>> Query;
             internal object Compile(string key)
             {
-                return CompiledQuery.Compile<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>(Expression.Lambda<Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
-                    Expression.Parameter(typeof(AcombaEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5]
+                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>(Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
+                    Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5]
                 }));
             }
         }
         private sealed class ObjectQueryResultCompiler6<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TEntity, TResult> where TEntity : class
         {
-            public AcombaEntities Context;
+            public GalvitixEntities Context;
             public Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>> Query;
             internal object Compile(string key)
             {
                 // Six-argument form of the same pattern. The array ends at Query.Parameters[6],
                 // matching TArg1 to TArg6.
-                return CompiledQuery.Compile<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>(Expression.Lambda<Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
-                    Expression.Parameter(typeof(AcombaEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5], Query.Parameters[6]
+                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>(Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
+                    Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5], Query.Parameters[6]
                 }));
             }
         }
         private sealed class QueryableCompiler6<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TEntity, TResult> where TEntity : class
         {
-            public AcombaEntities Context;
+            public GalvitixEntities Context;
             public Expression<Func<IQueryable<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>> Query;
             internal object Compile(string key)
             {
-                return CompiledQuery.Compile<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>(Expression.Lambda<Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
-                    Expression.Parameter(typeof(AcombaEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5], Query.Parameters[6]
+                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>(Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
+                    Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5], Query.Parameters[6]
                 }));
             }
         }
         private sealed class ObjectQuerySequenceCompiler6<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TEntity, TResult> where TEntity : class
         {
-            public AcombaEntities Context;
+            public GalvitixEntities Context;
             public Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>> Query;
             internal object Compile(string key)
             {
-                return CompiledQuery.Compile<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>(Expression.Lambda<Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
-                    Expression.Parameter(typeof(AcombaEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5], Query.Parameters[6]
+                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>(Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
+                    Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5], Query.Parameters[6]
                 }));
             }
         }
         private sealed class ObjectQueryResultCompiler7<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TEntity, TResult> where TEntity : class
         {
-            public AcombaEntities Context;
+            public GalvitixEntities Context;
             public Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>> Query;
             internal object Compile(string key)
             {
                 // Seven arguments plus the context make eight type parameters before TResult. This
                 // is the largest Func the package builds. CompiledQuery.Compile has overloads up
                 // to that size, which is why no larger form exists.
-                return CompiledQuery.Compile<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>(Expression.Lambda<Func<AcombaEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
-                    Expression.Parameter(typeof(AcombaEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5], Query.Parameters[6], Query.Parameters[7]
+                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>(Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
+                    Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5], Query.Parameters[6], Query.Parameters[7]
                 }));
             }
         }
@@ -168,7 +168,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             /// expression as a constant, the compiled query stays tied to this context's set rather
             /// than the context passed in when the query is called.
             /// </summary>
-            public AcombaEntities c4886b10ca8fa0e3c9637a011632ab33c;
+            public GalvitixEntities c4886b10ca8fa0e3c9637a011632ab33c;
             public Expression<Func<IQueryable<c73de00552f37a53f2eec204aebfeb69d>, cf122c87f1bea4bf98546f9f1997840f1, c23dda058dc206c6ee475549c535abafd, c1b21901dd2a8d1104adb6db941bf74cb, c4158e2f4b489026047c4def6830fd96c, c9378fd0adcba009c819ab75602fc6a35, c153dd42b389b3ffcf3dcca9a1a03f6c0, cb7d0ca08a078e9f93c3a00747c7671e3, IQueryable<cf0b58a2520223cb7be08632e68f34761>>> cb442d8216f0d18715016475c19133e59;
         }
     }

@@ -10,14 +10,14 @@ namespace WELMEVEX.Galvitix.PocoContext
     using WELMEVEX.Core.Common;    
     
     
-    public partial class AcombaEntities : System.Data.Objects.ObjectContext, IObjectContext, IQueryCache, IDisposable
+    public partial class GalvitixEntities : System.Data.Objects.ObjectContext, IObjectContext, IQueryCache, IDisposable
     {   
         /// <summary>
         /// Compiles a query written over IQueryable&lt;TEntity&gt; with seven extra arguments into
         /// a delegate taking this context type first. The query lambda must declare exactly eight
         /// parameters with the source first, or the indexing below throws.
         /// </summary>
-        private Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, IQueryable<TResult>>
+        private Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, IQueryable<TResult>>
             CompileQuery<T1, T2, T3, T4, T5, T6, T7, TEntity, TResult>(
                 Expression<Func<IQueryable<TEntity>, T1, T2, T3, T4, T5, T6, T7, IQueryable<TResult>>> query,
                 string key)
@@ -25,13 +25,13 @@ namespace WELMEVEX.Galvitix.PocoContext
         {
             // The body is passed to ParameterReplacer with query.Parameters[0] and a constant
             // holding an ObjectSet<TEntity> created by this context. The new lambda's first
-            // parameter is a fresh AcombaEntities parameter that the body never references. So the
+            // parameter is a fresh GalvitixEntities parameter that the body never references. So the
             // compiled delegate reads from the set captured here, whichever context is passed in
             // when it is invoked.
             return System.Data.Objects.CompiledQuery
-                .Compile<AcombaEntities, T1, T2, T3, T4, T5, T6, T7,
+                .Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     IQueryable<TResult>
-                >(Expression.Lambda<Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7,
+                >(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     IQueryable<TResult>>>(new
                         ParameterReplacer(Expression.Constant(
                             (object)this.CreateObjectSet<TEntity>(),
@@ -39,7 +39,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                             .Replace(query.Body),
                     new ParameterExpression[]
                     {
-                        Expression.Parameter(typeof(AcombaEntities)), query.Parameters[1], query.Parameters[2],
+                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
                         query.Parameters[3], query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7]
                     }));
         }
@@ -48,7 +48,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         /// Seven-argument variant whose source is an ObjectQuery&lt;TEntity&gt;; the query must
         /// declare eight parameters, source first.
         /// </summary>
-        private Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, IQueryable<TResult>>
+        private Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, IQueryable<TResult>>
             CompileObjectQuery<T1, T2, T3, T4, T5, T6, T7, TEntity, TResult>(
                 Expression<Func<ObjectQuery<TEntity>, T1, T2, T3, T4, T5, T6, T7, TResult>> query,
                 string key)
@@ -57,9 +57,9 @@ namespace WELMEVEX.Galvitix.PocoContext
             // Uses the same source binding as the IQueryable overload, except that the source
             // parameter is typed ObjectQuery<TEntity>.
             return System.Data.Objects.CompiledQuery
-                .Compile<AcombaEntities, T1, T2, T3, T4, T5, T6, T7,
+                .Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     IQueryable<TResult>
-                >(Expression.Lambda<Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7,
+                >(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     IQueryable<TResult>>>(
                     new ParameterReplacer(Expression.Constant(
                         (object)this
@@ -68,7 +68,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                         .Replace(query.Body),
                     new ParameterExpression[]
                     {
-                        Expression.Parameter(typeof(AcombaEntities)), query.Parameters[1], query.Parameters[2],
+                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
                         query.Parameters[3], query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7]
                     }));
         }
@@ -77,7 +77,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         /// Eight-argument variant returning TResult directly; the query needs nine parameters,
         /// source first.
         /// </summary>
-        private Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, TResult>
+        private Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, TResult>
             CompileObjectQueryResult<T1, T2, T3, T4, T5, T6, T7, T8, TEntity, TResult>(
                 Expression<Func<ObjectQuery<TEntity>, T1, T2, T3, T4, T5, T6, T7, T8, TResult>> query,
                 string key)
@@ -87,8 +87,8 @@ namespace WELMEVEX.Galvitix.PocoContext
             // end in a single value. The array holds nine entries: the context plus
             // query.Parameters[1] through [8].
             return System.Data.Objects.CompiledQuery
-                .Compile<AcombaEntities, T1, T2, T3, T4, T5, T6, T7,
-                    T8, TResult>(Expression.Lambda<Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7,
+                .Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
+                    T8, TResult>(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     T8, TResult>>(
                     new ParameterReplacer(Expression.Constant(
                         (object)this
@@ -97,7 +97,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                         .Replace(query.Body),
                     new ParameterExpression[]
                     {
-                        Expression.Parameter(typeof(AcombaEntities)), query.Parameters[1], query.Parameters[2],
+                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
                         query.Parameters[3], query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7], query.Parameters[8]
                     }));
         }
@@ -106,7 +106,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         /// Eight-argument IQueryable variant; the query needs nine parameters with the entity
         /// source at index 0.
         /// </summary>
-        private Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, IQueryable<TResult>>
+        private Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, IQueryable<TResult>>
             CompileQuery<T1, T2, T3, T4, T5, T6, T7, T8, TEntity, TResult>(
                 Expression<Func<IQueryable<TEntity>, T1, T2, T3, T4, T5, T6, T7, T8, IQueryable<TResult>>> query,
                 string key)
@@ -115,10 +115,10 @@ namespace WELMEVEX.Galvitix.PocoContext
             // Nine entries: the context parameter followed by the query's own parameters 1 through
             // 8, kept in their original order so argument positions match T1 to T8.
             return System.Data.Objects.CompiledQuery
-                .Compile<AcombaEntities, T1, T2, T3, T4, T5, T6, T7,
+                .Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     T8,
                     IQueryable<TResult>
-                >(Expression.Lambda<Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7,
+                >(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     T8, IQueryable<TResult>>>(
                     new ParameterReplacer(Expression.Constant(
                         (object)this
@@ -127,7 +127,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                         .Replace(query.Body),
                     new ParameterExpression[]
                     {
-                        Expression.Parameter(typeof(AcombaEntities)), query.Parameters[1], query.Parameters[2],
+                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
                         query.Parameters[3], query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7],
                         query.Parameters[8]
                     }));
@@ -136,7 +136,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         /// <summary>
         /// Eight-argument ObjectQuery variant; the query needs nine parameters, source first.
         /// </summary>
-        private Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, IQueryable<TResult>>
+        private Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, IQueryable<TResult>>
             CompileObjectQuery<T1, T2, T3, T4, T5, T6, T7, T8, TEntity, TResult>(
                 Expression<Func<ObjectQuery<TEntity>, T1, T2, T3, T4, T5, T6, T7, T8, TResult>> query,
                 string key)
@@ -145,10 +145,10 @@ namespace WELMEVEX.Galvitix.PocoContext
             // The source binding and parameter reuse are the same as in the seven-argument
             // ObjectQuery overload.
             return System.Data.Objects.CompiledQuery
-                .Compile<AcombaEntities, T1, T2, T3, T4, T5, T6, T7,
+                .Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     T8,
                     IQueryable<TResult>
-                >(Expression.Lambda<Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7,
+                >(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     T8, IQueryable<TResult>>>(
                     new ParameterReplacer(Expression.Constant(
                         (object)this
@@ -157,7 +157,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                         .Replace(query.Body),
                     new ParameterExpression[]
                     {
-                        Expression.Parameter(typeof(AcombaEntities)), query.Parameters[1], query.Parameters[2],
+                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
                         query.Parameters[3], query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7],
                         query.Parameters[8]
                     }));
@@ -167,7 +167,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         /// Nine-argument variant returning TResult directly; the query needs ten parameters, source
         /// first.
         /// </summary>
-        private Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, TResult>
+        private Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, TResult>
             CompileObjectQueryResult<T1, T2, T3, T4, T5, T6, T7, T8, T9, TEntity, TResult>(
                 Expression<Func<ObjectQuery<TEntity>, T1, T2, T3, T4, T5, T6, T7, T8, T9, TResult>> query,
                 string key)
@@ -176,10 +176,10 @@ namespace WELMEVEX.Galvitix.PocoContext
             // Ten entries: the context plus query.Parameters[1] through [9]. The last index is 9,
             // so a query declaring fewer than ten parameters throws here.
             return System.Data.Objects.CompiledQuery
-                .Compile<AcombaEntities, T1, T2, T3, T4, T5, T6, T7,
+                .Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     T8, T9,
                     TResult
-                >(Expression.Lambda<Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7,
+                >(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     T8, T9,
                     TResult>>(
                     new ParameterReplacer(Expression.Constant(
@@ -189,7 +189,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                         .Replace(query.Body),
                     new ParameterExpression[]
                     {
-                        Expression.Parameter(typeof(AcombaEntities)), query.Parameters[1], query.Parameters[2],
+                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
                         query.Parameters[3], query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7], query.Parameters[8],
                         query.Parameters[9]
                     }));
@@ -199,7 +199,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         /// Nine-argument IQueryable variant; the query needs ten parameters with the entity source
         /// at index 0.
         /// </summary>
-        private Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, IQueryable<TResult>>
+        private Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, IQueryable<TResult>>
             CompileQuery<T1, T2, T3, T4, T5, T6, T7, T8, T9, TEntity, TResult>(
                 Expression<Func<IQueryable<TEntity>, T1, T2, T3, T4, T5, T6, T7, T8, T9, IQueryable<TResult>>> query,
                 string key)
@@ -208,10 +208,10 @@ namespace WELMEVEX.Galvitix.PocoContext
             // Ten entries, in the same order as the query's parameters, so T1 to T9 keep their
             // positions after the context argument.
             return System.Data.Objects.CompiledQuery
-                .Compile<AcombaEntities, T1, T2, T3, T4, T5, T6, T7,
+                .Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     T8, T9,
                     IQueryable<TResult>
-                >(Expression.Lambda<Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7,
+                >(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     T8, T9,
                     IQueryable<TResult>>>(
                     new ParameterReplacer(Expression.Constant(
@@ -221,7 +221,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                         .Replace(query.Body),
                     new ParameterExpression[]
                     {
-                        Expression.Parameter(typeof(AcombaEntities)), query.Parameters[1], query.Parameters[2],
+                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
                         query.Parameters[3], query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7], query.Parameters[8],
                         query.Parameters[9]
                     }));

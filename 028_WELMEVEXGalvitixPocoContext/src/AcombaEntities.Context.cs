@@ -7,7 +7,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
     using WELMEVEX.Core.Poco;
 
-    public partial class AcombaEntities : ObjectContext, IObjectContext, IQueryCache
+    public partial class GalvitixEntities : ObjectContext, IObjectContext, IQueryCache
     {
         /// <summary>
         /// This overload compiles a nine-argument query over the entity source into a compiled
@@ -20,12 +20,12 @@ namespace WELMEVEX.Galvitix.PocoContext
             // The returned delegate ignores its key. Each call creates a new object set and
             // compiles again, so any reuse depends on the caller caching the result under that
             // key.
-            return key => CompiledQuery.Compile<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, IQueryable<TResult>>(
-                Expression.Lambda<Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, IQueryable<TResult>>>(
+            return key => CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, IQueryable<TResult>>(
+                Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, IQueryable<TResult>>>(
                     new ParameterReplacer(Expression.Constant((object)CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), query.Parameters[0]).Replace(query.Body),
                     new[]
                     {
-                        Expression.Parameter(typeof(AcombaEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
+                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
                         query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7], query.Parameters[8],
                         query.Parameters[9]
                     }));
@@ -39,12 +39,12 @@ namespace WELMEVEX.Galvitix.PocoContext
             Expression<Func<ObjectQuery<TEntity>, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, TResult>> query)
             where TEntity : class
         {
-            return key => CompiledQuery.Compile<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, TResult>(
-                Expression.Lambda<Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, TResult>>(
+            return key => CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, TResult>(
+                Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, TResult>>(
                     new ParameterReplacer(Expression.Constant((object)CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), query.Parameters[0]).Replace(query.Body),
                     new[]
                     {
-                        Expression.Parameter(typeof(AcombaEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
+                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
                         query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7], query.Parameters[8],
                         query.Parameters[9], query.Parameters[10]
                     }));
@@ -58,12 +58,12 @@ namespace WELMEVEX.Galvitix.PocoContext
             Expression<Func<IQueryable<TEntity>, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, IQueryable<TResult>>> query)
             where TEntity : class
         {
-            return key => CompiledQuery.Compile<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, IQueryable<TResult>>(
-                Expression.Lambda<Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, IQueryable<TResult>>>(
+            return key => CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, IQueryable<TResult>>(
+                Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, IQueryable<TResult>>>(
                     new ParameterReplacer(Expression.Constant((object)CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), query.Parameters[0]).Replace(query.Body),
                     new[]
                     {
-                        Expression.Parameter(typeof(AcombaEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
+                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
                         query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7], query.Parameters[8],
                         query.Parameters[9], query.Parameters[10]
                     }));
@@ -73,12 +73,12 @@ namespace WELMEVEX.Galvitix.PocoContext
             Expression<Func<ObjectQuery<TEntity>, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, TResult>> query)
             where TEntity : class
         {
-            return key => CompiledQuery.Compile<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, IQueryable<TResult>>(
-                Expression.Lambda<Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, IQueryable<TResult>>>(
+            return key => CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, IQueryable<TResult>>(
+                Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, IQueryable<TResult>>>(
                     new ParameterReplacer(Expression.Constant((object)CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), query.Parameters[0]).Replace(query.Body),
                     new[]
                     {
-                        Expression.Parameter(typeof(AcombaEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
+                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
                         query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7], query.Parameters[8],
                         query.Parameters[9], query.Parameters[10]
                     }));
@@ -92,12 +92,12 @@ namespace WELMEVEX.Galvitix.PocoContext
             Expression<Func<ObjectQuery<TEntity>, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, TResult>> query)
             where TEntity : class
         {
-            return key => CompiledQuery.Compile<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, TResult>(
-                Expression.Lambda<Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, TResult>>(
+            return key => CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, TResult>(
+                Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, TResult>>(
                     new ParameterReplacer(Expression.Constant((object)CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), query.Parameters[0]).Replace(query.Body),
                     new[]
                     {
-                        Expression.Parameter(typeof(AcombaEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
+                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
                         query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7], query.Parameters[8],
                         query.Parameters[9], query.Parameters[10], query.Parameters[11]
                     }));
@@ -111,12 +111,12 @@ namespace WELMEVEX.Galvitix.PocoContext
             Expression<Func<IQueryable<TEntity>, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, IQueryable<TResult>>> query)
             where TEntity : class
         {
-            return key => CompiledQuery.Compile<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, IQueryable<TResult>>(
-                Expression.Lambda<Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, IQueryable<TResult>>>(
+            return key => CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, IQueryable<TResult>>(
+                Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, IQueryable<TResult>>>(
                     new ParameterReplacer(Expression.Constant((object)CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), query.Parameters[0]).Replace(query.Body),
                     new[]
                     {
-                        Expression.Parameter(typeof(AcombaEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
+                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
                         query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7], query.Parameters[8],
                         query.Parameters[9], query.Parameters[10], query.Parameters[11]
                     }));

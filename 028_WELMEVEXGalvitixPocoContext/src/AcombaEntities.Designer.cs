@@ -8,7 +8,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 	/// <ocs_Comment>
 	/// Exposes the context between the application and the database.
 	/// </ocs_Comment>
-	public partial class AcombaEntities : ObjectContext, IObjectContext, IQueryCache
+	public partial class GalvitixEntities : ObjectContext, IObjectContext, IQueryCache
 	{
 		#region ObjectSet Properties
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -17,11 +17,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_GTGroups == null))
+				if ((m_GTGroups == null))
 				{
-					_GTGroups = CreateObjectSet<GTGroup>("GTGroups");
+					m_GTGroups = CreateObjectSet<GTGroup>("GTGroups");
 				}
-				return _GTGroups;
+				return m_GTGroups;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -30,11 +30,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_GTTaxes == null))
+				if ((m_GTTaxes == null))
 				{
-					_GTTaxes = CreateObjectSet<GTTaxe>("GTTaxes");
+					m_GTTaxes = CreateObjectSet<GTTaxe>("GTTaxes");
 				}
-				return _GTTaxes;
+				return m_GTTaxes;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -43,11 +43,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_GovernmentTaxes == null))
+				if ((m_GovernmentTaxes == null))
 				{
-					_GovernmentTaxes = CreateObjectSet<GovernmentTaxe>("GovernmentTaxes");
+					m_GovernmentTaxes = CreateObjectSet<GovernmentTaxe>("GovernmentTaxes");
 				}
-				return _GovernmentTaxes;
+				return m_GovernmentTaxes;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -56,11 +56,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_ChequeFormats == null))
+				if ((m_ChequeFormats == null))
 				{
-					_ChequeFormats = CreateObjectSet<ChequeFormat>("ChequeFormats");
+					m_ChequeFormats = CreateObjectSet<ChequeFormat>("ChequeFormats");
 				}
-				return _ChequeFormats;
+				return m_ChequeFormats;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -69,11 +69,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_LockSessions == null))
+				if ((m_LockSessions == null))
 				{
-					_LockSessions = CreateObjectSet<LockSession>("LockSessions");
+					m_LockSessions = CreateObjectSet<LockSession>("LockSessions");
 				}
-				return _LockSessions;
+				return m_LockSessions;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -82,11 +82,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_AccountingAddresses == null))
+				if ((m_AccountingAddresses == null))
 				{
-					_AccountingAddresses = CreateObjectSet<AccountingAddress>("AccountingAddresses");
+					m_AccountingAddresses = CreateObjectSet<AccountingAddress>("AccountingAddresses");
 				}
-				return _AccountingAddresses;
+				return m_AccountingAddresses;
 			}
 		}
         [System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -95,11 +95,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_EntityRecordInfoes == null))
+				if ((m_EntityRecordInfoes == null))
 				{
-					_EntityRecordInfoes = CreateObjectSet<EntityRecordInfo>("EntityRecordInfoes");
+					m_EntityRecordInfoes = CreateObjectSet<EntityRecordInfo>("EntityRecordInfoes");
 				}
-				return _EntityRecordInfoes;
+				return m_EntityRecordInfoes;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -108,11 +108,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_CustomerPersonalizedFields == null))
+				if ((m_CustomerPersonalizedFields == null))
 				{
-					_CustomerPersonalizedFields = CreateObjectSet<CustomerPersonalizedField>("CustomerPersonalizedFields");
+					m_CustomerPersonalizedFields = CreateObjectSet<CustomerPersonalizedField>("CustomerPersonalizedFields");
 				}
-				return _CustomerPersonalizedFields;
+				return m_CustomerPersonalizedFields;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -121,11 +121,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_EFTs == null))
+				if ((m_EFTs == null))
 				{
-					_EFTs = CreateObjectSet<EFT>("EFTs");
+					m_EFTs = CreateObjectSet<EFT>("EFTs");
 				}
-				return _EFTs;
+				return m_EFTs;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -134,11 +134,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_EFTFiles == null))
+				if ((m_EFTFiles == null))
 				{
-					_EFTFiles = CreateObjectSet<EFTFile>("EFTFiles");
+					m_EFTFiles = CreateObjectSet<EFTFile>("EFTFiles");
 				}
-				return _EFTFiles;
+				return m_EFTFiles;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -147,11 +147,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_EFTOperations == null))
+				if ((m_EFTOperations == null))
 				{
-					_EFTOperations = CreateObjectSet<EFTOperation>("EFTOperations");
+					m_EFTOperations = CreateObjectSet<EFTOperation>("EFTOperations");
 				}
-				return _EFTOperations;
+				return m_EFTOperations;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -160,11 +160,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_EFTOriginators == null))
+				if ((m_EFTOriginators == null))
 				{
-					_EFTOriginators = CreateObjectSet<EFTOriginator>("EFTOriginators");
+					m_EFTOriginators = CreateObjectSet<EFTOriginator>("EFTOriginators");
 				}
-				return _EFTOriginators;
+				return m_EFTOriginators;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -173,11 +173,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_EFTTransactions == null))
+				if ((m_EFTTransactions == null))
 				{
-					_EFTTransactions = CreateObjectSet<EFTTransaction>("EFTTransactions");
+					m_EFTTransactions = CreateObjectSet<EFTTransaction>("EFTTransactions");
 				}
-				return _EFTTransactions;
+				return m_EFTTransactions;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -186,11 +186,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_AccountStatementFormats == null))
+				if ((m_AccountStatementFormats == null))
 				{
-					_AccountStatementFormats = CreateObjectSet<AccountStatementFormat>("AccountStatementFormats");
+					m_AccountStatementFormats = CreateObjectSet<AccountStatementFormat>("AccountStatementFormats");
 				}
-				return _AccountStatementFormats;
+				return m_AccountStatementFormats;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -199,11 +199,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_LastChequeNumbers == null))
+				if ((m_LastChequeNumbers == null))
 				{
-					_LastChequeNumbers = CreateObjectSet<LastChequeNumber>("LastChequeNumbers");
+					m_LastChequeNumbers = CreateObjectSet<LastChequeNumber>("LastChequeNumbers");
 				}
-				return _LastChequeNumbers;
+				return m_LastChequeNumbers;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -212,11 +212,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_SaleTaxLines == null))
+				if ((m_SaleTaxLines == null))
 				{
-					_SaleTaxLines = CreateObjectSet<SaleTaxLine>("SaleTaxLines");
+					m_SaleTaxLines = CreateObjectSet<SaleTaxLine>("SaleTaxLines");
 				}
-				return _SaleTaxLines;
+				return m_SaleTaxLines;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -225,11 +225,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_ProductQuantityCosts == null))
+				if ((m_ProductQuantityCosts == null))
 				{
-					_ProductQuantityCosts = CreateObjectSet<ProductQuantityCost>("ProductQuantityCosts");
+					m_ProductQuantityCosts = CreateObjectSet<ProductQuantityCost>("ProductQuantityCosts");
 				}
-				return _ProductQuantityCosts;
+				return m_ProductQuantityCosts;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -238,11 +238,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_InventoryControlAccounts == null))
+				if ((m_InventoryControlAccounts == null))
 				{
-					_InventoryControlAccounts = CreateObjectSet<InventoryControlAccount>("InventoryControlAccounts");
+					m_InventoryControlAccounts = CreateObjectSet<InventoryControlAccount>("InventoryControlAccounts");
 				}
-				return _InventoryControlAccounts;
+				return m_InventoryControlAccounts;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -251,11 +251,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_InventorySetups == null))
+				if ((m_InventorySetups == null))
 				{
-					_InventorySetups = CreateObjectSet<InventorySetup>("InventorySetups");
+					m_InventorySetups = CreateObjectSet<InventorySetup>("InventorySetups");
 				}
-				return _InventorySetups;
+				return m_InventorySetups;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -264,11 +264,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_Products == null))
+				if ((m_Products == null))
 				{
-					_Products = CreateObjectSet<Product>("Products");
+					m_Products = CreateObjectSet<Product>("Products");
 				}
-				return _Products;
+				return m_Products;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -277,11 +277,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_BarCodes == null))
+				if ((m_BarCodes == null))
 				{
-					_BarCodes = CreateObjectSet<BarCode>("BarCodes");
+					m_BarCodes = CreateObjectSet<BarCode>("BarCodes");
 				}
-				return _BarCodes;
+				return m_BarCodes;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -290,11 +290,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_ProductCategories == null))
+				if ((m_ProductCategories == null))
 				{
-					_ProductCategories = CreateObjectSet<ProductCategory>("ProductCategories");
+					m_ProductCategories = CreateObjectSet<ProductCategory>("ProductCategories");
 				}
-				return _ProductCategories;
+				return m_ProductCategories;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -303,11 +303,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_Sales == null))
+				if ((m_Sales == null))
 				{
-					_Sales = CreateObjectSet<Sale>("Sales");
+					m_Sales = CreateObjectSet<Sale>("Sales");
 				}
-				return _Sales;
+				return m_Sales;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -316,11 +316,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_InventoryControlAccountSets == null))
+				if ((m_InventoryControlAccountSets == null))
 				{
-					_InventoryControlAccountSets = CreateObjectSet<InventoryControlAccountSet>("InventoryControlAccountSets");
+					m_InventoryControlAccountSets = CreateObjectSet<InventoryControlAccountSet>("InventoryControlAccountSets");
 				}
-				return _InventoryControlAccountSets;
+				return m_InventoryControlAccountSets;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -329,11 +329,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_FIFOes == null))
+				if ((m_FIFOes == null))
 				{
-					_FIFOes = CreateObjectSet<FIFO>("FIFOes");
+					m_FIFOes = CreateObjectSet<FIFO>("FIFOes");
 				}
-				return _FIFOes;
+				return m_FIFOes;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -342,11 +342,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_ProductMovements == null))
+				if ((m_ProductMovements == null))
 				{
-					_ProductMovements = CreateObjectSet<ProductMovement>("ProductMovements");
+					m_ProductMovements = CreateObjectSet<ProductMovement>("ProductMovements");
 				}
-				return _ProductMovements;
+				return m_ProductMovements;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -355,11 +355,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_ProductCategoryAccounts == null))
+				if ((m_ProductCategoryAccounts == null))
 				{
-					_ProductCategoryAccounts = CreateObjectSet<ProductCategoryAccount>("ProductCategoryAccounts");
+					m_ProductCategoryAccounts = CreateObjectSet<ProductCategoryAccount>("ProductCategoryAccounts");
 				}
-				return _ProductCategoryAccounts;
+				return m_ProductCategoryAccounts;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -368,11 +368,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_Locations == null))
+				if ((m_Locations == null))
 				{
-					_Locations = CreateObjectSet<Location>("Locations");
+					m_Locations = CreateObjectSet<Location>("Locations");
 				}
-				return _Locations;
+				return m_Locations;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -381,11 +381,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_InvoicingSetups == null))
+				if ((m_InvoicingSetups == null))
 				{
-					_InvoicingSetups = CreateObjectSet<InvoicingSetup>("InvoicingSetups");
+					m_InvoicingSetups = CreateObjectSet<InvoicingSetup>("InvoicingSetups");
 				}
-				return _InvoicingSetups;
+				return m_InvoicingSetups;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -394,11 +394,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_SaleLines == null))
+				if ((m_SaleLines == null))
 				{
-					_SaleLines = CreateObjectSet<SaleLine>("SaleLines");
+					m_SaleLines = CreateObjectSet<SaleLine>("SaleLines");
 				}
-				return _SaleLines;
+				return m_SaleLines;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -407,11 +407,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_SaleInvoiceReceiptFormats == null))
+				if ((m_SaleInvoiceReceiptFormats == null))
 				{
-					_SaleInvoiceReceiptFormats = CreateObjectSet<SaleInvoiceReceiptFormat>("SaleInvoiceReceiptFormats");
+					m_SaleInvoiceReceiptFormats = CreateObjectSet<SaleInvoiceReceiptFormat>("SaleInvoiceReceiptFormats");
 				}
-				return _SaleInvoiceReceiptFormats;
+				return m_SaleInvoiceReceiptFormats;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -420,11 +420,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_SaleReceipts == null))
+				if ((m_SaleReceipts == null))
 				{
-					_SaleReceipts = CreateObjectSet<SaleReceipt>("SaleReceipts");
+					m_SaleReceipts = CreateObjectSet<SaleReceipt>("SaleReceipts");
 				}
-				return _SaleReceipts;
+				return m_SaleReceipts;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -433,11 +433,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_PaymentSchedules == null))
+				if ((m_PaymentSchedules == null))
 				{
-					_PaymentSchedules = CreateObjectSet<PaymentSchedule>("PaymentSchedules");
+					m_PaymentSchedules = CreateObjectSet<PaymentSchedule>("PaymentSchedules");
 				}
-				return _PaymentSchedules;
+				return m_PaymentSchedules;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -446,11 +446,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_SaleAmountTaxLines == null))
+				if ((m_SaleAmountTaxLines == null))
 				{
-					_SaleAmountTaxLines = CreateObjectSet<SaleAmountTaxLine>("SaleAmountTaxLines");
+					m_SaleAmountTaxLines = CreateObjectSet<SaleAmountTaxLine>("SaleAmountTaxLines");
 				}
-				return _SaleAmountTaxLines;
+				return m_SaleAmountTaxLines;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -459,11 +459,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_PriceLists == null))
+				if ((m_PriceLists == null))
 				{
-					_PriceLists = CreateObjectSet<PriceList>("PriceLists");
+					m_PriceLists = CreateObjectSet<PriceList>("PriceLists");
 				}
-				return _PriceLists;
+				return m_PriceLists;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -472,11 +472,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_PriceListDefinitions == null))
+				if ((m_PriceListDefinitions == null))
 				{
-					_PriceListDefinitions = CreateObjectSet<PriceListDefinition>("PriceListDefinitions");
+					m_PriceListDefinitions = CreateObjectSet<PriceListDefinition>("PriceListDefinitions");
 				}
-				return _PriceListDefinitions;
+				return m_PriceListDefinitions;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -485,11 +485,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_CashRegisterReportCurrencies == null))
+				if ((m_CashRegisterReportCurrencies == null))
 				{
-					_CashRegisterReportCurrencies = CreateObjectSet<CashRegisterReportCurrency>("CashRegisterReportCurrencies");
+					m_CashRegisterReportCurrencies = CreateObjectSet<CashRegisterReportCurrency>("CashRegisterReportCurrencies");
 				}
-				return _CashRegisterReportCurrencies;
+				return m_CashRegisterReportCurrencies;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -498,11 +498,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_CashRegisterReportSales == null))
+				if ((m_CashRegisterReportSales == null))
 				{
-					_CashRegisterReportSales = CreateObjectSet<CashRegisterReportSale>("CashRegisterReportSales");
+					m_CashRegisterReportSales = CreateObjectSet<CashRegisterReportSale>("CashRegisterReportSales");
 				}
-				return _CashRegisterReportSales;
+				return m_CashRegisterReportSales;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -511,11 +511,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_SaleBudgets == null))
+				if ((m_SaleBudgets == null))
 				{
-					_SaleBudgets = CreateObjectSet<SaleBudget>("SaleBudgets");
+					m_SaleBudgets = CreateObjectSet<SaleBudget>("SaleBudgets");
 				}
-				return _SaleBudgets;
+				return m_SaleBudgets;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -524,11 +524,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_SaleBudgetScenarios == null))
+				if ((m_SaleBudgetScenarios == null))
 				{
-					_SaleBudgetScenarios = CreateObjectSet<SaleBudgetScenario>("SaleBudgetScenarios");
+					m_SaleBudgetScenarios = CreateObjectSet<SaleBudgetScenario>("SaleBudgetScenarios");
 				}
-				return _SaleBudgetScenarios;
+				return m_SaleBudgetScenarios;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -537,11 +537,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_InventoryClosingReports == null))
+				if ((m_InventoryClosingReports == null))
 				{
-					_InventoryClosingReports = CreateObjectSet<InventoryClosingReport>("InventoryClosingReports");
+					m_InventoryClosingReports = CreateObjectSet<InventoryClosingReport>("InventoryClosingReports");
 				}
-				return _InventoryClosingReports;
+				return m_InventoryClosingReports;
 			}
 		}
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext.AcombaEntities", "1.0.0.0")]
@@ -550,11 +550,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				if ((_InventoryClosingReportBalances == null))
+				if ((m_InventoryClosingReportBalances == null))
 				{
-					_InventoryClosingReportBalances = CreateObjectSet<InventoryClosingReportBalance>("InventoryClosingReportBalances");
+					m_InventoryClosingReportBalances = CreateObjectSet<InventoryClosingReportBalance>("InventoryClosingReportBalances");
 				}
-				return _InventoryClosingReportBalances;
+				return m_InventoryClosingReportBalances;
 			}
 		}
 		#endregion

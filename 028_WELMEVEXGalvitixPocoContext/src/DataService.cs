@@ -10,7 +10,7 @@ using System.Threading;
 namespace WELMEVEX.Galvitix.PocoContext
 {
     [ServiceBehavior(UseSynchronizationContext = false)]
-    public class DataService : DataService<AcombaEntities>
+    public class DataService : DataService<GalvitixEntities>
     {
         // This method is called only once to initialize service-wide policies.
         public static void InitializeService(DataServiceConfiguration config)
@@ -23,7 +23,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
 
         [System.Security.Permissions.PrincipalPermissionAttribute(System.Security.Permissions.SecurityAction.Demand, Authenticated = true)]
-        protected override AcombaEntities CreateDataSource()
+        protected override GalvitixEntities CreateDataSource()
         {
             string connection = ConfigurationManager.ConnectionStrings["AcombaEntities"].ConnectionString;
 
@@ -43,7 +43,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                 throw new System.Exception("Acomba::Session parameter claim not found.");
             }
 
-            return new AcombaEntities(connection);
+            return new GalvitixEntities(connection);
         }
 
         [System.Security.Permissions.PrincipalPermissionAttribute(System.Security.Permissions.SecurityAction.Demand, Authenticated = true)]

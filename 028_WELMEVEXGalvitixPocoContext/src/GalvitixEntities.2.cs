@@ -18,7 +18,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<EnumLookupValue> EnumLookupValues {
             get {
-                return _EnumLookupValues  ?? (_EnumLookupValues = this.CreateObjectSet<EnumLookupValue>("EnumLookupValues"));
+                return m_EnumLookupValues  ?? (m_EnumLookupValues = this.CreateObjectSet<EnumLookupValue>("EnumLookupValues"));
             }
         }
         
@@ -26,7 +26,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext.GalvitixEntities", "1.0.0.0")]
         public ObjectSet<ExchangeRate> ExchangeRates {
             get {
-                return _ExchangeRates  ?? (_ExchangeRates = this.CreateObjectSet<ExchangeRate>("ExchangeRates"));
+                return m_ExchangeRates  ?? (m_ExchangeRates = this.CreateObjectSet<ExchangeRate>("ExchangeRates"));
             }
         }
         
@@ -34,7 +34,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext.GalvitixEntities", "1.0.0.0")]
         public ObjectSet<Exercise> Exercises {
             get {
-                return _Exercises  ?? (_Exercises = this.CreateObjectSet<Exercise>("Exercises"));
+                return m_Exercises  ?? (m_Exercises = this.CreateObjectSet<Exercise>("Exercises"));
             }
         }
         
@@ -42,7 +42,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext.GalvitixEntities", "1.0.0.0")]
         public ObjectSet<ExpertSession> ExpertSessions {
             get {
-                return _ExpertSessions  ?? (_ExpertSessions = this.CreateObjectSet<ExpertSession>("ExpertSessions"));
+                return m_ExpertSessions  ?? (m_ExpertSessions = this.CreateObjectSet<ExpertSession>("ExpertSessions"));
             }
         }
         
@@ -50,7 +50,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext.GalvitixEntities", "1.0.0.0")]
         public ObjectSet<Expression> Expressions {
             get {
-                return _Expressions  ?? (_Expressions = this.CreateObjectSet<Expression>("Expressions"));
+                return m_Expressions  ?? (m_Expressions = this.CreateObjectSet<Expression>("Expressions"));
             }
         }
         
@@ -58,7 +58,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<IsUsed> IsUseds {
             get {
-                return _IsUseds  ?? (_IsUseds = this.CreateObjectSet<IsUsed>("IsUseds"));
+                return m_IsUseds  ?? (m_IsUseds = this.CreateObjectSet<IsUsed>("IsUseds"));
             }
         }
         
@@ -66,7 +66,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext.GalvitixEntities", "1.0.0.0")]
         public ObjectSet<PaymentMode> PaymentModes {
             get {
-                return _PaymentModes  ?? (_PaymentModes = this.CreateObjectSet<PaymentMode>("PaymentModes"));
+                return m_PaymentModes  ?? (m_PaymentModes = this.CreateObjectSet<PaymentMode>("PaymentModes"));
             }
         }
         
@@ -74,7 +74,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<PaymentTermsParam> PaymentTermsParams {
             get {
-                return _PaymentTermsParams  ?? (_PaymentTermsParams = this.CreateObjectSet<PaymentTermsParam>("PaymentTermsParams"));
+                return m_PaymentTermsParams  ?? (m_PaymentTermsParams = this.CreateObjectSet<PaymentTermsParam>("PaymentTermsParams"));
             }
         }
         
@@ -82,7 +82,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<Period> Periods {
             get {
-                return _Periods  ?? (_Periods = this.CreateObjectSet<Period>("Periods"));
+                return m_Periods  ?? (m_Periods = this.CreateObjectSet<Period>("Periods"));
             }
         }
         
@@ -90,7 +90,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<PeriodicAmountSource> PeriodicAmountSources {
             get {
-                return _PeriodicAmountSources  ?? (_PeriodicAmountSources = this.CreateObjectSet<PeriodicAmountSource>("PeriodicAmountSources"));
+                return m_PeriodicAmountSources  ?? (m_PeriodicAmountSources = this.CreateObjectSet<PeriodicAmountSource>("PeriodicAmountSources"));
             }
         }
         
@@ -98,7 +98,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext.GalvitixEntities", "1.0.0.0")]
         public ObjectSet<Phone> Phones {
             get {
-                return _Phones  ?? (_Phones = this.CreateObjectSet<Phone>("Phones"));
+                return m_Phones  ?? (m_Phones = this.CreateObjectSet<Phone>("Phones"));
             }
         }
         
@@ -106,7 +106,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<Ratio> Ratios {
             get {
-                return _Ratios  ?? (_Ratios = this.CreateObjectSet<Ratio>("Ratios"));
+                return m_Ratios  ?? (m_Ratios = this.CreateObjectSet<Ratio>("Ratios"));
             }
         }
         
@@ -114,7 +114,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext.GalvitixEntities", "1.0.0.0")]
         public ObjectSet<RatioField> RatioFields {
             get {
-                return _RatioFields  ?? (_RatioFields = this.CreateObjectSet<RatioField>("RatioFields"));
+                return m_RatioFields  ?? (m_RatioFields = this.CreateObjectSet<RatioField>("RatioFields"));
             }
         }
         
@@ -122,7 +122,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<RatioRange> RatioRanges {
             get {
-                return _RatioRanges  ?? (_RatioRanges = this.CreateObjectSet<RatioRange>("RatioRanges"));
+                return m_RatioRanges  ?? (m_RatioRanges = this.CreateObjectSet<RatioRange>("RatioRanges"));
             }
         }
         
@@ -130,7 +130,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<RatioSetup> RatioSetups {
             get {
-                return _RatioSetups  ?? (_RatioSetups = this.CreateObjectSet<RatioSetup>("RatioSetups"));
+                return m_RatioSetups  ?? (m_RatioSetups = this.CreateObjectSet<RatioSetup>("RatioSetups"));
             }
         }
         
@@ -138,7 +138,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<Region> Regions {
             get {
-                return _Regions  ?? (_Regions = this.CreateObjectSet<Region>("Regions"));
+                return m_Regions  ?? (m_Regions = this.CreateObjectSet<Region>("Regions"));
             }
         }
         
@@ -146,7 +146,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext.GalvitixEntities", "1.0.0.0")]
         public ObjectSet<Relationship> Relationships {
             get {
-                return _Relationships  ?? (_Relationships = this.CreateObjectSet<Relationship>("Relationships"));
+                return m_Relationships  ?? (m_Relationships = this.CreateObjectSet<Relationship>("Relationships"));
             }
         }
         
@@ -154,7 +154,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext.GalvitixEntities", "1.0.0.0")]
         public ObjectSet<SalesRep> SalesReps {
             get {
-                return _SalesReps  ?? (_SalesReps = this.CreateObjectSet<SalesRep>("SalesReps"));
+                return m_SalesReps  ?? (m_SalesReps = this.CreateObjectSet<SalesRep>("SalesReps"));
             }
         }
         
@@ -162,7 +162,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext.GalvitixEntities", "1.0.0.0")]
         public ObjectSet<Tax> Taxes {
             get {
-                return _Taxes  ?? (_Taxes = this.CreateObjectSet<Tax>("Taxes"));
+                return m_Taxes  ?? (m_Taxes = this.CreateObjectSet<Tax>("Taxes"));
             }
         }
         
@@ -170,7 +170,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<TaxCalculation> TaxCalculations {
             get {
-                return _TaxCalculations  ?? (_TaxCalculations = this.CreateObjectSet<TaxCalculation>("TaxCalculations"));
+                return m_TaxCalculations  ?? (m_TaxCalculations = this.CreateObjectSet<TaxCalculation>("TaxCalculations"));
             }
         }
         
@@ -178,7 +178,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext.GalvitixEntities", "1.0.0.0")]
         public ObjectSet<TaxException> TaxExceptions {
             get {
-                return _TaxExceptions  ?? (_TaxExceptions = this.CreateObjectSet<TaxException>("TaxExceptions"));
+                return m_TaxExceptions  ?? (m_TaxExceptions = this.CreateObjectSet<TaxException>("TaxExceptions"));
             }
         }
         
@@ -186,7 +186,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext.GalvitixEntities", "1.0.0.0")]
         public ObjectSet<TaxExceptionLine> TaxExceptionLines {
             get {
-                return _TaxExceptionLines  ?? (_TaxExceptionLines = this.CreateObjectSet<TaxExceptionLine>("TaxExceptionLines"));
+                return m_TaxExceptionLines  ?? (m_TaxExceptionLines = this.CreateObjectSet<TaxExceptionLine>("TaxExceptionLines"));
             }
         }
         
@@ -194,7 +194,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<TaxExemption> TaxExemptions {
             get {
-                return _TaxExemptions  ?? (_TaxExemptions = this.CreateObjectSet<TaxExemption>("TaxExemptions"));
+                return m_TaxExemptions  ?? (m_TaxExemptions = this.CreateObjectSet<TaxExemption>("TaxExemptions"));
             }
         }
         
@@ -202,7 +202,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<TaxGroup> TaxGroups {
             get {
-                return _TaxGroups  ?? (_TaxGroups = this.CreateObjectSet<TaxGroup>("TaxGroups"));
+                return m_TaxGroups  ?? (m_TaxGroups = this.CreateObjectSet<TaxGroup>("TaxGroups"));
             }
         }
         
@@ -210,7 +210,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext.GalvitixEntities", "1.0.0.0")]
         public ObjectSet<TaxGroupLine> TaxGroupLines {
             get {
-                return _TaxGroupLines  ?? (_TaxGroupLines = this.CreateObjectSet<TaxGroupLine>("TaxGroupLines"));
+                return m_TaxGroupLines  ?? (m_TaxGroupLines = this.CreateObjectSet<TaxGroupLine>("TaxGroupLines"));
             }
         }
         
@@ -218,7 +218,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<TaxGroupRegion> TaxGroupRegions {
             get {
-                return _TaxGroupRegions  ?? (_TaxGroupRegions = this.CreateObjectSet<TaxGroupRegion>("TaxGroupRegions"));
+                return m_TaxGroupRegions  ?? (m_TaxGroupRegions = this.CreateObjectSet<TaxGroupRegion>("TaxGroupRegions"));
             }
         }
         
@@ -226,7 +226,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext.GalvitixEntities", "1.0.0.0")]
         public ObjectSet<TaxRate> TaxRates {
             get {
-                return _TaxRates  ?? (_TaxRates = this.CreateObjectSet<TaxRate>("TaxRates"));
+                return m_TaxRates  ?? (m_TaxRates = this.CreateObjectSet<TaxRate>("TaxRates"));
             }
         }
         
@@ -234,7 +234,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<Territory> Territories {
             get {
-                return _Territories  ?? (_Territories = this.CreateObjectSet<Territory>("Territories"));
+                return m_Territories  ?? (m_Territories = this.CreateObjectSet<Territory>("Territories"));
             }
         }
         
@@ -242,7 +242,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<TransactionLine> TransactionLines {
             get {
-                return _TransactionLines  ?? (_TransactionLines = this.CreateObjectSet<TransactionLine>("TransactionLines"));
+                return m_TransactionLines  ?? (m_TransactionLines = this.CreateObjectSet<TransactionLine>("TransactionLines"));
             }
         }
         
@@ -250,7 +250,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext.GalvitixEntities", "1.0.0.0")]
         public ObjectSet<AccountColumnSet> AccountColumnSets {
             get {
-                return _AccountColumnSets  ?? (_AccountColumnSets = this.CreateObjectSet<AccountColumnSet>("AccountColumnSets"));
+                return m_AccountColumnSets  ?? (m_AccountColumnSets = this.CreateObjectSet<AccountColumnSet>("AccountColumnSets"));
             }
         }
         
@@ -258,7 +258,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext.GalvitixEntities", "1.0.0.0")]
         public ObjectSet<AccountingColumn> AccountingColumns {
             get {
-                return _AccountingColumns  ?? (_AccountingColumns = this.CreateObjectSet<AccountingColumn>("AccountingColumns"));
+                return m_AccountingColumns  ?? (m_AccountingColumns = this.CreateObjectSet<AccountingColumn>("AccountingColumns"));
             }
         }
         
@@ -266,7 +266,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext.GalvitixEntities", "1.0.0.0")]
         public ObjectSet<AccountMapping> AccountMappings {
             get {
-                return _AccountMappings  ?? (_AccountMappings = this.CreateObjectSet<AccountMapping>("AccountMappings"));
+                return m_AccountMappings  ?? (m_AccountMappings = this.CreateObjectSet<AccountMapping>("AccountMappings"));
             }
         }
         
@@ -274,7 +274,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<FinancialReportDefinition> FinancialReportDefinitions {
             get {
-                return _FinancialReportDefinitions  ?? (_FinancialReportDefinitions = this.CreateObjectSet<FinancialReportDefinition>("FinancialReportDefinitions"));
+                return m_FinancialReportDefinitions  ?? (m_FinancialReportDefinitions = this.CreateObjectSet<FinancialReportDefinition>("FinancialReportDefinitions"));
             }
         }
         
@@ -282,7 +282,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<FRDSection> FRDSections {
             get {
-                return _FRDSections  ?? (_FRDSections = this.CreateObjectSet<FRDSection>("FRDSections"));
+                return m_FRDSections  ?? (m_FRDSections = this.CreateObjectSet<FRDSection>("FRDSections"));
             }
         }
         
@@ -290,7 +290,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<Index> Indexes {
             get {
-                return _Indexes  ?? (_Indexes = this.CreateObjectSet<Index>("Indexes"));
+                return m_Indexes  ?? (m_Indexes = this.CreateObjectSet<Index>("Indexes"));
             }
         }
         
@@ -298,7 +298,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<IndexLine> IndexLines {
             get {
-                return _IndexLines  ?? (_IndexLines = this.CreateObjectSet<IndexLine>("IndexLines"));
+                return m_IndexLines  ?? (m_IndexLines = this.CreateObjectSet<IndexLine>("IndexLines"));
             }
         }
         
@@ -306,7 +306,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext.GalvitixEntities", "1.0.0.0")]
         public ObjectSet<FRDInterval> FRDIntervals {
             get {
-                return _FRDIntervals  ?? (_FRDIntervals = this.CreateObjectSet<FRDInterval>("FRDIntervals"));
+                return m_FRDIntervals  ?? (m_FRDIntervals = this.CreateObjectSet<FRDInterval>("FRDIntervals"));
             }
         }
         
@@ -314,7 +314,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<CompanySequence> CompanySequences {
             get {
-                return _CompanySequences  ?? (_CompanySequences = this.CreateObjectSet<CompanySequence>("CompanySequences"));
+                return m_CompanySequences  ?? (m_CompanySequences = this.CreateObjectSet<CompanySequence>("CompanySequences"));
             }
         }
         
@@ -322,7 +322,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<ReconciliationSession> ReconciliationSessions {
             get {
-                return _ReconciliationSessions  ?? (_ReconciliationSessions = this.CreateObjectSet<ReconciliationSession>("ReconciliationSessions"));
+                return m_ReconciliationSessions  ?? (m_ReconciliationSessions = this.CreateObjectSet<ReconciliationSession>("ReconciliationSessions"));
             }
         }
         
@@ -330,7 +330,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<ARPaymentTerm> ARPaymentTerms {
             get {
-                return _ARPaymentTerms  ?? (_ARPaymentTerms = this.CreateObjectSet<ARPaymentTerm>("ARPaymentTerms"));
+                return m_ARPaymentTerms  ?? (m_ARPaymentTerms = this.CreateObjectSet<ARPaymentTerm>("ARPaymentTerms"));
             }
         }
         
@@ -338,7 +338,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<ARSettlementLine> ARSettlementLines {
             get {
-                return _ARSettlementLines  ?? (_ARSettlementLines = this.CreateObjectSet<ARSettlementLine>("ARSettlementLines"));
+                return m_ARSettlementLines  ?? (m_ARSettlementLines = this.CreateObjectSet<ARSettlementLine>("ARSettlementLines"));
             }
         }
         
@@ -346,7 +346,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<AllocationLine> AllocationLines {
             get {
-                return _AllocationLines  ?? (_AllocationLines = this.CreateObjectSet<AllocationLine>("AllocationLines"));
+                return m_AllocationLines  ?? (m_AllocationLines = this.CreateObjectSet<AllocationLine>("AllocationLines"));
             }
         }
         
@@ -354,7 +354,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [ExcludeFromCodeCoverage()]
         public ObjectSet<ActivityBudgetAmount> ActivityBudgetAmounts {
             get {
-                return _ActivityBudgetAmounts  ?? (_ActivityBudgetAmounts = this.CreateObjectSet<ActivityBudgetAmount>("ActivityBudgetAmounts"));
+                return m_ActivityBudgetAmounts  ?? (m_ActivityBudgetAmounts = this.CreateObjectSet<ActivityBudgetAmount>("ActivityBudgetAmounts"));
             }
         }
     }

@@ -15,11 +15,11 @@ namespace WELMEVEX.Galvitix.PocoContext
     using WELMEVEX.Core.Poco;
     using WELMEVEX.Core.Common.Utils;
     
-    public partial class AcombaEntities : ObjectContext, IObjectContext, IQueryCache
+    public partial class GalvitixEntities : ObjectContext, IObjectContext, IQueryCache
     {
         /// <summary>
         /// Turns a thirteen-argument query written against ObjectQuery&lt;TEntity&gt; into a
-        /// compiled query whose first argument is an AcombaEntities. Context and QueryExpression
+        /// compiled query whose first argument is an GalvitixEntities. Context and QueryExpression
         /// must both be set before Compile is called.
         /// </summary>
         private sealed class QueryCompiler13<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, TEntity, TResult> where TEntity : class
@@ -27,7 +27,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             /// <summary>
             /// Supplies the object set that is baked into the compiled query as a constant.
             /// </summary>
-            public AcombaEntities Context;
+            public GalvitixEntities Context;
 
             /// <summary>
             /// Parameter 0 stands for the entity source and is rewritten away. Parameters 1 to 13
@@ -44,12 +44,12 @@ namespace WELMEVEX.Galvitix.PocoContext
             /// </summary>
             internal object Compile(string cacheKey)
             {
-                // The fresh AcombaEntities parameter fills the context slot that
+                // The fresh GalvitixEntities parameter fills the context slot that
                 // CompiledQuery.Compile requires as its first argument. The rewritten body never
                 // refers to it.
-                return CompiledQuery.Compile<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, IQueryable<TResult>>(Expression.Lambda<Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, IQueryable<TResult>>>(new ParameterToConstantVisitor(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), QueryExpression.Parameters[0]).Rewrite(QueryExpression.Body), new ParameterExpression[]
+                return CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, IQueryable<TResult>>(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, IQueryable<TResult>>>(new ParameterToConstantVisitor(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), QueryExpression.Parameters[0]).Rewrite(QueryExpression.Body), new ParameterExpression[]
                 {
-                    Expression.Parameter(typeof(AcombaEntities)),
+                    Expression.Parameter(typeof(GalvitixEntities)),
                     QueryExpression.Parameters[1],
                     QueryExpression.Parameters[2],
                     QueryExpression.Parameters[3],
@@ -72,7 +72,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         /// </summary>
         private sealed class ScalarQueryCompiler14<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, TEntity, TResult> where TEntity : class
         {
-            public AcombaEntities Context;
+            public GalvitixEntities Context;
 
             public Expression<Func<ObjectQuery<TEntity>, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, TResult>> QueryExpression;
 
@@ -84,9 +84,9 @@ namespace WELMEVEX.Galvitix.PocoContext
             {
                 // Fifteen parameters in total, the context slot plus T1 to T14, which is the
                 // widest signature CompiledQuery.Compile offers.
-                return CompiledQuery.Compile<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, TResult>(Expression.Lambda<Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, TResult>>(new ParameterToConstantVisitor(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), QueryExpression.Parameters[0]).Rewrite(QueryExpression.Body), new ParameterExpression[]
+                return CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, TResult>(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, TResult>>(new ParameterToConstantVisitor(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), QueryExpression.Parameters[0]).Rewrite(QueryExpression.Body), new ParameterExpression[]
                 {
-                    Expression.Parameter(typeof(AcombaEntities)),
+                    Expression.Parameter(typeof(GalvitixEntities)),
                     QueryExpression.Parameters[1],
                     QueryExpression.Parameters[2],
                     QueryExpression.Parameters[3],
@@ -112,7 +112,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         /// </summary>
         private sealed class QueryableQueryCompiler14<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, TEntity, TResult> where TEntity : class
         {
-            public AcombaEntities Context;
+            public GalvitixEntities Context;
 
             public Expression<Func<IQueryable<TEntity>, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, IQueryable<TResult>>> QueryExpression;
 
@@ -122,9 +122,9 @@ namespace WELMEVEX.Galvitix.PocoContext
             /// </summary>
             internal object Compile(string cacheKey)
             {
-                return CompiledQuery.Compile<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, IQueryable<TResult>>(Expression.Lambda<Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, IQueryable<TResult>>>(new ParameterToConstantVisitor(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), QueryExpression.Parameters[0]).Rewrite(QueryExpression.Body), new ParameterExpression[]
+                return CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, IQueryable<TResult>>(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, IQueryable<TResult>>>(new ParameterToConstantVisitor(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), QueryExpression.Parameters[0]).Rewrite(QueryExpression.Body), new ParameterExpression[]
                 {
-                    Expression.Parameter(typeof(AcombaEntities)),
+                    Expression.Parameter(typeof(GalvitixEntities)),
                     QueryExpression.Parameters[1],
                     QueryExpression.Parameters[2],
                     QueryExpression.Parameters[3],
@@ -149,7 +149,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         /// </summary>
         private sealed class QueryCompiler14<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, TEntity, TResult> where TEntity : class
         {
-            public AcombaEntities Context;
+            public GalvitixEntities Context;
 
             public Expression<Func<ObjectQuery<TEntity>, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, TResult>> QueryExpression;
 
@@ -158,9 +158,9 @@ namespace WELMEVEX.Galvitix.PocoContext
                 // The constant is typed as ObjectSet<TEntity>, which derives from
                 // ObjectQuery<TEntity>, so it can replace the ObjectQuery parameter wherever the
                 // body uses it.
-                return CompiledQuery.Compile<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, IQueryable<TResult>>(Expression.Lambda<Func<AcombaEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, IQueryable<TResult>>>(new ParameterToConstantVisitor(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), QueryExpression.Parameters[0]).Rewrite(QueryExpression.Body), new ParameterExpression[]
+                return CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, IQueryable<TResult>>(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, IQueryable<TResult>>>(new ParameterToConstantVisitor(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), QueryExpression.Parameters[0]).Rewrite(QueryExpression.Body), new ParameterExpression[]
                 {
-                    Expression.Parameter(typeof(AcombaEntities)),
+                    Expression.Parameter(typeof(GalvitixEntities)),
                     QueryExpression.Parameters[1],
                     QueryExpression.Parameters[2],
                     QueryExpression.Parameters[3],
