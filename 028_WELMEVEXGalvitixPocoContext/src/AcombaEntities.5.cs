@@ -116,12 +116,12 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public void InvalidateResultCache()
         {
-            c4c81e99a7e4af8c4b51648307a494d0c.Clear();
+            PocoContainer.Clear();
         }
 
         public TResult QueryAutoCompiled<TEntity, TResult>(String queryName, Expression<Func<ObjectQuery<TEntity>, TResult>> expression) where TEntity : class
         {
-            return ((Func<GalvitixEntities, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TResult>)QueryCache.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
                 return new Func<GalvitixEntities, TResult>(context => compiledExpression(context.CreateObjectSet<TEntity>()));
@@ -130,7 +130,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public IEnumerable<TResult> QueryAutoCompiledL0<TEntity, TResult>(String queryName, Expression<Func<IQueryable<TEntity>, IQueryable<TResult>>> expression) where TEntity : class
         {
-            return ((Func<GalvitixEntities, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
                 return new Func<GalvitixEntities, IQueryable<TResult>>(context => compiledExpression(context.CreateObjectSet<TEntity>()));
@@ -139,7 +139,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public IEnumerable<TResult> QueryAutoCompiled0<TEntity, TResult>(String queryName, Expression<Func<ObjectQuery<TEntity>, TResult>> expression) where TEntity : class
         {
-            return ((Func<GalvitixEntities, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
                 return new Func<GalvitixEntities, IQueryable<TResult>>(context => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>()));
@@ -149,10 +149,10 @@ namespace WELMEVEX.Galvitix.PocoContext
         public TResult QueryWithCaching<TEntity, TResult>(String queryName, Expression<Func<ObjectQuery<TEntity>, TResult>> expression) where TEntity : class
         {
             var cacheKey = queryName;
-            if (!c4c81e99a7e4af8c4b51648307a494d0c.TryGetValue(cacheKey, out var result))
+            if (!PocoContainer.TryGetValue(cacheKey, out var result))
             {
                 result = QueryAutoCompiled<TEntity, TResult>(queryName, expression);
-                c4c81e99a7e4af8c4b51648307a494d0c[cacheKey] = result;
+                PocoContainer[cacheKey] = result;
             }
             return (TResult)result;
         }
@@ -160,17 +160,17 @@ namespace WELMEVEX.Galvitix.PocoContext
         public TResult QueryWithCaching0<TEntity, TResult>(String queryName, Expression<Func<ObjectQuery<TEntity>, TResult>> expression) where TEntity : class
         {
             var cacheKey = queryName;
-            if (!c4c81e99a7e4af8c4b51648307a494d0c.TryGetValue(cacheKey, out var result))
+            if (!PocoContainer.TryGetValue(cacheKey, out var result))
             {
                 result = QueryAutoCompiled0<TEntity, TResult>(queryName, expression);
-                c4c81e99a7e4af8c4b51648307a494d0c[cacheKey] = result;
+                PocoContainer[cacheKey] = result;
             }
             return (TResult)result;
         }
 
         public TResult QueryAutoCompiled<TArg1, TEntity, TResult>(String queryName, TArg1 arg1, Expression<Func<ObjectQuery<TEntity>, TArg1, TResult>> expression) where TEntity : class
         {
-            return ((Func<GalvitixEntities, TArg1, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, TResult>)QueryCache.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
                 return new Func<GalvitixEntities, TArg1, TResult>((context, a1) => compiledExpression(context.CreateObjectSet<TEntity>(), a1));
@@ -179,7 +179,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public IEnumerable<TResult> QueryAutoCompiledL1<TArg1, TEntity, TResult>(String queryName, TArg1 arg1, Expression<Func<IQueryable<TEntity>, TArg1, IQueryable<TResult>>> expression) where TEntity : class
         {
-            return ((Func<GalvitixEntities, TArg1, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
                 return new Func<GalvitixEntities, TArg1, IQueryable<TResult>>((context, a1) => compiledExpression(context.CreateObjectSet<TEntity>(), a1));
@@ -188,7 +188,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public IEnumerable<TResult> QueryAutoCompiled1<TArg1, TEntity, TResult>(String queryName, TArg1 arg1, Expression<Func<ObjectQuery<TEntity>, TArg1, TResult>> expression) where TEntity : class
         {
-            return ((Func<GalvitixEntities, TArg1, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
                 return new Func<GalvitixEntities, TArg1, IQueryable<TResult>>((context, a1) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1));
@@ -198,10 +198,10 @@ namespace WELMEVEX.Galvitix.PocoContext
         public TResult QueryWithCaching<TArg1, TEntity, TResult>(String queryName, TArg1 arg1, Expression<Func<ObjectQuery<TEntity>, TArg1, TResult>> expression) where TEntity : class
         {
             var cacheKey = new Tuple<String, TArg1>(queryName, arg1);
-            if (!c4c81e99a7e4af8c4b51648307a494d0c.TryGetValue(cacheKey, out var result))
+            if (!PocoContainer.TryGetValue(cacheKey, out var result))
             {
                 result = QueryAutoCompiled<TArg1, TEntity, TResult>(queryName, arg1, expression);
-                c4c81e99a7e4af8c4b51648307a494d0c[cacheKey] = result;
+                PocoContainer[cacheKey] = result;
             }
             return (TResult)result;
         }
@@ -209,17 +209,17 @@ namespace WELMEVEX.Galvitix.PocoContext
         public TResult QueryWithCaching1<TArg1, TEntity, TResult>(String queryName, TArg1 arg1, Expression<Func<ObjectQuery<TEntity>, TArg1, TResult>> expression) where TEntity : class
         {
             var cacheKey = new Tuple<String, TArg1>(queryName, arg1);
-            if (!c4c81e99a7e4af8c4b51648307a494d0c.TryGetValue(cacheKey, out var result))
+            if (!PocoContainer.TryGetValue(cacheKey, out var result))
             {
                 result = QueryAutoCompiled1<TArg1, TEntity, TResult>(queryName, arg1, expression);
-                c4c81e99a7e4af8c4b51648307a494d0c[cacheKey] = result;
+                PocoContainer[cacheKey] = result;
             }
             return (TResult)result;
         }
 
         public TResult QueryAutoCompiled<TArg1, TArg2, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TResult>> expression) where TEntity : class
         {
-            return ((Func<GalvitixEntities, TArg1, TArg2, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, TArg2, TResult>)QueryCache.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
                 return new Func<GalvitixEntities, TArg1, TArg2, TResult>((context, a1, a2) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2));
@@ -228,7 +228,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public IEnumerable<TResult> QueryAutoCompiledL2<TArg1, TArg2, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, Expression<Func<IQueryable<TEntity>, TArg1, TArg2, IQueryable<TResult>>> expression) where TEntity : class
         {
-            return ((Func<GalvitixEntities, TArg1, TArg2, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, TArg2, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
                 return new Func<GalvitixEntities, TArg1, TArg2, IQueryable<TResult>>((context, a1, a2) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2));
@@ -237,7 +237,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public IEnumerable<TResult> QueryAutoCompiled2<TArg1, TArg2, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TResult>> expression) where TEntity : class
         {
-            return ((Func<GalvitixEntities, TArg1, TArg2, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, TArg2, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
                 return new Func<GalvitixEntities, TArg1, TArg2, IQueryable<TResult>>((context, a1, a2) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2));
@@ -247,10 +247,10 @@ namespace WELMEVEX.Galvitix.PocoContext
         public TResult QueryWithCaching<TArg1, TArg2, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TResult>> expression) where TEntity : class
         {
             var cacheKey = new Tuple<String, TArg1, TArg2>(queryName, arg1, arg2);
-            if (!c4c81e99a7e4af8c4b51648307a494d0c.TryGetValue(cacheKey, out var result))
+            if (!PocoContainer.TryGetValue(cacheKey, out var result))
             {
                 result = QueryAutoCompiled<TArg1, TArg2, TEntity, TResult>(queryName, arg1, arg2, expression);
-                c4c81e99a7e4af8c4b51648307a494d0c[cacheKey] = result;
+                PocoContainer[cacheKey] = result;
             }
             return (TResult)result;
         }
@@ -258,17 +258,17 @@ namespace WELMEVEX.Galvitix.PocoContext
         public TResult QueryWithCaching2<TArg1, TArg2, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TResult>> expression) where TEntity : class
         {
             var cacheKey = new Tuple<String, TArg1, TArg2>(queryName, arg1, arg2);
-            if (!c4c81e99a7e4af8c4b51648307a494d0c.TryGetValue(cacheKey, out var result))
+            if (!PocoContainer.TryGetValue(cacheKey, out var result))
             {
                 result = QueryAutoCompiled2<TArg1, TArg2, TEntity, TResult>(queryName, arg1, arg2, expression);
-                c4c81e99a7e4af8c4b51648307a494d0c[cacheKey] = result;
+                PocoContainer[cacheKey] = result;
             }
             return (TResult)result;
         }
 
         public TResult QueryAutoCompiled<TArg1, TArg2, TArg3, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TResult>> expression) where TEntity : class
         {
-            return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TResult>)QueryCache.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
                 return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TResult>((context, a1, a2, a3) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3));
@@ -277,7 +277,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public IEnumerable<TResult> QueryAutoCompiledL3<TArg1, TArg2, TArg3, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, Expression<Func<IQueryable<TEntity>, TArg1, TArg2, TArg3, IQueryable<TResult>>> expression) where TEntity : class
         {
-            return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
                 return new Func<GalvitixEntities, TArg1, TArg2, TArg3, IQueryable<TResult>>((context, a1, a2, a3) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3));
@@ -286,7 +286,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public IEnumerable<TResult> QueryAutoCompiled3<TArg1, TArg2, TArg3, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TResult>> expression) where TEntity : class
         {
-            return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
                 return new Func<GalvitixEntities, TArg1, TArg2, TArg3, IQueryable<TResult>>((context, a1, a2, a3) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3));
@@ -296,10 +296,10 @@ namespace WELMEVEX.Galvitix.PocoContext
         public TResult QueryWithCaching<TArg1, TArg2, TArg3, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TResult>> expression) where TEntity : class
         {
             var cacheKey = new Tuple<String, TArg1, TArg2, TArg3>(queryName, arg1, arg2, arg3);
-            if (!c4c81e99a7e4af8c4b51648307a494d0c.TryGetValue(cacheKey, out var result))
+            if (!PocoContainer.TryGetValue(cacheKey, out var result))
             {
                 result = QueryAutoCompiled<TArg1, TArg2, TArg3, TEntity, TResult>(queryName, arg1, arg2, arg3, expression);
-                c4c81e99a7e4af8c4b51648307a494d0c[cacheKey] = result;
+                PocoContainer[cacheKey] = result;
             }
             return (TResult)result;
         }
@@ -307,17 +307,17 @@ namespace WELMEVEX.Galvitix.PocoContext
         public TResult QueryWithCaching3<TArg1, TArg2, TArg3, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TResult>> expression) where TEntity : class
         {
             var cacheKey = new Tuple<String, TArg1, TArg2, TArg3>(queryName, arg1, arg2, arg3);
-            if (!c4c81e99a7e4af8c4b51648307a494d0c.TryGetValue(cacheKey, out var result))
+            if (!PocoContainer.TryGetValue(cacheKey, out var result))
             {
                 result = QueryAutoCompiled3<TArg1, TArg2, TArg3, TEntity, TResult>(queryName, arg1, arg2, arg3, expression);
-                c4c81e99a7e4af8c4b51648307a494d0c[cacheKey] = result;
+                PocoContainer[cacheKey] = result;
             }
             return (TResult)result;
         }
 
         public TResult QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TResult>> expression) where TEntity : class
         {
-            return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TResult>)QueryCache.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
                 return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TResult>((context, a1, a2, a3, a4) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4));
@@ -326,7 +326,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public IEnumerable<TResult> QueryAutoCompiledL4<TArg1, TArg2, TArg3, TArg4, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, Expression<Func<IQueryable<TEntity>, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>> expression) where TEntity : class
         {
-            return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName, _ =>
+            return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
                 return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>((context, a1, a2, a3, a4) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4));

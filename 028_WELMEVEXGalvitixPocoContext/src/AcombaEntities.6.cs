@@ -28,7 +28,7 @@ where TEntity : class
 		{
 			// GetOrAdd compiles only on a miss. Under concurrent first calls, Compile may run more
 			// than once, but only one delegate is kept.
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>)_compiledQueries2.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4).AsEnumerable();
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4).AsEnumerable();
 		}
 
 		/// <summary>
@@ -46,12 +46,12 @@ where TEntity : class
 			object res;
 			// The lookup and the store below are two separate steps. Two callers that miss at the
 			// same time both run the query, and the last write wins.
-			if (!_compiledQueries.TryGetValue(key, out res))
+			if (!PocoContainer.TryGetValue(key, out res))
 			{
 				// Nothing here materializes the result. What gets cached is exactly the object the
 				// compiled delegate returned.
 				res = QueryAutoCompiled(queryName, arg1, arg2, arg3, arg4, expression);
-				_compiledQueries[key] = res;
+				PocoContainer[key] = res;
 			}
 			// Result and compiled caches share a key space only by name, so a key reused with a
 			// different TResult fails this cast.
@@ -66,15 +66,15 @@ where TEntity : class
 where TEntity : class
 		{
 			// The key layout matches QueryWithCaching with four arguments. The two overloads share
-			// _compiledQueries, so equal names and arguments reach the same entry from either
+			// PocoContainer, so equal names and arguments reach the same entry from either
 			// method.
 			var key = new Tuple<string, TArg1, TArg2, TArg3, TArg4>(queryName, arg1, arg2, arg3, arg4);
 
 			object res;
-			if (!_compiledQueries.TryGetValue(key, out res))
+			if (!PocoContainer.TryGetValue(key, out res))
 			{
 				res = QueryAutoCompiled4(queryName, arg1, arg2, arg3, arg4, expression);
-				_compiledQueries[key] = res;
+				PocoContainer[key] = res;
 			}
 			return (TResult)res;
 		}
@@ -86,7 +86,7 @@ where TEntity : class
 		public TResult QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>)_compiledQueries2.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5);
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5);
 		}
 
 		/// <summary>
@@ -97,7 +97,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiledL5<TArg1, TArg2, TArg3, TArg4, TArg5, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, System.Linq.Expressions.Expression<Func<IQueryable<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>)_compiledQueries2.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5).AsEnumerable();
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5).AsEnumerable();
 		}
 
 		/// <summary>
@@ -107,7 +107,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiled5<TArg1, TArg2, TArg3, TArg4, TArg5, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>)_compiledQueries2.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5).AsEnumerable();
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5).AsEnumerable();
 		}
 
 		/// <summary>
@@ -120,10 +120,10 @@ where TEntity : class
 			var key = new Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5>(queryName, arg1, arg2, arg3, arg4, arg5);
 
 			object res;
-			if (!_compiledQueries.TryGetValue(key, out res))
+			if (!PocoContainer.TryGetValue(key, out res))
 			{
 				res = QueryAutoCompiled(queryName, arg1, arg2, arg3, arg4, arg5, expression);
-				_compiledQueries[key] = res;
+				PocoContainer[key] = res;
 			}
 			return (TResult)res;
 		}
@@ -138,10 +138,10 @@ where TEntity : class
 			var key = new Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5>(queryName, arg1, arg2, arg3, arg4, arg5);
 
 			object res;
-			if (!_compiledQueries.TryGetValue(key, out res))
+			if (!PocoContainer.TryGetValue(key, out res))
 			{
 				res = QueryAutoCompiled5(queryName, arg1, arg2, arg3, arg4, arg5, expression);
-				_compiledQueries[key] = res;
+				PocoContainer[key] = res;
 			}
 			return (TResult)res;
 		}
@@ -153,7 +153,7 @@ where TEntity : class
 		public TResult QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>)_compiledQueries2.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6);
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6);
 		}
 
 		/// <summary>
@@ -163,7 +163,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiledL6<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, System.Linq.Expressions.Expression<Func<IQueryable<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>)_compiledQueries2.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6).AsEnumerable();
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6).AsEnumerable();
 		}
 
 		/// <summary>
@@ -172,7 +172,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiled6<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>)_compiledQueries2.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6).AsEnumerable();
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6).AsEnumerable();
 		}
 
 		/// <summary>
@@ -184,10 +184,10 @@ where TEntity : class
 			var key = new Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6>(queryName, arg1, arg2, arg3, arg4, arg5, arg6);
 
 			object res;
-			if (!_compiledQueries.TryGetValue(key, out res))
+			if (!PocoContainer.TryGetValue(key, out res))
 			{
 				res = QueryAutoCompiled(queryName, arg1, arg2, arg3, arg4, arg5, arg6, expression);
-				_compiledQueries[key] = res;
+				PocoContainer[key] = res;
 			}
 			return (TResult)res;
 		}
@@ -201,10 +201,10 @@ where TEntity : class
 			var key = new Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6>(queryName, arg1, arg2, arg3, arg4, arg5, arg6);
 
 			object res;
-			if (!_compiledQueries.TryGetValue(key, out res))
+			if (!PocoContainer.TryGetValue(key, out res))
 			{
 				res = QueryAutoCompiled6(queryName, arg1, arg2, arg3, arg4, arg5, arg6, expression);
-				_compiledQueries[key] = res;
+				PocoContainer[key] = res;
 			}
 			return (TResult)res;
 		}
@@ -216,7 +216,7 @@ where TEntity : class
 		public TResult QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>)_compiledQueries2.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
 		}
 
 		/// <summary>
@@ -225,7 +225,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiledL7<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, System.Linq.Expressions.Expression<Func<IQueryable<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, IQueryable<TResult>>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, IQueryable<TResult>>)_compiledQueries2.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7).AsEnumerable();
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7).AsEnumerable();
 		}
 
 		/// <summary>
@@ -234,7 +234,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiled7<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, IQueryable<TResult>>)_compiledQueries2.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7).AsEnumerable();
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7).AsEnumerable();
 		}
 
 		/// <summary>
@@ -247,10 +247,10 @@ where TEntity : class
 			var key = new Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
 
 			object res;
-			if (!_compiledQueries.TryGetValue(key, out res))
+			if (!PocoContainer.TryGetValue(key, out res))
 			{
 				res = QueryAutoCompiled(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, expression);
-				_compiledQueries[key] = res;
+				PocoContainer[key] = res;
 			}
 			return (TResult)res;
 		}
@@ -264,10 +264,10 @@ where TEntity : class
 			var key = new Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
 
 			object res;
-			if (!_compiledQueries.TryGetValue(key, out res))
+			if (!PocoContainer.TryGetValue(key, out res))
 			{
 				res = QueryAutoCompiled7(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, expression);
-				_compiledQueries[key] = res;
+				PocoContainer[key] = res;
 			}
 			return (TResult)res;
 		}
@@ -278,7 +278,7 @@ where TEntity : class
 		public TResult QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TResult>)_compiledQueries2.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8);
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TResult>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8);
 		}
 
 		/// <summary>
@@ -287,7 +287,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiledL8<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, System.Linq.Expressions.Expression<Func<IQueryable<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, IQueryable<TResult>>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, IQueryable<TResult>>)_compiledQueries2.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8).AsEnumerable();
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8).AsEnumerable();
 		}
 
 		/// <summary>
@@ -296,7 +296,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiled8<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, IQueryable<TResult>>)_compiledQueries2.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8).AsEnumerable();
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8).AsEnumerable();
 		}
 
 		/// <summary>
@@ -312,10 +312,10 @@ where TEntity : class
 			var key = new Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, Tuple<TArg7, TArg8>>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, new Tuple<TArg7, TArg8>(arg7, arg8));
 
 			object res;
-			if (!_compiledQueries.TryGetValue(key, out res))
+			if (!PocoContainer.TryGetValue(key, out res))
 			{
 				res = QueryAutoCompiled(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, expression);
-				_compiledQueries[key] = res;
+				PocoContainer[key] = res;
 			}
 			return (TResult)res;
 		}

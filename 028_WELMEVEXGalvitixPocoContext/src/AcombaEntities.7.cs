@@ -31,12 +31,12 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// A hit returns the stored result without running the query. Lookup and store are two
 			// separate steps, so two calls that miss at the same moment can both run the query,
 			// and the later store replaces the earlier one.
-			if(!c4c81e99a7e4af8c4b51648307a494d0c.TryGetValue(_Key, out _compiled))
+			if(!PocoContainer.TryGetValue(_Key, out _compiled))
 			{
                 // The result is stored as it comes back. Later calls with an equal key get that
                 // same object back, not a fresh query.
                 _compiled = QueryAutoCompiled8<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, expression);
-                c4c81e99a7e4af8c4b51648307a494d0c[_Key] = _compiled;
+                PocoContainer[_Key] = _compiled;
 			}
             // The cast back to TResult works because the entry under this key was stored by this
             // method with the same type arguments, unless another method stores a different type
@@ -54,7 +54,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// expression passed under the same name is ignored. Under contention GetOrAdd may run
 			// the factory more than once, but only one delegate is stored. A null queryName
 			// throws, because a concurrent dictionary does not accept null keys.
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TResult>)QueryCache.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,
@@ -79,7 +79,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// The name is shared with every other method that uses the same compiled-query store.
 			// A name used once with one delegate shape fails the cast here if it is later used
 			// with another shape.
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,
@@ -102,7 +102,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		public IEnumerable<TResult> QueryAutoCompiled9<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, TArg9 arg9, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TResult>> expression)
 			where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,
@@ -130,12 +130,12 @@ namespace WELMEVEX.Galvitix.PocoContext
             object _compiled;
 			// On a miss the query runs once and its result is kept. Concurrent misses on the same
 			// key can each run it, and the last store wins.
-			if(!c4c81e99a7e4af8c4b51648307a494d0c.TryGetValue(_Key, out _compiled))
+			if(!PocoContainer.TryGetValue(_Key, out _compiled))
 			{
                 // What is stored is the value returned by QueryAutoCompiled, so the same object is
                 // handed out on every later hit.
                 _compiled = QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, expression);
-                c4c81e99a7e4af8c4b51648307a494d0c[_Key] = _compiled;
+                PocoContainer[_Key] = _compiled;
 			}
             return (TResult)_compiled;
         }
@@ -150,13 +150,13 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// store.
 			var _Key = new Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, Tuple<TArg7, TArg8, TArg9>>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, new Tuple<TArg7, TArg8, TArg9>(arg7, arg8, arg9));
             object _compiled;
-			if(!c4c81e99a7e4af8c4b51648307a494d0c.TryGetValue(_Key, out _compiled))
+			if(!PocoContainer.TryGetValue(_Key, out _compiled))
 			{
                 // The value stored here comes from the sequence form, while QueryWithCaching with
                 // nine arguments stores the plain result under an equal key. Whichever method runs
                 // first decides what the other one gets back.
                 _compiled = QueryAutoCompiled9<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, expression);
-                c4c81e99a7e4af8c4b51648307a494d0c[_Key] = _compiled;
+                PocoContainer[_Key] = _compiled;
 			}
             // A stored sequence is returned as the same deferred object, so each enumeration runs
             // the query again.
@@ -171,7 +171,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// The compiled delegate is reused by name, exactly as in the shorter overloads. The
 			// arguments are passed in declared order, so the expression's parameters must follow
 			// that order.
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TResult>)QueryCache.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,
@@ -196,7 +196,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			// The query is deferred until the sequence is enumerated, and the delegate is keyed
 			// only by name.
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,
@@ -216,7 +216,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		public IEnumerable<TResult> QueryAutoCompiled10<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, TArg9 arg9, TArg10 arg10, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TResult>> expression)
 			where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,
@@ -245,10 +245,10 @@ namespace WELMEVEX.Galvitix.PocoContext
             object _compiled;
 			// The check and the store are separate steps, so concurrent misses may each run the
 			// query.
-			if(!c4c81e99a7e4af8c4b51648307a494d0c.TryGetValue(_Key, out _compiled))
+			if(!PocoContainer.TryGetValue(_Key, out _compiled))
 			{
                 _compiled = QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, expression);
-                c4c81e99a7e4af8c4b51648307a494d0c[_Key] = _compiled;
+                PocoContainer[_Key] = _compiled;
 			}
             return (TResult)_compiled;
         }
@@ -262,12 +262,12 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// share entries for equal arguments.
 			var _Key = new Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, Tuple<TArg7, TArg8, TArg9, TArg10>>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, new Tuple<TArg7, TArg8, TArg9, TArg10>(arg7, arg8, arg9, arg10));
             object _compiled;
-			if(!c4c81e99a7e4af8c4b51648307a494d0c.TryGetValue(_Key, out _compiled))
+			if(!PocoContainer.TryGetValue(_Key, out _compiled))
 			{
                 // The sequence form is stored here, so the first caller for a key decides what
                 // type of value is kept under it.
                 _compiled = QueryAutoCompiled10<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, expression);
-                c4c81e99a7e4af8c4b51648307a494d0c[_Key] = _compiled;
+                PocoContainer[_Key] = _compiled;
 			}
             return (TResult)_compiled;
         }		
@@ -278,7 +278,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			where TEntity : class
 		{
 			// One delegate per name, compiled on first use, and it runs against this context.
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TResult>)QueryCache.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,
@@ -303,7 +303,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			where TEntity : class
 		{
 			// Deferred execution: the database is queried on enumeration, not on return.
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,
@@ -324,7 +324,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		public IEnumerable<TResult> QueryAutoCompiled11<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, TArg9 arg9, TArg10 arg10, TArg11 arg11, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TResult>> expression)
 			where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, IQueryable<TResult>>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,
@@ -354,10 +354,10 @@ namespace WELMEVEX.Galvitix.PocoContext
             object _compiled;
 			// This is not atomic with the store below, so duplicate query runs are possible under
 			// concurrency.
-			if(!c4c81e99a7e4af8c4b51648307a494d0c.TryGetValue(_Key, out _compiled))
+			if(!PocoContainer.TryGetValue(_Key, out _compiled))
 			{
                 _compiled = QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, expression);
-                c4c81e99a7e4af8c4b51648307a494d0c[_Key] = _compiled;
+                PocoContainer[_Key] = _compiled;
 			}
             return (TResult)_compiled;
         }
@@ -371,12 +371,12 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// methods share one result store.
 			var _Key = new Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, Tuple<TArg7, TArg8, TArg9, TArg10, TArg11>>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, new Tuple<TArg7, TArg8, TArg9, TArg10, TArg11>(arg7, arg8, arg9, arg10, arg11));
             object _compiled;
-			if(!c4c81e99a7e4af8c4b51648307a494d0c.TryGetValue(_Key, out _compiled))
+			if(!PocoContainer.TryGetValue(_Key, out _compiled))
 			{
                 // The stored value is the sequence from QueryAutoCompiled11, and whichever method
                 // stores first wins for that key.
                 _compiled = QueryAutoCompiled11<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, expression);
-                c4c81e99a7e4af8c4b51648307a494d0c[_Key] = _compiled;
+                PocoContainer[_Key] = _compiled;
 			}
             return (TResult)_compiled;
         }		
@@ -388,7 +388,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			// The delegate is keyed by name only, so a name must always be used with the same
 			// twelve-argument shape.
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TResult>)c905407d68f0d73e4dbeac27bad41e96d.GetOrAdd(queryName,
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TResult>)QueryCache.GetOrAdd(queryName,
 				(_) => expression.Compile()
 			))(
 				this,

@@ -21,8 +21,8 @@ namespace WELMEVEX.Galvitix.PocoContext
                 // Parameters[0] of the stored expression is replaced by the constant object set.
                 // Parameters[1] to [4] are carried over unchanged as the compiled query's
                 // arguments.
-                return CompiledQuery.Compile<GalvitixEntities, cf122c87f1bea4bf98546f9f1997840f1, c23dda058dc206c6ee475549c535abafd, c1b21901dd2a8d1104adb6db941bf74cb, c4158e2f4b489026047c4def6830fd96c, IQueryable<cf0b58a2520223cb7be08632e68f34761>>(Expression.Lambda<Func<GalvitixEntities, cf122c87f1bea4bf98546f9f1997840f1, c23dda058dc206c6ee475549c535abafd, c1b21901dd2a8d1104adb6db941bf74cb, c4158e2f4b489026047c4def6830fd96c, IQueryable<cf0b58a2520223cb7be08632e68f34761>>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(c4886b10ca8fa0e3c9637a011632ab33c.CreateObjectSet<c73de00552f37a53f2eec204aebfeb69d>(), typeof(ObjectSet<c73de00552f37a53f2eec204aebfeb69d>)), cb442d8216f0d18715016475c19133e59.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(cb442d8216f0d18715016475c19133e59.Body), new ParameterExpression[] {
-                    Expression.Parameter(typeof(GalvitixEntities)), cb442d8216f0d18715016475c19133e59.Parameters[1], cb442d8216f0d18715016475c19133e59.Parameters[2], cb442d8216f0d18715016475c19133e59.Parameters[3], cb442d8216f0d18715016475c19133e59.Parameters[4]
+                return CompiledQuery.Compile<GalvitixEntities, cf122c87f1bea4bf98546f9f1997840f1, c23dda058dc206c6ee475549c535abafd, c1b21901dd2a8d1104adb6db941bf74cb, c4158e2f4b489026047c4def6830fd96c, IQueryable<cf0b58a2520223cb7be08632e68f34761>>(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, cf122c87f1bea4bf98546f9f1997840f1, c23dda058dc206c6ee475549c535abafd, c1b21901dd2a8d1104adb6db941bf74cb, c4158e2f4b489026047c4def6830fd96c, IQueryable<cf0b58a2520223cb7be08632e68f34761>>>(new ParameterReplacer(System.Linq.Expressions.Expression.Constant(c4886b10ca8fa0e3c9637a011632ab33c.CreateObjectSet<c73de00552f37a53f2eec204aebfeb69d>(), typeof(ObjectSet<c73de00552f37a53f2eec204aebfeb69d>)), cb442d8216f0d18715016475c19133e59.Parameters[0]).Replace(cb442d8216f0d18715016475c19133e59.Body), new ParameterExpression[] {
+                    System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), cb442d8216f0d18715016475c19133e59.Parameters[1], cb442d8216f0d18715016475c19133e59.Parameters[2], cb442d8216f0d18715016475c19133e59.Parameters[3], cb442d8216f0d18715016475c19133e59.Parameters[4]
                 }));
             }
         }
@@ -54,8 +54,8 @@ namespace WELMEVEX.Galvitix.PocoContext
                 // then put in its place, because CompiledQuery needs the context as its first
                 // argument. The argument parameters are reused as they are, not copied, so the
                 // rewritten body still refers to them.
-                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>(Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
-                    Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4]
+                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>>(new ParameterReplacer(System.Linq.Expressions.Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).Replace(Query.Body), new ParameterExpression[] {
+                    System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4]
                 }));
             }
         }
@@ -75,8 +75,8 @@ namespace WELMEVEX.Galvitix.PocoContext
                 // to [5]. That is exactly one parameter per type argument of Func. Adding or
                 // dropping a parameter here without changing the generic list makes
                 // Expression.Lambda throw.
-                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>(Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
-                    Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5]
+                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>>(new ParameterReplacer(System.Linq.Expressions.Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).Replace(Query.Body), new ParameterExpression[] {
+                    System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5]
                 }));
             }
         }
@@ -91,8 +91,8 @@ namespace WELMEVEX.Galvitix.PocoContext
             public Expression<Func<IQueryable<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>> Query;
             internal object Compile(string key)
             {
-                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>(Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
-                    Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5]
+                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>>(new ParameterReplacer(System.Linq.Expressions.Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).Replace(Query.Body), new ParameterExpression[] {
+                    System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5]
                 }));
             }
         }
@@ -107,8 +107,8 @@ namespace WELMEVEX.Galvitix.PocoContext
             public Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>> Query;
             internal object Compile(string key)
             {
-                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>(Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
-                    Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5]
+                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>>(new ParameterReplacer(System.Linq.Expressions.Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).Replace(Query.Body), new ParameterExpression[] {
+                    System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5]
                 }));
             }
         }
@@ -120,8 +120,8 @@ namespace WELMEVEX.Galvitix.PocoContext
             {
                 // Six-argument form of the same pattern. The array ends at Query.Parameters[6],
                 // matching TArg1 to TArg6.
-                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>(Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
-                    Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5], Query.Parameters[6]
+                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>>(new ParameterReplacer(System.Linq.Expressions.Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).Replace(Query.Body), new ParameterExpression[] {
+                    System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5], Query.Parameters[6]
                 }));
             }
         }
@@ -131,8 +131,8 @@ namespace WELMEVEX.Galvitix.PocoContext
             public Expression<Func<IQueryable<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>> Query;
             internal object Compile(string key)
             {
-                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>(Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
-                    Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5], Query.Parameters[6]
+                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>>(new ParameterReplacer(System.Linq.Expressions.Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).Replace(Query.Body), new ParameterExpression[] {
+                    System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5], Query.Parameters[6]
                 }));
             }
         }
@@ -142,8 +142,8 @@ namespace WELMEVEX.Galvitix.PocoContext
             public Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>> Query;
             internal object Compile(string key)
             {
-                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>(Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
-                    Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5], Query.Parameters[6]
+                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>>(new ParameterReplacer(System.Linq.Expressions.Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).Replace(Query.Body), new ParameterExpression[] {
+                    System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5], Query.Parameters[6]
                 }));
             }
         }
@@ -156,8 +156,8 @@ namespace WELMEVEX.Galvitix.PocoContext
                 // Seven arguments plus the context make eight type parameters before TResult. This
                 // is the largest Func the package builds. CompiledQuery.Compile has overloads up
                 // to that size, which is why no larger form exists.
-                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>(Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>>(new A.c32e4327631ca6818ea6cf07275cbb95b(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).c361e62aac04a06069ef0a6d061e9c764(Query.Body), new ParameterExpression[] {
-                    Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5], Query.Parameters[6], Query.Parameters[7]
+                return CompiledQuery.Compile<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>>(new ParameterReplacer(System.Linq.Expressions.Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), Query.Parameters[0]).Replace(Query.Body), new ParameterExpression[] {
+                    System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), Query.Parameters[1], Query.Parameters[2], Query.Parameters[3], Query.Parameters[4], Query.Parameters[5], Query.Parameters[6], Query.Parameters[7]
                 }));
             }
         }

@@ -31,15 +31,15 @@ namespace WELMEVEX.Galvitix.PocoContext
             return System.Data.Objects.CompiledQuery
                 .Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     IQueryable<TResult>
-                >(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
+                >(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     IQueryable<TResult>>>(new
-                        ParameterReplacer(Expression.Constant(
+                        ParameterReplacer(System.Linq.Expressions.Expression.Constant(
                             (object)this.CreateObjectSet<TEntity>(),
                             typeof(ObjectSet<TEntity>)), query.Parameters[0])
                             .Replace(query.Body),
                     new ParameterExpression[]
                     {
-                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
+                        System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
                         query.Parameters[3], query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7]
                     }));
         }
@@ -59,16 +59,16 @@ namespace WELMEVEX.Galvitix.PocoContext
             return System.Data.Objects.CompiledQuery
                 .Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     IQueryable<TResult>
-                >(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
+                >(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     IQueryable<TResult>>>(
-                    new ParameterReplacer(Expression.Constant(
+                    new ParameterReplacer(System.Linq.Expressions.Expression.Constant(
                         (object)this
                             .CreateObjectSet<TEntity>(),
                         typeof(ObjectSet<TEntity>)), query.Parameters[0])
                         .Replace(query.Body),
                     new ParameterExpression[]
                     {
-                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
+                        System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
                         query.Parameters[3], query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7]
                     }));
         }
@@ -88,16 +88,16 @@ namespace WELMEVEX.Galvitix.PocoContext
             // query.Parameters[1] through [8].
             return System.Data.Objects.CompiledQuery
                 .Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
-                    T8, TResult>(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
+                    T8, TResult>(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     T8, TResult>>(
-                    new ParameterReplacer(Expression.Constant(
+                    new ParameterReplacer(System.Linq.Expressions.Expression.Constant(
                         (object)this
                             .CreateObjectSet<TEntity>(),
                         typeof(ObjectSet<TEntity>)), query.Parameters[0])
                         .Replace(query.Body),
                     new ParameterExpression[]
                     {
-                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
+                        System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
                         query.Parameters[3], query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7], query.Parameters[8]
                     }));
         }
@@ -118,16 +118,16 @@ namespace WELMEVEX.Galvitix.PocoContext
                 .Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     T8,
                     IQueryable<TResult>
-                >(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
+                >(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     T8, IQueryable<TResult>>>(
-                    new ParameterReplacer(Expression.Constant(
+                    new ParameterReplacer(System.Linq.Expressions.Expression.Constant(
                         (object)this
                             .CreateObjectSet<TEntity>(),
                         typeof(ObjectSet<TEntity>)), query.Parameters[0])
                         .Replace(query.Body),
                     new ParameterExpression[]
                     {
-                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
+                        System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
                         query.Parameters[3], query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7],
                         query.Parameters[8]
                     }));
@@ -148,16 +148,16 @@ namespace WELMEVEX.Galvitix.PocoContext
                 .Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     T8,
                     IQueryable<TResult>
-                >(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
+                >(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     T8, IQueryable<TResult>>>(
-                    new ParameterReplacer(Expression.Constant(
+                    new ParameterReplacer(System.Linq.Expressions.Expression.Constant(
                         (object)this
                             .CreateObjectSet<TEntity>(),
                         typeof(ObjectSet<TEntity>)), query.Parameters[0])
                         .Replace(query.Body),
                     new ParameterExpression[]
                     {
-                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
+                        System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
                         query.Parameters[3], query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7],
                         query.Parameters[8]
                     }));
@@ -179,17 +179,17 @@ namespace WELMEVEX.Galvitix.PocoContext
                 .Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     T8, T9,
                     TResult
-                >(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
+                >(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     T8, T9,
                     TResult>>(
-                    new ParameterReplacer(Expression.Constant(
+                    new ParameterReplacer(System.Linq.Expressions.Expression.Constant(
                         (object)this
                             .CreateObjectSet<TEntity>(),
                         typeof(ObjectSet<TEntity>)), query.Parameters[0])
                         .Replace(query.Body),
                     new ParameterExpression[]
                     {
-                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
+                        System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
                         query.Parameters[3], query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7], query.Parameters[8],
                         query.Parameters[9]
                     }));
@@ -211,17 +211,17 @@ namespace WELMEVEX.Galvitix.PocoContext
                 .Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     T8, T9,
                     IQueryable<TResult>
-                >(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
+                >(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7,
                     T8, T9,
                     IQueryable<TResult>>>(
-                    new ParameterReplacer(Expression.Constant(
+                    new ParameterReplacer(System.Linq.Expressions.Expression.Constant(
                         (object)this
                             .CreateObjectSet<TEntity>(),
                         typeof(ObjectSet<TEntity>)), query.Parameters[0])
                         .Replace(query.Body),
                     new ParameterExpression[]
                     {
-                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
+                        System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2],
                         query.Parameters[3], query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7], query.Parameters[8],
                         query.Parameters[9]
                     }));

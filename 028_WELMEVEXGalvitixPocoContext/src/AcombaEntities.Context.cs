@@ -21,11 +21,11 @@ namespace WELMEVEX.Galvitix.PocoContext
             // compiles again, so any reuse depends on the caller caching the result under that
             // key.
             return key => CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, IQueryable<TResult>>(
-                Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, IQueryable<TResult>>>(
-                    new ParameterReplacer(Expression.Constant((object)CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), query.Parameters[0]).Replace(query.Body),
+                System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, IQueryable<TResult>>>(
+                    new ParameterReplacer(System.Linq.Expressions.Expression.Constant((object)CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), query.Parameters[0]).Replace(query.Body),
                     new[]
                     {
-                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
+                        System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
                         query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7], query.Parameters[8],
                         query.Parameters[9]
                     }));
@@ -40,11 +40,11 @@ namespace WELMEVEX.Galvitix.PocoContext
             where TEntity : class
         {
             return key => CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, TResult>(
-                Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, TResult>>(
-                    new ParameterReplacer(Expression.Constant((object)CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), query.Parameters[0]).Replace(query.Body),
+                System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, TResult>>(
+                    new ParameterReplacer(System.Linq.Expressions.Expression.Constant((object)CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), query.Parameters[0]).Replace(query.Body),
                     new[]
                     {
-                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
+                        System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
                         query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7], query.Parameters[8],
                         query.Parameters[9], query.Parameters[10]
                     }));
@@ -59,11 +59,11 @@ namespace WELMEVEX.Galvitix.PocoContext
             where TEntity : class
         {
             return key => CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, IQueryable<TResult>>(
-                Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, IQueryable<TResult>>>(
-                    new ParameterReplacer(Expression.Constant((object)CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), query.Parameters[0]).Replace(query.Body),
+                System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, IQueryable<TResult>>>(
+                    new ParameterReplacer(System.Linq.Expressions.Expression.Constant((object)CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), query.Parameters[0]).Replace(query.Body),
                     new[]
                     {
-                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
+                        System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
                         query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7], query.Parameters[8],
                         query.Parameters[9], query.Parameters[10]
                     }));
@@ -74,11 +74,11 @@ namespace WELMEVEX.Galvitix.PocoContext
             where TEntity : class
         {
             return key => CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, IQueryable<TResult>>(
-                Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, IQueryable<TResult>>>(
-                    new ParameterReplacer(Expression.Constant((object)CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), query.Parameters[0]).Replace(query.Body),
+                System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, IQueryable<TResult>>>(
+                    new ParameterReplacer(System.Linq.Expressions.Expression.Constant((object)CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), query.Parameters[0]).Replace(query.Body),
                     new[]
                     {
-                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
+                        System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
                         query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7], query.Parameters[8],
                         query.Parameters[9], query.Parameters[10]
                     }));
@@ -93,11 +93,11 @@ namespace WELMEVEX.Galvitix.PocoContext
             where TEntity : class
         {
             return key => CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, TResult>(
-                Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, TResult>>(
-                    new ParameterReplacer(Expression.Constant((object)CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), query.Parameters[0]).Replace(query.Body),
+                System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, TResult>>(
+                    new ParameterReplacer(System.Linq.Expressions.Expression.Constant((object)CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), query.Parameters[0]).Replace(query.Body),
                     new[]
                     {
-                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
+                        System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
                         query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7], query.Parameters[8],
                         query.Parameters[9], query.Parameters[10], query.Parameters[11]
                     }));
@@ -112,11 +112,11 @@ namespace WELMEVEX.Galvitix.PocoContext
             where TEntity : class
         {
             return key => CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, IQueryable<TResult>>(
-                Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, IQueryable<TResult>>>(
-                    new ParameterReplacer(Expression.Constant((object)CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), query.Parameters[0]).Replace(query.Body),
+                System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, IQueryable<TResult>>>(
+                    new ParameterReplacer(System.Linq.Expressions.Expression.Constant((object)CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), query.Parameters[0]).Replace(query.Body),
                     new[]
                     {
-                        Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
+                        System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)), query.Parameters[1], query.Parameters[2], query.Parameters[3],
                         query.Parameters[4], query.Parameters[5], query.Parameters[6], query.Parameters[7], query.Parameters[8],
                         query.Parameters[9], query.Parameters[10], query.Parameters[11]
                     }));

@@ -114,7 +114,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// gets the first delegate, even if its expression differs. If that delegate's Func
 			// type differs from this cast, the cast throws InvalidCastException. Each name must
 			// therefore map to exactly one expression and one set of type arguments.
-			var query = (Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, IQueryable<TResult>>)_querylookup.GetOrAdd(queryName, s => CompiledQuery.Compile(BindContext<TEntity, Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, IQueryable<TResult>>>(expression)));
+			var query = (Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, s => CompiledQuery.Compile(BindContext<TEntity, Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, IQueryable<TResult>>>(expression)));
 			// AsEnumerable does not run the query. The database is read each time the result is
 			// enumerated, and this context must still be usable at that point.
 			return query(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12).AsEnumerable();
@@ -126,7 +126,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// This shares the name-keyed delegate cache with the other methods. Reusing a
 			// queryName across methods with different parameter counts or result shapes makes this
 			// cast fail.
-			var query = (Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, IQueryable<TResult>>)_querylookup.GetOrAdd(queryName, s => CompiledQuery.Compile(BindContext<TEntity, Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, IQueryable<TResult>>>(expression)));
+			var query = (Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, s => CompiledQuery.Compile(BindContext<TEntity, Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, IQueryable<TResult>>>(expression)));
 			return query(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12).AsEnumerable();
 		}
 
@@ -140,13 +140,13 @@ namespace WELMEVEX.Galvitix.PocoContext
 			object query;
 			// On a hit the stored object is returned as is, without querying the database again.
 			// Data changed after the first call is not seen through this key.
-			if (!_querylookupResults.TryGetValue(key, out query))
+			if (!PocoContainer.TryGetValue(key, out query))
 			{
 				query = QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, expression);
 				// The result is stored under the key with no expiry or size limit in this code.
 				// Every distinct argument combination adds an entry that stays for as long as
-				// _querylookupResults lives.
-				_querylookupResults[key] = query;
+				// PocoContainer lives.
+				PocoContainer[key] = query;
 			}
 			// The stored value is an object. If the same key was first filled with a different
 			// TResult, this cast throws InvalidCastException.
@@ -159,12 +159,12 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// with the same name and arguments share one cache entry.
 			var key = new System.Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, System.Tuple<TArg7, TArg8, TArg9, TArg10, TArg11, TArg12>>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, new System.Tuple<TArg7, TArg8, TArg9, TArg10, TArg11, TArg12>(arg7, arg8, arg9, arg10, arg11, arg12));
 			object query;
-			if (!_querylookupResults.TryGetValue(key, out query))
+			if (!PocoContainer.TryGetValue(key, out query))
 			{
 				// If the stored result is a lazy sequence, the cache holds the sequence, not its
 				// rows. Each enumeration still queries through this context.
 				query = QueryAutoCompiled12<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, expression);
-				_querylookupResults[key] = query;
+				PocoContainer[key] = query;
 			}
 			return (TResult)query;
 		}
@@ -176,7 +176,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		public TResult QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, TArg9 arg9, TArg10 arg10, TArg11 arg11, TArg12 arg12, TArg13 arg13, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TResult>> expression)
 			where TEntity : class
 		{
-			var query = (Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TResult>)_querylookup.GetOrAdd(queryName, s => CompiledQuery.Compile(BindContext<TEntity, Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TResult>>(expression)));
+			var query = (Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TResult>)QueryCache.GetOrAdd(queryName, s => CompiledQuery.Compile(BindContext<TEntity, Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TResult>>(expression)));
 			// The context is passed first because BindContext put the context parameter ahead of
 			// the caller's arguments.
 			return query(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13);
@@ -187,14 +187,14 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			// The source is typed IQueryable<TEntity> here. BindContext still binds it to
 			// CreateObjectSet<TEntity>, and its Convert step covers the type difference.
-			var query = (Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, IQueryable<TResult>>)_querylookup.GetOrAdd(queryName, s => CompiledQuery.Compile(BindContext<TEntity, Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, IQueryable<TResult>>>(expression)));
+			var query = (Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, s => CompiledQuery.Compile(BindContext<TEntity, Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, IQueryable<TResult>>>(expression)));
 			return query(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13).AsEnumerable();
 		}
 
 		public System.Collections.Generic.IEnumerable<TResult> QueryAutoCompiled13<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, TArg9 arg9, TArg10 arg10, TArg11 arg11, TArg12 arg12, TArg13 arg13, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TResult>> expression)
 			where TEntity : class
 		{
-			var query = (Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, IQueryable<TResult>>)_querylookup.GetOrAdd(queryName, s => CompiledQuery.Compile(BindContext<TEntity, Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, IQueryable<TResult>>>(expression)));
+			var query = (Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, s => CompiledQuery.Compile(BindContext<TEntity, Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, IQueryable<TResult>>>(expression)));
 			return query(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13).AsEnumerable();
 		}
 
@@ -205,13 +205,13 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// ones even under the same name.
 			var key = new System.Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, System.Tuple<TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13>>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, new System.Tuple<TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13>(arg7, arg8, arg9, arg10, arg11, arg12, arg13));
 			object query;
-			if (!_querylookupResults.TryGetValue(key, out query))
+			if (!PocoContainer.TryGetValue(key, out query))
 			{
 				// The delegate cache is keyed by name only, so the result cache and the
 				// compiled-query cache can both hold entries for this queryName. The name must
 				// stay tied to one expression.
 				query = QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, expression);
-				_querylookupResults[key] = query;
+				PocoContainer[key] = query;
 			}
 			return (TResult)query;
 		}
@@ -222,10 +222,10 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// methods read and write the same entries.
 			var key = new System.Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, System.Tuple<TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13>>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, new System.Tuple<TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13>(arg7, arg8, arg9, arg10, arg11, arg12, arg13));
 			object query;
-			if (!_querylookupResults.TryGetValue(key, out query))
+			if (!PocoContainer.TryGetValue(key, out query))
 			{
 				query = QueryAutoCompiled13<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, expression);
-				_querylookupResults[key] = query;
+				PocoContainer[key] = query;
 			}
 			return (TResult)query;
 		}
@@ -235,21 +235,21 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			// Fourteen arguments plus the context make a sixteen-parameter Func, which is the
 			// largest Func the framework defines.
-			var query = (Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, TResult>)_querylookup.GetOrAdd(queryName, s => CompiledQuery.Compile(BindContext<TEntity, Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, TResult>>(expression)));
+			var query = (Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, TResult>)QueryCache.GetOrAdd(queryName, s => CompiledQuery.Compile(BindContext<TEntity, Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, TResult>>(expression)));
 			return query(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14);
 		}
 
 		public System.Collections.Generic.IEnumerable<TResult> QueryAutoCompiledL14<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, TArg9 arg9, TArg10 arg10, TArg11 arg11, TArg12 arg12, TArg13 arg13, TArg14 arg14, System.Linq.Expressions.Expression<Func<IQueryable<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, IQueryable<TResult>>> expression)
 			where TEntity : class
 		{
-			var query = (Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, IQueryable<TResult>>)_querylookup.GetOrAdd(queryName, s => CompiledQuery.Compile(BindContext<TEntity, Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, IQueryable<TResult>>>(expression)));
+			var query = (Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, s => CompiledQuery.Compile(BindContext<TEntity, Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, IQueryable<TResult>>>(expression)));
 			return query(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14).AsEnumerable();
 		}
 
 		public System.Collections.Generic.IEnumerable<TResult> QueryAutoCompiled14<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, TArg9 arg9, TArg10 arg10, TArg11 arg11, TArg12 arg12, TArg13 arg13, TArg14 arg14, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, TResult>> expression)
 			where TEntity : class
 		{
-			var query = (Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, IQueryable<TResult>>)_querylookup.GetOrAdd(queryName, s => CompiledQuery.Compile(BindContext<TEntity, Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, IQueryable<TResult>>>(expression)));
+			var query = (Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, s => CompiledQuery.Compile(BindContext<TEntity, Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, IQueryable<TResult>>>(expression)));
 			return query(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14).AsEnumerable();
 		}
 
@@ -259,10 +259,10 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// nesting level is available in this key shape.
 			var key = new System.Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, System.Tuple<TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14>>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, new System.Tuple<TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14>(arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14));
 			object query;
-			if (!_querylookupResults.TryGetValue(key, out query))
+			if (!PocoContainer.TryGetValue(key, out query))
 			{
 				query = QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, expression);
-				_querylookupResults[key] = query;
+				PocoContainer[key] = query;
 			}
 			return (TResult)query;
 		}
@@ -273,10 +273,10 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// either method are returned by both.
 			var key = new System.Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, System.Tuple<TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14>>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, new System.Tuple<TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14>(arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14));
 			object query;
-			if (!_querylookupResults.TryGetValue(key, out query))
+			if (!PocoContainer.TryGetValue(key, out query))
 			{
 				query = QueryAutoCompiled14<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14, expression);
-				_querylookupResults[key] = query;
+				PocoContainer[key] = query;
 			}
 			return (TResult)query;
 		}

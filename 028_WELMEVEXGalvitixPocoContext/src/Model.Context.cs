@@ -47,9 +47,9 @@ namespace WELMEVEX.Galvitix.PocoContext
                 // The fresh GalvitixEntities parameter fills the context slot that
                 // CompiledQuery.Compile requires as its first argument. The rewritten body never
                 // refers to it.
-                return CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, IQueryable<TResult>>(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, IQueryable<TResult>>>(new ParameterToConstantVisitor(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), QueryExpression.Parameters[0]).Rewrite(QueryExpression.Body), new ParameterExpression[]
+                return CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, IQueryable<TResult>>(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, IQueryable<TResult>>>(new ParameterReplacer(System.Linq.Expressions.Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), QueryExpression.Parameters[0]).Replace(QueryExpression.Body), new ParameterExpression[]
                 {
-                    Expression.Parameter(typeof(GalvitixEntities)),
+                    System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)),
                     QueryExpression.Parameters[1],
                     QueryExpression.Parameters[2],
                     QueryExpression.Parameters[3],
@@ -84,9 +84,9 @@ namespace WELMEVEX.Galvitix.PocoContext
             {
                 // Fifteen parameters in total, the context slot plus T1 to T14, which is the
                 // widest signature CompiledQuery.Compile offers.
-                return CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, TResult>(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, TResult>>(new ParameterToConstantVisitor(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), QueryExpression.Parameters[0]).Rewrite(QueryExpression.Body), new ParameterExpression[]
+                return CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, TResult>(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, TResult>>(new ParameterReplacer(System.Linq.Expressions.Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), QueryExpression.Parameters[0]).Replace(QueryExpression.Body), new ParameterExpression[]
                 {
-                    Expression.Parameter(typeof(GalvitixEntities)),
+                    System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)),
                     QueryExpression.Parameters[1],
                     QueryExpression.Parameters[2],
                     QueryExpression.Parameters[3],
@@ -122,9 +122,9 @@ namespace WELMEVEX.Galvitix.PocoContext
             /// </summary>
             internal object Compile(string cacheKey)
             {
-                return CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, IQueryable<TResult>>(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, IQueryable<TResult>>>(new ParameterToConstantVisitor(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), QueryExpression.Parameters[0]).Rewrite(QueryExpression.Body), new ParameterExpression[]
+                return CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, IQueryable<TResult>>(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, IQueryable<TResult>>>(new ParameterReplacer(System.Linq.Expressions.Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), QueryExpression.Parameters[0]).Replace(QueryExpression.Body), new ParameterExpression[]
                 {
-                    Expression.Parameter(typeof(GalvitixEntities)),
+                    System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)),
                     QueryExpression.Parameters[1],
                     QueryExpression.Parameters[2],
                     QueryExpression.Parameters[3],
@@ -158,9 +158,9 @@ namespace WELMEVEX.Galvitix.PocoContext
                 // The constant is typed as ObjectSet<TEntity>, which derives from
                 // ObjectQuery<TEntity>, so it can replace the ObjectQuery parameter wherever the
                 // body uses it.
-                return CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, IQueryable<TResult>>(Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, IQueryable<TResult>>>(new ParameterToConstantVisitor(Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), QueryExpression.Parameters[0]).Rewrite(QueryExpression.Body), new ParameterExpression[]
+                return CompiledQuery.Compile<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, IQueryable<TResult>>(System.Linq.Expressions.Expression.Lambda<Func<GalvitixEntities, T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, IQueryable<TResult>>>(new ParameterReplacer(System.Linq.Expressions.Expression.Constant(Context.CreateObjectSet<TEntity>(), typeof(ObjectSet<TEntity>)), QueryExpression.Parameters[0]).Replace(QueryExpression.Body), new ParameterExpression[]
                 {
-                    Expression.Parameter(typeof(GalvitixEntities)),
+                    System.Linq.Expressions.Expression.Parameter(typeof(GalvitixEntities)),
                     QueryExpression.Parameters[1],
                     QueryExpression.Parameters[2],
                     QueryExpression.Parameters[3],

@@ -613,7 +613,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             return entityReferences;
         }
 
-        internal static void StoreReferenceKeyValues(this ObjectContext context, IObjectWithChangeTracker entity)
+        internal static void SynchronizeNavigationPropertiesWithSelfTrackingGraph(this ObjectContext context, IObjectWithChangeTracker entity)
         {
             if (entity == null)
             {
