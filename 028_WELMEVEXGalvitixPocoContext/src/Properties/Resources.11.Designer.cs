@@ -9,7 +9,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorLinePrinterConfigNumberLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1810996), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1810996), resourceCulture);
             }
         }
         
@@ -18,7 +18,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorLinePrinterConfigTenCPICodeLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1811069), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1811069), resourceCulture);
             }
         }
         
@@ -27,7 +27,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorLinePrinterConfigTwelveCPICodeLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1811148), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1811148), resourceCulture);
             }
         }
         
@@ -36,7 +36,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorLocationDescriptionLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1811233), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1811233), resourceCulture);
             }
         }
         
@@ -45,7 +45,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorLocationNumberLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1811298), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1811298), resourceCulture);
             }
         }
         
@@ -54,7 +54,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorLockSessionTypeLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1811353), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1811353), resourceCulture);
             }
         }
         
@@ -63,7 +63,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorLockSessionUserNameLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1811408), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1811408), resourceCulture);
             }
         }
         
@@ -72,7 +72,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorMaxAccountNumberLengthOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1811471), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1811471), resourceCulture);
             }
         }
         
@@ -81,7 +81,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorMaximumAmountGreaterThanMinimumAmount {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1811546), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1811546), resourceCulture);
             }
         }
         
@@ -90,7 +90,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorMemberCauseLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1811631), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1811631), resourceCulture);
             }
         }
         
@@ -99,7 +99,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorMembershipConditionFieldLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1811678), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1811678), resourceCulture);
             }
         }
         
@@ -108,7 +108,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorMembershipConditionOperatorLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1811751), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1811751), resourceCulture);
             }
         }
         
@@ -117,7 +117,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorMembershipConditionValueStrLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1811830), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1811830), resourceCulture);
             }
         }
         
@@ -126,7 +126,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorMembershipDescriptionLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1811909), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1811909), resourceCulture);
             }
         }
         
@@ -135,7 +135,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorMembershipNumberLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1811978), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1811978), resourceCulture);
             }
         }
         
@@ -144,7 +144,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorMembershipTypeLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1812037), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1812037), resourceCulture);
             }
         }
         
@@ -153,7 +153,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorMiddlewareInfoCompanyCodeLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1812090), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1812090), resourceCulture);
             }
         }
         
@@ -162,7 +162,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorMiddlewareInfoLegacyPlatformLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1812165), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1812165), resourceCulture);
             }
         }
         
@@ -171,7 +171,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorMiddlewareInfoNameLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1812246), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1812246), resourceCulture);
             }
         }
         
@@ -180,7 +180,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorMiddlewareInfoPasswordLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1812309), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1812309), resourceCulture);
             }
         }
         
@@ -189,7 +189,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorMiddlewareInfoPortLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1812378), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1812378), resourceCulture);
             }
         }
         
@@ -198,7 +198,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorMiddlewareInfoServerLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1812439), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1812439), resourceCulture);
             }
         }
         
@@ -207,7 +207,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorMiddlewareInfoUserLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1812504), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1812504), resourceCulture);
             }
         }
         
@@ -216,7 +216,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorMinimumInterestAmountInvalid {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1812565), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1812565), resourceCulture);
             }
         }
         
@@ -225,7 +225,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorNextAdjustmentNumberLowerThanOne {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1812632), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1812632), resourceCulture);
             }
         }
         
@@ -234,7 +234,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorNextEntryNumberOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1812707), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1812707), resourceCulture);
             }
         }
         
@@ -243,7 +243,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorNextOpeningEntryNumberLowerThanOne {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1812768), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1812768), resourceCulture);
             }
         }
         
@@ -252,7 +252,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorNextPendingEntryNumberOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1812847), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1812847), resourceCulture);
             }
         }
         
@@ -261,7 +261,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorNoteTitleLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1812922), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1812922), resourceCulture);
             }
         }
         
@@ -270,7 +270,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorNullOrEmpty {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1812967), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1812967), resourceCulture);
             }
         }
         
@@ -279,7 +279,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorNumber {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1813000), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1813000), resourceCulture);
             }
         }
         
@@ -288,7 +288,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorNumberOfPeriodOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1813023), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1813023), resourceCulture);
             }
         }
         
@@ -297,7 +297,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorOrderDepositAmountOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1813082), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1813082), resourceCulture);
             }
         }
         
@@ -306,7 +306,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorOrderDepositClerkLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1813149), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1813149), resourceCulture);
             }
         }
         
@@ -315,7 +315,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorOrderDepositLegacyDescriptionLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1813208), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1813208), resourceCulture);
             }
         }
         
@@ -324,7 +324,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorOrderDepositNumberLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1813291), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1813291), resourceCulture);
             }
         }
         
@@ -333,7 +333,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorOrderSetupExpirationDaysNumberOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1813354), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1813354), resourceCulture);
             }
         }
         
@@ -342,7 +342,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentCalendarLineOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1813445), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1813445), resourceCulture);
             }
         }
         
@@ -351,7 +351,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentModeNameLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1813514), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1813514), resourceCulture);
             }
         }
         
@@ -360,7 +360,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentModeTypeIdLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1813571), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1813571), resourceCulture);
             }
         }
         
@@ -369,7 +369,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentScheduleAmountOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1813630), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1813630), resourceCulture);
             }
         }
         
@@ -378,7 +378,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentScheduleDiscountAmountOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1813703), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1813703), resourceCulture);
             }
         }
         
@@ -387,7 +387,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentScheduleDiscountedAmountOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1813792), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1813792), resourceCulture);
             }
         }
         
@@ -396,7 +396,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentSchedulePaidAmountOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1813885), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1813885), resourceCulture);
             }
         }
         
@@ -405,7 +405,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentTermsParamDailyPaymentIntervalOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1813966), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1813966), resourceCulture);
             }
         }
         
@@ -414,7 +414,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentTermsParamDiscountOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1814071), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1814071), resourceCulture);
             }
         }
         
@@ -423,7 +423,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentTermsParamEndOfMonthDateDiscountOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1814152), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1814152), resourceCulture);
             }
         }
         
@@ -432,7 +432,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentTermsParamMustBeNull {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1814261), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1814261), resourceCulture);
             }
         }
         
@@ -441,7 +441,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentTermsParamNextMonthDateDiscountGreather {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1814326), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1814326), resourceCulture);
             }
         }
         
@@ -450,7 +450,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentTermsParamNextMonthDateDiscountOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1814429), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1814429), resourceCulture);
             }
         }
         
@@ -459,7 +459,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentTermsParamNextMonthDateDueOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1814536), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1814536), resourceCulture);
             }
         }
         
@@ -468,7 +468,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentTermsParamNumberOfDaysDiscountGreather {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1814633), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1814633), resourceCulture);
             }
         }
         
@@ -477,7 +477,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentTermsParamNumberOfDaysDiscountOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1814734), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1814734), resourceCulture);
             }
         }
         
@@ -486,7 +486,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentTermsParamNumberOfDaysDueOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1814839), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1814839), resourceCulture);
             }
         }
         
@@ -495,7 +495,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentTermsParamPeriodicFirstPaymentInOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1814934), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1814934), resourceCulture);
             }
         }
         
@@ -504,7 +504,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentTermsParamPeriodicFrequencyLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1815043), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1815043), resourceCulture);
             }
         }
         
@@ -513,7 +513,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentTermsParamPeriodicFrequencyMustBeNonNull {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1815136), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1815136), resourceCulture);
             }
         }
         
@@ -522,7 +522,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentTermsParamPeriodicNumberOfPaymentsOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1815241), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1815241), resourceCulture);
             }
         }
         
@@ -531,7 +531,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPaymentTermsParamTypeLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1815354), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1815354), resourceCulture);
             }
         }
         
@@ -540,7 +540,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPercentOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1815421), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1815421), resourceCulture);
             }
         }
         
@@ -549,7 +549,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPeriodDescriptionLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1815466), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1815466), resourceCulture);
             }
         }
         
@@ -558,7 +558,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPeriodEndDateNonNullable {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1815527), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1815527), resourceCulture);
             }
         }
         
@@ -567,7 +567,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPeriodStartDateNonNullable {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1815586), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1815586), resourceCulture);
             }
         }
         
@@ -576,7 +576,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPhoneDetailLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1815649), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1815649), resourceCulture);
             }
         }
         
@@ -585,7 +585,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPhoneExtensionLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1815696), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1815696), resourceCulture);
             }
         }
         
@@ -594,7 +594,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPhoneNumberLength {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1815749), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1815749), resourceCulture);
             }
         }
         
@@ -603,7 +603,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPhoneNumberLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1815794), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1815794), resourceCulture);
             }
         }
         
@@ -612,7 +612,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPhoneTypeIdLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1815843), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1815843), resourceCulture);
             }
         }
         
@@ -621,7 +621,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPositionOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1815890), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1815890), resourceCulture);
             }
         }
         
@@ -630,7 +630,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPOSServiceDeleteLogDataTypeLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1815937), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1815937), resourceCulture);
             }
         }
         
@@ -639,7 +639,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPOSServiceDeleteLogNumberLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1816016), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1816016), resourceCulture);
             }
         }
         
@@ -648,7 +648,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPOSServiceSetupCashCustomerLanguageLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1816093), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1816093), resourceCulture);
             }
         }
         
@@ -657,7 +657,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPOSServiceSetupIPSProccessorIPLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1816188), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1816188), resourceCulture);
             }
         }
         
@@ -666,7 +666,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPOSServiceSetupIPSProcessorIPLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1816273), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1816273), resourceCulture);
             }
         }
         
@@ -675,7 +675,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPOSServiceSetupIPSProcessorLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1816356), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1816356), resourceCulture);
             }
         }
         
@@ -684,7 +684,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPOSServiceSetupIPSSoftwareIPLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1816435), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1816435), resourceCulture);
             }
         }
         
@@ -693,7 +693,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPOSServiceSetupIPSSoftwareLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1816516), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1816516), resourceCulture);
             }
         }
         
@@ -702,7 +702,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPOSServiceSetupPercentDecimalPlaceLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1816593), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1816593), resourceCulture);
             }
         }
         
@@ -711,7 +711,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPOSServiceSetupQuantityDecimalPlaceLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1816686), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1816686), resourceCulture);
             }
         }
         
@@ -720,7 +720,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPOSServiceSetupVariableCUPPrefixesLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1816781), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1816781), resourceCulture);
             }
         }
         
@@ -729,7 +729,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPOSServiceUpdateLogDataTypeLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1816874), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1816874), resourceCulture);
             }
         }
         
@@ -738,7 +738,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPOSSetupPrinterInvoiceLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1816953), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1816953), resourceCulture);
             }
         }
         
@@ -747,7 +747,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPOSSetupPrinterSaleSlipLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1817022), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1817022), resourceCulture);
             }
         }
         
@@ -756,7 +756,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPOSWorkstationDescriptionLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1817093), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1817093), resourceCulture);
             }
         }
         
@@ -765,7 +765,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPOSWorkstationMachineSIDLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1817170), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1817170), resourceCulture);
             }
         }
         
@@ -774,7 +774,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPOSWorkstationNameLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1817243), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1817243), resourceCulture);
             }
         }
         
@@ -783,7 +783,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPOSWorkstationNumberLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1817306), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1817306), resourceCulture);
             }
         }
         
@@ -792,7 +792,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPriceListDefinitionRatioOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1817373), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1817373), resourceCulture);
             }
         }
         
@@ -801,7 +801,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPriceListDescriptionLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1817452), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1817452), resourceCulture);
             }
         }
         
@@ -810,7 +810,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPriceListNumberLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1817519), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1817519), resourceCulture);
             }
         }
         
@@ -819,7 +819,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPriceRuleFactorOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1817576), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1817576), resourceCulture);
             }
         }
         
@@ -828,7 +828,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPriceRuleListDescriptionLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1817637), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1817637), resourceCulture);
             }
         }
         
@@ -837,7 +837,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPriceRuleListNumberLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1817712), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1817712), resourceCulture);
             }
         }
         
@@ -846,7 +846,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPriceRuleListTypeLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1817777), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1817777), resourceCulture);
             }
         }
         
@@ -855,7 +855,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPriceRulePriceUsedLength_ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1817836), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1817836), resourceCulture);
             }
         }
         
@@ -864,7 +864,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPricingListDescriptionLength__ {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1817897), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1817897), resourceCulture);
             }
         }
         
@@ -873,7 +873,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPricingListItemFactorOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1817968), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1817968), resourceCulture);
             }
         }
         
@@ -882,7 +882,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPricingListItemMinimumQuantityOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1818041), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1818041), resourceCulture);
             }
         }
         
@@ -891,7 +891,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPricingListItemPriceLevelOutOfRange {
             get {
-                return ResourceManager.GetString(EncodedStrings.Decode(1818132), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(EncodedStrings.Decode(1818132), resourceCulture);
             }
         }
     }

@@ -12,7 +12,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseLineQuantityChargedOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorPurchaseLineQuantityChargedOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseLineQuantityChargedOutOfRange", resourceCulture);
             }
         }
         
@@ -21,7 +21,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseLineQuantityChargedOutOfRange2 {
             get {
-                return ResourceManager.GetString("ErrorPurchaseLineQuantityChargedOutOfRange2", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseLineQuantityChargedOutOfRange2", resourceCulture);
             }
         }
         
@@ -30,7 +30,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseLineQuantityPurchasedOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorPurchaseLineQuantityPurchasedOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseLineQuantityPurchasedOutOfRange", resourceCulture);
             }
         }
         
@@ -39,7 +39,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseLineQuantityPurchasedOutOfRange1 {
             get {
-                return ResourceManager.GetString("ErrorPurchaseLineQuantityPurchasedOutOfRange1", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseLineQuantityPurchasedOutOfRange1", resourceCulture);
             }
         }
         
@@ -48,7 +48,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseLineQuantityReceivedOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorPurchaseLineQuantityReceivedOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseLineQuantityReceivedOutOfRange", resourceCulture);
             }
         }
         
@@ -57,7 +57,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseLineQuantityReceivedOutOfRange1 {
             get {
-                return ResourceManager.GetString("ErrorPurchaseLineQuantityReceivedOutOfRange1", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseLineQuantityReceivedOutOfRange1", resourceCulture);
             }
         }
         
@@ -66,7 +66,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseLineRatioOfRange {
             get {
-                return ResourceManager.GetString("ErrorPurchaseLineRatioOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseLineRatioOfRange", resourceCulture);
             }
         }
         
@@ -75,7 +75,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseLineSubTotalOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorPurchaseLineSubTotalOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseLineSubTotalOutOfRange", resourceCulture);
             }
         }
         
@@ -84,7 +84,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseLineSubTotalOutOfRange1 {
             get {
-                return ResourceManager.GetString("ErrorPurchaseLineSubTotalOutOfRange1", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseLineSubTotalOutOfRange1", resourceCulture);
             }
         }
         
@@ -93,7 +93,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseLineTotalOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorPurchaseLineTotalOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseLineTotalOutOfRange", resourceCulture);
             }
         }
         
@@ -102,7 +102,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseLineTotalOutOfRange1 {
             get {
-                return ResourceManager.GetString("ErrorPurchaseLineTotalOutOfRange1", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseLineTotalOutOfRange1", resourceCulture);
             }
         }
         
@@ -111,7 +111,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseNumberLength__ {
             get {
-                return ResourceManager.GetString("ErrorPurchaseNumberLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseNumberLength__", resourceCulture);
             }
         }
         
@@ -120,7 +120,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseReceivedStatusLength_ {
             get {
-                return ResourceManager.GetString("ErrorPurchaseReceivedStatusLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseReceivedStatusLength_", resourceCulture);
             }
         }
         
@@ -129,7 +129,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseReferenceLength__ {
             get {
-                return ResourceManager.GetString("ErrorPurchaseReferenceLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseReferenceLength__", resourceCulture);
             }
         }
         
@@ -138,7 +138,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseSortNumberLength_ {
             get {
-                return ResourceManager.GetString("ErrorPurchaseSortNumberLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseSortNumberLength_", resourceCulture);
             }
         }
         
@@ -147,7 +147,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseStatusLength_ {
             get {
-                return ResourceManager.GetString("ErrorPurchaseStatusLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseStatusLength_", resourceCulture);
             }
         }
         
@@ -156,7 +156,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseSubTotalOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorPurchaseSubTotalOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseSubTotalOutOfRange", resourceCulture);
             }
         }
         
@@ -165,7 +165,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseTaxLineAbbreviationLength__ {
             get {
-                return ResourceManager.GetString("ErrorPurchaseTaxLineAbbreviationLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseTaxLineAbbreviationLength__", resourceCulture);
             }
         }
         
@@ -174,7 +174,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseTaxLineAmountOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorPurchaseTaxLineAmountOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseTaxLineAmountOutOfRange", resourceCulture);
             }
         }
         
@@ -183,7 +183,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseTaxLineNumberLength__ {
             get {
-                return ResourceManager.GetString("ErrorPurchaseTaxLineNumberLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseTaxLineNumberLength__", resourceCulture);
             }
         }
         
@@ -192,7 +192,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseTaxLineShortAbbreviationLength_ {
             get {
-                return ResourceManager.GetString("ErrorPurchaseTaxLineShortAbbreviationLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseTaxLineShortAbbreviationLength_", resourceCulture);
             }
         }
         
@@ -201,7 +201,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseTaxLineTaxationNumberLength_ {
             get {
-                return ResourceManager.GetString("ErrorPurchaseTaxLineTaxationNumberLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseTaxLineTaxationNumberLength_", resourceCulture);
             }
         }
         
@@ -210,7 +210,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseTaxLineTaxExemptionNumberLength_ {
             get {
-                return ResourceManager.GetString("ErrorPurchaseTaxLineTaxExemptionNumberLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseTaxLineTaxExemptionNumberLength_", resourceCulture);
             }
         }
         
@@ -219,7 +219,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorPurchaseTotalOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorPurchaseTotalOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorPurchaseTotalOutOfRange", resourceCulture);
             }
         }
         
@@ -228,7 +228,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorRatioDescriptionLength__ {
             get {
-                return ResourceManager.GetString("ErrorRatioDescriptionLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorRatioDescriptionLength__", resourceCulture);
             }
         }
         
@@ -237,7 +237,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorRatioFieldDescriptionLength__ {
             get {
-                return ResourceManager.GetString("ErrorRatioFieldDescriptionLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorRatioFieldDescriptionLength__", resourceCulture);
             }
         }
         
@@ -246,7 +246,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorRatioFieldNameLength__ {
             get {
-                return ResourceManager.GetString("ErrorRatioFieldNameLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorRatioFieldNameLength__", resourceCulture);
             }
         }
         
@@ -255,7 +255,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorRatioFieldValueOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorRatioFieldValueOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorRatioFieldValueOutOfRange", resourceCulture);
             }
         }
         
@@ -264,7 +264,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorRatioNumberLength__ {
             get {
-                return ResourceManager.GetString("ErrorRatioNumberLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorRatioNumberLength__", resourceCulture);
             }
         }
         
@@ -273,7 +273,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorRatioRangeCommentLength__ {
             get {
-                return ResourceManager.GetString("ErrorRatioRangeCommentLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorRatioRangeCommentLength__", resourceCulture);
             }
         }
         
@@ -282,7 +282,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorRatioUnitsLength__ {
             get {
-                return ResourceManager.GetString("ErrorRatioUnitsLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorRatioUnitsLength__", resourceCulture);
             }
         }
         
@@ -291,7 +291,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorReconciliationSessionBalanceOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorReconciliationSessionBalanceOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorReconciliationSessionBalanceOutOfRange", resourceCulture);
             }
         }
         
@@ -300,7 +300,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorRegionCodeLength_ {
             get {
-                return ResourceManager.GetString("ErrorRegionCodeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorRegionCodeLength_", resourceCulture);
             }
         }
         
@@ -309,7 +309,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorRegionNameLength__ {
             get {
-                return ResourceManager.GetString("ErrorRegionNameLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorRegionNameLength__", resourceCulture);
             }
         }
         
@@ -318,7 +318,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorRelationshipTypeIdLength_ {
             get {
-                return ResourceManager.GetString("ErrorRelationshipTypeIdLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorRelationshipTypeIdLength_", resourceCulture);
             }
         }
         
@@ -327,7 +327,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorRelationTypeDescriptionLength__ {
             get {
-                return ResourceManager.GetString("ErrorRelationTypeDescriptionLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorRelationTypeDescriptionLength__", resourceCulture);
             }
         }
         
@@ -336,7 +336,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorRelationTypeNumberLength__ {
             get {
-                return ResourceManager.GetString("ErrorRelationTypeNumberLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorRelationTypeNumberLength__", resourceCulture);
             }
         }
         
@@ -345,7 +345,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorReportTemplateDescriptionLength__ {
             get {
-                return ResourceManager.GetString("ErrorReportTemplateDescriptionLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorReportTemplateDescriptionLength__", resourceCulture);
             }
         }
         
@@ -354,7 +354,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorReportTemplateModuleNameLength_ {
             get {
-                return ResourceManager.GetString("ErrorReportTemplateModuleNameLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorReportTemplateModuleNameLength_", resourceCulture);
             }
         }
         
@@ -363,7 +363,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorReportTemplateNameLength__ {
             get {
-                return ResourceManager.GetString("ErrorReportTemplateNameLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorReportTemplateNameLength__", resourceCulture);
             }
         }
         
@@ -372,7 +372,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorReportTemplateReportKeyLength_ {
             get {
-                return ResourceManager.GetString("ErrorReportTemplateReportKeyLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorReportTemplateReportKeyLength_", resourceCulture);
             }
         }
         
@@ -381,7 +381,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleAmountTaxLineTaxCalculationAmountOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleAmountTaxLineTaxCalculationAmountOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleAmountTaxLineTaxCalculationAmountOutOfRange", resourceCulture);
             }
         }
         
@@ -390,7 +390,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleAmountTaxLineTaxCalculationMethodLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleAmountTaxLineTaxCalculationMethodLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleAmountTaxLineTaxCalculationMethodLength_", resourceCulture);
             }
         }
         
@@ -399,7 +399,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleAmountTaxLineTaxCreditRateOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleAmountTaxLineTaxCreditRateOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleAmountTaxLineTaxCreditRateOutOfRange", resourceCulture);
             }
         }
         
@@ -408,7 +408,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleAmountTaxLineTaxMaximumAmountOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleAmountTaxLineTaxMaximumAmountOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleAmountTaxLineTaxMaximumAmountOutOfRange", resourceCulture);
             }
         }
         
@@ -417,7 +417,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleAmountTaxLineTaxMinimumAmountOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleAmountTaxLineTaxMinimumAmountOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleAmountTaxLineTaxMinimumAmountOutOfRange", resourceCulture);
             }
         }
         
@@ -426,7 +426,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleAmountTaxLineTaxRateOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleAmountTaxLineTaxRateOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleAmountTaxLineTaxRateOutOfRange", resourceCulture);
             }
         }
         
@@ -435,7 +435,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleAuthorizedByLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleAuthorizedByLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleAuthorizedByLength_", resourceCulture);
             }
         }
         
@@ -444,7 +444,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleBalanceToBeInvoicedOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleBalanceToBeInvoicedOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleBalanceToBeInvoicedOutOfRange", resourceCulture);
             }
         }
         
@@ -453,7 +453,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleBaseCurrencySubTotalOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleBaseCurrencySubTotalOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleBaseCurrencySubTotalOutOfRange", resourceCulture);
             }
         }
         
@@ -462,7 +462,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleBaseCurrencyTotalOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleBaseCurrencyTotalOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleBaseCurrencyTotalOutOfRange", resourceCulture);
             }
         }
         
@@ -471,7 +471,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleBudgetAprilOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleBudgetAprilOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleBudgetAprilOutOfRange", resourceCulture);
             }
         }
         
@@ -480,7 +480,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleBudgetAugustOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleBudgetAugustOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleBudgetAugustOutOfRange", resourceCulture);
             }
         }
         
@@ -489,7 +489,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleBudgetDecemberOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleBudgetDecemberOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleBudgetDecemberOutOfRange", resourceCulture);
             }
         }
         
@@ -498,7 +498,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleBudgetFebruaryOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleBudgetFebruaryOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleBudgetFebruaryOutOfRange", resourceCulture);
             }
         }
         
@@ -507,7 +507,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleBudgetJanuaryOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleBudgetJanuaryOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleBudgetJanuaryOutOfRange", resourceCulture);
             }
         }
         
@@ -516,7 +516,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleBudgetJulyOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleBudgetJulyOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleBudgetJulyOutOfRange", resourceCulture);
             }
         }
         
@@ -525,7 +525,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleBudgetJuneOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleBudgetJuneOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleBudgetJuneOutOfRange", resourceCulture);
             }
         }
         
@@ -534,7 +534,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleBudgetMarchOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleBudgetMarchOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleBudgetMarchOutOfRange", resourceCulture);
             }
         }
         
@@ -543,7 +543,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleBudgetMayOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleBudgetMayOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleBudgetMayOutOfRange", resourceCulture);
             }
         }
         
@@ -552,7 +552,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleBudgetNovemberOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleBudgetNovemberOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleBudgetNovemberOutOfRange", resourceCulture);
             }
         }
         
@@ -561,7 +561,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleBudgetOctoberOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleBudgetOctoberOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleBudgetOctoberOutOfRange", resourceCulture);
             }
         }
         
@@ -570,7 +570,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleBudgetScenarioDescriptionLength__ {
             get {
-                return ResourceManager.GetString("ErrorSaleBudgetScenarioDescriptionLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleBudgetScenarioDescriptionLength__", resourceCulture);
             }
         }
         
@@ -579,7 +579,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleBudgetScenarioNumberLength__ {
             get {
-                return ResourceManager.GetString("ErrorSaleBudgetScenarioNumberLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleBudgetScenarioNumberLength__", resourceCulture);
             }
         }
         
@@ -588,7 +588,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleBudgetScenarioYearOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleBudgetScenarioYearOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleBudgetScenarioYearOutOfRange", resourceCulture);
             }
         }
         
@@ -597,7 +597,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleBudgetSeptemberOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleBudgetSeptemberOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleBudgetSeptemberOutOfRange", resourceCulture);
             }
         }
         
@@ -606,7 +606,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleChangeOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleChangeOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleChangeOutOfRange", resourceCulture);
             }
         }
         
@@ -615,7 +615,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleCreditAuthorizationNumberLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleCreditAuthorizationNumberLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleCreditAuthorizationNumberLength_", resourceCulture);
             }
         }
         
@@ -624,7 +624,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleDepositAmountOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleDepositAmountOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleDepositAmountOutOfRange", resourceCulture);
             }
         }
         
@@ -633,7 +633,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleDepositOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleDepositOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleDepositOutOfRange", resourceCulture);
             }
         }
         
@@ -642,7 +642,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleDescriptionLength__ {
             get {
-                return ResourceManager.GetString("ErrorSaleDescriptionLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleDescriptionLength__", resourceCulture);
             }
         }
         
@@ -651,7 +651,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleDistributionAmountOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleDistributionAmountOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleDistributionAmountOutOfRange", resourceCulture);
             }
         }
         
@@ -660,7 +660,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleDistributionTypeLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleDistributionTypeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleDistributionTypeLength_", resourceCulture);
             }
         }
         
@@ -669,7 +669,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleDistributionValueOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleDistributionValueOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleDistributionValueOutOfRange", resourceCulture);
             }
         }
         
@@ -678,7 +678,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleExchangeRateOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleExchangeRateOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleExchangeRateOutOfRange", resourceCulture);
             }
         }
         
@@ -687,7 +687,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleFormFormatCopyLabelLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleFormFormatCopyLabelLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleFormFormatCopyLabelLength_", resourceCulture);
             }
         }
         
@@ -696,7 +696,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleFormFormatCustomerPhoneTypeIdLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleFormFormatCustomerPhoneTypeIdLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleFormFormatCustomerPhoneTypeIdLength_", resourceCulture);
             }
         }
         
@@ -705,7 +705,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleFormFormatCustomTitleLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleFormFormatCustomTitleLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleFormFormatCustomTitleLength_", resourceCulture);
             }
         }
         
@@ -714,7 +714,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleFormFormatMessageLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleFormFormatMessageLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleFormFormatMessageLength_", resourceCulture);
             }
         }
         
@@ -723,7 +723,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleFormFormatTypeLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleFormFormatTypeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleFormFormatTypeLength_", resourceCulture);
             }
         }
         
@@ -732,7 +732,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleInvoiceFormatCustomerPhoneTypeLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleInvoiceFormatCustomerPhoneTypeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleInvoiceFormatCustomerPhoneTypeLength_", resourceCulture);
             }
         }
         
@@ -741,7 +741,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleInvoiceFormatMessageLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleInvoiceFormatMessageLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleInvoiceFormatMessageLength_", resourceCulture);
             }
         }
         
@@ -750,7 +750,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleInvoiceFormFormatCompanyLogoLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleInvoiceFormFormatCompanyLogoLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleInvoiceFormFormatCompanyLogoLength_", resourceCulture);
             }
         }
         
@@ -759,7 +759,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleInvoiceFormFormatCustomerPhoneTypeIdLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleInvoiceFormFormatCustomerPhoneTypeIdLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleInvoiceFormFormatCustomerPhoneTypeIdLength_", resourceCulture);
             }
         }
         
@@ -768,7 +768,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleInvoiceFormFormatCustomerPhoneTypeLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleInvoiceFormFormatCustomerPhoneTypeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleInvoiceFormFormatCustomerPhoneTypeLength_", resourceCulture);
             }
         }
         
@@ -777,7 +777,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleInvoiceFormFormatCustomTitleLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleInvoiceFormFormatCustomTitleLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleInvoiceFormFormatCustomTitleLength_", resourceCulture);
             }
         }
         
@@ -786,7 +786,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleInvoiceFormFormatMessageLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleInvoiceFormFormatMessageLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleInvoiceFormFormatMessageLength_", resourceCulture);
             }
         }
         
@@ -795,7 +795,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleInvoiceReceiptFormatCustomerPhoneTypeIdLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleInvoiceReceiptFormatCustomerPhoneTypeIdLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleInvoiceReceiptFormatCustomerPhoneTypeIdLength_", resourceCulture);
             }
         }
         
@@ -804,7 +804,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleInvoiceReceiptFormatCustomerPhoneTypeLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleInvoiceReceiptFormatCustomerPhoneTypeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleInvoiceReceiptFormatCustomerPhoneTypeLength_", resourceCulture);
             }
         }
         
@@ -813,7 +813,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleInvoiceReceiptFormatCustomTitleLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleInvoiceReceiptFormatCustomTitleLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleInvoiceReceiptFormatCustomTitleLength_", resourceCulture);
             }
         }
         
@@ -822,7 +822,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleInvoiceReceiptFormatMessageLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleInvoiceReceiptFormatMessageLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleInvoiceReceiptFormatMessageLength_", resourceCulture);
             }
         }
         
@@ -831,7 +831,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleInvoiceReceiptFormatTypeLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleInvoiceReceiptFormatTypeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleInvoiceReceiptFormatTypeLength_", resourceCulture);
             }
         }
         
@@ -840,7 +840,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleLanguageIdLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleLanguageIdLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleLanguageIdLength_", resourceCulture);
             }
         }
         
@@ -849,7 +849,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleLanguageLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleLanguageLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleLanguageLength_", resourceCulture);
             }
         }
         
@@ -858,7 +858,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleLegacyTaxCodeLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleLegacyTaxCodeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleLegacyTaxCodeLength_", resourceCulture);
             }
         }
         
@@ -867,7 +867,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleLineBarCodeLength_ {
             get {
-                return ResourceManager.GetString("ErrorSaleLineBarCodeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleLineBarCodeLength_", resourceCulture);
             }
         }
         
@@ -876,7 +876,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleLineBaseCurrencySubTotalOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleLineBaseCurrencySubTotalOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleLineBaseCurrencySubTotalOfRange", resourceCulture);
             }
         }
         
@@ -885,7 +885,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSaleLineBaseCurrencyTotalOfRange {
             get {
-                return ResourceManager.GetString("ErrorSaleLineBaseCurrencyTotalOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSaleLineBaseCurrencyTotalOfRange", resourceCulture);
             }
         }
     }

@@ -6,7 +6,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSCSetupTxt_CashAndDeliverLength_ {
             get {
-                return ResourceManager.GetString("ErrorSCSetupTxt_CashAndDeliverLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSCSetupTxt_CashAndDeliverLength_", resourceCulture);
             }
         }
         
@@ -15,7 +15,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSCSetupTxt_ChargeAndCarryLength_ {
             get {
-                return ResourceManager.GetString("ErrorSCSetupTxt_ChargeAndCarryLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSCSetupTxt_ChargeAndCarryLength_", resourceCulture);
             }
         }
         
@@ -24,7 +24,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSCSetupTxt_ChargeAndDeliverLength_ {
             get {
-                return ResourceManager.GetString("ErrorSCSetupTxt_ChargeAndDeliverLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSCSetupTxt_ChargeAndDeliverLength_", resourceCulture);
             }
         }
         
@@ -33,7 +33,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSCSetupTxt_CODLength_ {
             get {
-                return ResourceManager.GetString("ErrorSCSetupTxt_CODLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSCSetupTxt_CODLength_", resourceCulture);
             }
         }
         
@@ -42,7 +42,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSCSetupTxt_LayawayLength_ {
             get {
-                return ResourceManager.GetString("ErrorSCSetupTxt_LayawayLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSCSetupTxt_LayawayLength_", resourceCulture);
             }
         }
         
@@ -51,7 +51,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSCSetupTxt_OnHoldLength_ {
             get {
-                return ResourceManager.GetString("ErrorSCSetupTxt_OnHoldLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSCSetupTxt_OnHoldLength_", resourceCulture);
             }
         }
         
@@ -60,7 +60,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSCSetupTxt_OpenOrderLength_ {
             get {
-                return ResourceManager.GetString("ErrorSCSetupTxt_OpenOrderLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSCSetupTxt_OpenOrderLength_", resourceCulture);
             }
         }
         
@@ -69,7 +69,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSCSetupTxt_QuotationLength_ {
             get {
-                return ResourceManager.GetString("ErrorSCSetupTxt_QuotationLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSCSetupTxt_QuotationLength_", resourceCulture);
             }
         }
         
@@ -78,7 +78,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSCSetupTxt_SpecialOrderLength_ {
             get {
-                return ResourceManager.GetString("ErrorSCSetupTxt_SpecialOrderLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSCSetupTxt_SpecialOrderLength_", resourceCulture);
             }
         }
         
@@ -87,7 +87,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSegmentDescriptionLength__ {
             get {
-                return ResourceManager.GetString("ErrorSegmentDescriptionLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSegmentDescriptionLength__", resourceCulture);
             }
         }
         
@@ -96,7 +96,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSegmentNumberLength__ {
             get {
-                return ResourceManager.GetString("ErrorSegmentNumberLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSegmentNumberLength__", resourceCulture);
             }
         }
         
@@ -105,7 +105,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSegmentSpecificationSequenceOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSegmentSpecificationSequenceOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSegmentSpecificationSequenceOutOfRange", resourceCulture);
             }
         }
         
@@ -114,7 +114,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSeparatorNotValid {
             get {
-                return ResourceManager.GetString("ErrorSeparatorNotValid", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSeparatorNotValid", resourceCulture);
             }
         }
         
@@ -123,7 +123,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSerialNumberNumberLength__ {
             get {
-                return ResourceManager.GetString("ErrorSerialNumberNumberLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSerialNumberNumberLength__", resourceCulture);
             }
         }
         
@@ -132,7 +132,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSerialNumberSerialCreateFromLength_ {
             get {
-                return ResourceManager.GetString("ErrorSerialNumberSerialCreateFromLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSerialNumberSerialCreateFromLength_", resourceCulture);
             }
         }
         
@@ -141,7 +141,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSerialNumberSerialNumberStatusLength_ {
             get {
-                return ResourceManager.GetString("ErrorSerialNumberSerialNumberStatusLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSerialNumberSerialNumberStatusLength_", resourceCulture);
             }
         }
         
@@ -150,7 +150,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSpecificationDescriptionLength__ {
             get {
-                return ResourceManager.GetString("ErrorSpecificationDescriptionLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSpecificationDescriptionLength__", resourceCulture);
             }
         }
         
@@ -159,7 +159,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSpecificationItemCodeLength_ {
             get {
-                return ResourceManager.GetString("ErrorSpecificationItemCodeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSpecificationItemCodeLength_", resourceCulture);
             }
         }
         
@@ -168,7 +168,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSpecificationItemCodeNotValid {
             get {
-                return ResourceManager.GetString("ErrorSpecificationItemCodeNotValid", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSpecificationItemCodeNotValid", resourceCulture);
             }
         }
         
@@ -177,7 +177,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSpecificationItemDescriptionLength__ {
             get {
-                return ResourceManager.GetString("ErrorSpecificationItemDescriptionLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSpecificationItemDescriptionLength__", resourceCulture);
             }
         }
         
@@ -186,7 +186,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSpecificationItemValueLength_ {
             get {
-                return ResourceManager.GetString("ErrorSpecificationItemValueLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSpecificationItemValueLength_", resourceCulture);
             }
         }
         
@@ -195,7 +195,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSpecificationNumberLength__ {
             get {
-                return ResourceManager.GetString("ErrorSpecificationNumberLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSpecificationNumberLength__", resourceCulture);
             }
         }
         
@@ -204,7 +204,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSPXSetupCompanyIdentificationLength_ {
             get {
-                return ResourceManager.GetString("ErrorSPXSetupCompanyIdentificationLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSPXSetupCompanyIdentificationLength_", resourceCulture);
             }
         }
         
@@ -213,7 +213,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSPXSetupCompanyKeyLength_ {
             get {
-                return ResourceManager.GetString("ErrorSPXSetupCompanyKeyLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSPXSetupCompanyKeyLength_", resourceCulture);
             }
         }
         
@@ -222,7 +222,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSPXSetupErrorEmailsLength_ {
             get {
-                return ResourceManager.GetString("ErrorSPXSetupErrorEmailsLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSPXSetupErrorEmailsLength_", resourceCulture);
             }
         }
         
@@ -231,7 +231,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSPXSynchroDetailTypeLength_ {
             get {
-                return ResourceManager.GetString("ErrorSPXSynchroDetailTypeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSPXSynchroDetailTypeLength_", resourceCulture);
             }
         }
         
@@ -240,7 +240,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSPXSynchroItemTypeLength_ {
             get {
-                return ResourceManager.GetString("ErrorSPXSynchroItemTypeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSPXSynchroItemTypeLength_", resourceCulture);
             }
         }
         
@@ -249,7 +249,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStartDateGreaterThanEndDateExist {
             get {
-                return ResourceManager.GetString("ErrorStartDateGreaterThanEndDateExist", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStartDateGreaterThanEndDateExist", resourceCulture);
             }
         }
         
@@ -258,7 +258,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktackingSerialNumberNumberLength__ {
             get {
-                return ResourceManager.GetString("ErrorStocktackingSerialNumberNumberLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktackingSerialNumberNumberLength__", resourceCulture);
             }
         }
         
@@ -267,7 +267,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLineAverageCostOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLineAverageCostOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLineAverageCostOutOfRange", resourceCulture);
             }
         }
         
@@ -276,7 +276,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLineBarCodeLength_ {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLineBarCodeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLineBarCodeLength_", resourceCulture);
             }
         }
         
@@ -285,7 +285,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLineCategorySequenceLength_ {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLineCategorySequenceLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLineCategorySequenceLength_", resourceCulture);
             }
         }
         
@@ -294,7 +294,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLineItem1ValueLength_ {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLineItem1ValueLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLineItem1ValueLength_", resourceCulture);
             }
         }
         
@@ -303,7 +303,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLineItem2ValueLength_ {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLineItem2ValueLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLineItem2ValueLength_", resourceCulture);
             }
         }
         
@@ -312,7 +312,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLineItem3ValueLength_ {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLineItem3ValueLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLineItem3ValueLength_", resourceCulture);
             }
         }
         
@@ -321,7 +321,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLineLastCostOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLineLastCostOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLineLastCostOutOfRange", resourceCulture);
             }
         }
         
@@ -330,7 +330,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLineNextCostOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLineNextCostOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLineNextCostOutOfRange", resourceCulture);
             }
         }
         
@@ -339,7 +339,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLinePhysicalQuantityOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLinePhysicalQuantityOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLinePhysicalQuantityOutOfRange", resourceCulture);
             }
         }
         
@@ -348,7 +348,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLinePositionLength_ {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLinePositionLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLinePositionLength_", resourceCulture);
             }
         }
         
@@ -357,7 +357,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLinePriceDecimalPlaceLength_ {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLinePriceDecimalPlaceLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLinePriceDecimalPlaceLength_", resourceCulture);
             }
         }
         
@@ -368,7 +368,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLineProductCategoryNumberLength_ {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLineProductCategoryNumberLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLineProductCategoryNumberLength_", resourceCulture);
             }
         }
         
@@ -377,7 +377,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLineProductDescriptionLength_ {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLineProductDescriptionLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLineProductDescriptionLength_", resourceCulture);
             }
         }
         
@@ -388,7 +388,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLineProductNumberLength_ {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLineProductNumberLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLineProductNumberLength_", resourceCulture);
             }
         }
         
@@ -397,7 +397,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLineQuantityDemonstrationOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLineQuantityDemonstrationOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLineQuantityDemonstrationOutOfRange", resourceCulture);
             }
         }
         
@@ -406,7 +406,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLineQuantityOnHandOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLineQuantityOnHandOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLineQuantityOnHandOutOfRange", resourceCulture);
             }
         }
         
@@ -415,7 +415,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLineQuantityReservedOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLineQuantityReservedOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLineQuantityReservedOutOfRange", resourceCulture);
             }
         }
         
@@ -424,7 +424,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLineQuantityUndergoingRepairOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLineQuantityUndergoingRepairOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLineQuantityUndergoingRepairOutOfRange", resourceCulture);
             }
         }
         
@@ -433,7 +433,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLineUnitCodeLength_ {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLineUnitCodeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLineUnitCodeLength_", resourceCulture);
             }
         }
         
@@ -442,7 +442,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingLineUserCostOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorStocktakingLineUserCostOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingLineUserCostOutOfRange", resourceCulture);
             }
         }
         
@@ -451,7 +451,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingProductMovementCostTypeLength_ {
             get {
-                return ResourceManager.GetString("ErrorStocktakingProductMovementCostTypeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingProductMovementCostTypeLength_", resourceCulture);
             }
         }
         
@@ -460,7 +460,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingSerialNumberNumberLength__ {
             get {
-                return ResourceManager.GetString("ErrorStocktakingSerialNumberNumberLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingSerialNumberNumberLength__", resourceCulture);
             }
         }
         
@@ -469,7 +469,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingStocktakingTypeLength_ {
             get {
-                return ResourceManager.GetString("ErrorStocktakingStocktakingTypeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingStocktakingTypeLength_", resourceCulture);
             }
         }
         
@@ -478,7 +478,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorStocktakingTypeLength_ {
             get {
-                return ResourceManager.GetString("ErrorStocktakingTypeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorStocktakingTypeLength_", resourceCulture);
             }
         }
         
@@ -487,7 +487,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSuplierCreditMarginOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSuplierCreditMarginOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSuplierCreditMarginOutOfRange", resourceCulture);
             }
         }
         
@@ -496,7 +496,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSuplierProductPricePriceOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSuplierProductPricePriceOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSuplierProductPricePriceOutOfRange", resourceCulture);
             }
         }
         
@@ -505,7 +505,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSuplierProductPriceQuantityOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSuplierProductPriceQuantityOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSuplierProductPriceQuantityOutOfRange", resourceCulture);
             }
         }
         
@@ -514,7 +514,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSuplierProductRatioRatioOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorSuplierProductRatioRatioOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSuplierProductRatioRatioOutOfRange", resourceCulture);
             }
         }
         
@@ -523,7 +523,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSupplierCustomerNumberLength_ {
             get {
-                return ResourceManager.GetString("ErrorSupplierCustomerNumberLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSupplierCustomerNumberLength_", resourceCulture);
             }
         }
         
@@ -532,7 +532,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSupplierGSTLength_ {
             get {
-                return ResourceManager.GetString("ErrorSupplierGSTLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSupplierGSTLength_", resourceCulture);
             }
         }
         
@@ -541,7 +541,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSupplierNumberLength__ {
             get {
-                return ResourceManager.GetString("ErrorSupplierNumberLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSupplierNumberLength__", resourceCulture);
             }
         }
         
@@ -550,7 +550,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSupplierProductDescriptionLength__ {
             get {
-                return ResourceManager.GetString("ErrorSupplierProductDescriptionLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSupplierProductDescriptionLength__", resourceCulture);
             }
         }
         
@@ -559,7 +559,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSupplierProductNumberLength__ {
             get {
-                return ResourceManager.GetString("ErrorSupplierProductNumberLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSupplierProductNumberLength__", resourceCulture);
             }
         }
         
@@ -568,7 +568,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSupplierProductUPCLength_ {
             get {
-                return ResourceManager.GetString("ErrorSupplierProductUPCLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSupplierProductUPCLength_", resourceCulture);
             }
         }
         
@@ -577,7 +577,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSupplierPSTLength_ {
             get {
-                return ResourceManager.GetString("ErrorSupplierPSTLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSupplierPSTLength_", resourceCulture);
             }
         }
         
@@ -586,7 +586,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSupplierPublishTypeLength_ {
             get {
-                return ResourceManager.GetString("ErrorSupplierPublishTypeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSupplierPublishTypeLength_", resourceCulture);
             }
         }
         
@@ -595,7 +595,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSupplierSortKeyLength_ {
             get {
-                return ResourceManager.GetString("ErrorSupplierSortKeyLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSupplierSortKeyLength_", resourceCulture);
             }
         }
         
@@ -604,7 +604,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSystemPatchDescriptionLength__ {
             get {
-                return ResourceManager.GetString("ErrorSystemPatchDescriptionLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSystemPatchDescriptionLength__", resourceCulture);
             }
         }
         
@@ -613,7 +613,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSystemPatchNameLength__ {
             get {
-                return ResourceManager.GetString("ErrorSystemPatchNameLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSystemPatchNameLength__", resourceCulture);
             }
         }
         
@@ -622,7 +622,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSystemVersionDescriptionLength__ {
             get {
-                return ResourceManager.GetString("ErrorSystemVersionDescriptionLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSystemVersionDescriptionLength__", resourceCulture);
             }
         }
         
@@ -631,7 +631,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSystemVersionDLLVersionLength_ {
             get {
-                return ResourceManager.GetString("ErrorSystemVersionDLLVersionLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSystemVersionDLLVersionLength_", resourceCulture);
             }
         }
         
@@ -640,7 +640,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSystemVersionNameLength__ {
             get {
-                return ResourceManager.GetString("ErrorSystemVersionNameLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSystemVersionNameLength__", resourceCulture);
             }
         }
         
@@ -649,7 +649,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorSystemVersionVersionLength_ {
             get {
-                return ResourceManager.GetString("ErrorSystemVersionVersionLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorSystemVersionVersionLength_", resourceCulture);
             }
         }
         
@@ -658,7 +658,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxAbbreviationLength__ {
             get {
-                return ResourceManager.GetString("ErrorTaxAbbreviationLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxAbbreviationLength__", resourceCulture);
             }
         }
         
@@ -667,7 +667,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxAuthorityNumberNumberLength__ {
             get {
-                return ResourceManager.GetString("ErrorTaxAuthorityNumberNumberLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxAuthorityNumberNumberLength__", resourceCulture);
             }
         }
         
@@ -676,7 +676,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxCalculationAmountOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorTaxCalculationAmountOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxCalculationAmountOutOfRange", resourceCulture);
             }
         }
         
@@ -685,7 +685,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxCalculationCalculationMethodLength_ {
             get {
-                return ResourceManager.GetString("ErrorTaxCalculationCalculationMethodLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxCalculationCalculationMethodLength_", resourceCulture);
             }
         }
         
@@ -694,7 +694,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxDescriptionLength__ {
             get {
-                return ResourceManager.GetString("ErrorTaxDescriptionLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxDescriptionLength__", resourceCulture);
             }
         }
         
@@ -703,7 +703,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxExceptionDescriptionLength__ {
             get {
-                return ResourceManager.GetString("ErrorTaxExceptionDescriptionLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxExceptionDescriptionLength__", resourceCulture);
             }
         }
         
@@ -712,7 +712,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxExceptionNumberLength__ {
             get {
-                return ResourceManager.GetString("ErrorTaxExceptionNumberLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxExceptionNumberLength__", resourceCulture);
             }
         }
         
@@ -721,7 +721,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxExemptionExemptionNumberLength_ {
             get {
-                return ResourceManager.GetString("ErrorTaxExemptionExemptionNumberLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxExemptionExemptionNumberLength_", resourceCulture);
             }
         }
         
@@ -730,7 +730,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxGroupDescriptionLength__ {
             get {
-                return ResourceManager.GetString("ErrorTaxGroupDescriptionLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxGroupDescriptionLength__", resourceCulture);
             }
         }
         
@@ -739,7 +739,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxGroupLegacyCustomerTaxCodeLength_ {
             get {
-                return ResourceManager.GetString("ErrorTaxGroupLegacyCustomerTaxCodeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxGroupLegacyCustomerTaxCodeLength_", resourceCulture);
             }
         }
         
@@ -748,7 +748,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxGroupLegacyProductTaxCodeLength_ {
             get {
-                return ResourceManager.GetString("ErrorTaxGroupLegacyProductTaxCodeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxGroupLegacyProductTaxCodeLength_", resourceCulture);
             }
         }
         
@@ -757,7 +757,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxGroupNumberLength__ {
             get {
-                return ResourceManager.GetString("ErrorTaxGroupNumberLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxGroupNumberLength__", resourceCulture);
             }
         }
         
@@ -766,7 +766,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxGroupShortcutLength_ {
             get {
-                return ResourceManager.GetString("ErrorTaxGroupShortcutLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxGroupShortcutLength_", resourceCulture);
             }
         }
         
@@ -775,7 +775,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxNumberLength__ {
             get {
-                return ResourceManager.GetString("ErrorTaxNumberLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxNumberLength__", resourceCulture);
             }
         }
         
@@ -784,7 +784,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxRateCreditRateOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorTaxRateCreditRateOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxRateCreditRateOutOfRange", resourceCulture);
             }
         }
         
@@ -793,7 +793,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxRateDescriptionLength__ {
             get {
-                return ResourceManager.GetString("ErrorTaxRateDescriptionLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxRateDescriptionLength__", resourceCulture);
             }
         }
         
@@ -802,7 +802,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxRatemaximumAmountOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorTaxRatemaximumAmountOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxRatemaximumAmountOutOfRange", resourceCulture);
             }
         }
         
@@ -811,7 +811,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxRateMinimumAmountOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorTaxRateMinimumAmountOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxRateMinimumAmountOutOfRange", resourceCulture);
             }
         }
         
@@ -820,7 +820,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxRateRateOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorTaxRateRateOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxRateRateOutOfRange", resourceCulture);
             }
         }
         
@@ -829,7 +829,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxShortAbbreviationLength_ {
             get {
-                return ResourceManager.GetString("ErrorTaxShortAbbreviationLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxShortAbbreviationLength_", resourceCulture);
             }
         }
         
@@ -838,7 +838,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTaxTaxationNumberLength_ {
             get {
-                return ResourceManager.GetString("ErrorTaxTaxationNumberLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTaxTaxationNumberLength_", resourceCulture);
             }
         }
         
@@ -847,7 +847,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTerritoryDescriptionLength__ {
             get {
-                return ResourceManager.GetString("ErrorTerritoryDescriptionLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTerritoryDescriptionLength__", resourceCulture);
             }
         }
         
@@ -856,7 +856,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTerritoryNumberLength__ {
             get {
-                return ResourceManager.GetString("ErrorTerritoryNumberLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTerritoryNumberLength__", resourceCulture);
             }
         }
         
@@ -865,7 +865,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTransactionLineAccountTypeLength_ {
             get {
-                return ResourceManager.GetString("ErrorTransactionLineAccountTypeLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTransactionLineAccountTypeLength_", resourceCulture);
             }
         }
         
@@ -874,7 +874,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTransactionLineAmountOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorTransactionLineAmountOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTransactionLineAmountOutOfRange", resourceCulture);
             }
         }
         
@@ -883,7 +883,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTransactionLineCurrencyAmountOutOfRange {
             get {
-                return ResourceManager.GetString("ErrorTransactionLineCurrencyAmountOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTransactionLineCurrencyAmountOutOfRange", resourceCulture);
             }
         }
         
@@ -892,7 +892,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTransactionLineDescriptionLength__ {
             get {
-                return ResourceManager.GetString("ErrorTransactionLineDescriptionLength__", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTransactionLineDescriptionLength__", resourceCulture);
             }
         }
         
@@ -901,7 +901,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ErrorTransactionLineTransactionOFXNumberLength_ {
             get {
-                return ResourceManager.GetString("ErrorTransactionLineTransactionOFXNumberLength_", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ErrorTransactionLineTransactionOFXNumberLength_", resourceCulture);
             }
         }
     }

@@ -16,7 +16,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string PositiveAmountRangeValidationMessage {
             get {
-                return ResourceManager.GetString("PositiveAmountRangeValidationMessage", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("PositiveAmountRangeValidationMessage", resourceCulture);
             }
         }
         
@@ -25,7 +25,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string PositiveRange0To999999999999Message {
             get {
-                return ResourceManager.GetString("PositiveRange0To999999999999Message", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("PositiveRange0To999999999999Message", resourceCulture);
             }
         }
         
@@ -34,7 +34,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ProfitMarginOutOfRange {
             get {
-                return ResourceManager.GetString("ProfitMarginOutOfRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ProfitMarginOutOfRange", resourceCulture);
             }
         }
         
@@ -43,7 +43,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string ReadNotAllowed {
             get {
-                return ResourceManager.GetString("ReadNotAllowed", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("ReadNotAllowed", resourceCulture);
             }
         }
         
@@ -52,7 +52,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string TransaxionLog_VAB_0001 {
             get {
-                return ResourceManager.GetString("TransaxionLog_VAB_0001", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("TransaxionLog_VAB_0001", resourceCulture);
             }
         }
         
@@ -61,7 +61,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string TransaxionLog_VAB_0002 {
             get {
-                return ResourceManager.GetString("TransaxionLog_VAB_0002", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("TransaxionLog_VAB_0002", resourceCulture);
             }
         }
         
@@ -70,7 +70,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string TransaxionLog_VAB_0003 {
             get {
-                return ResourceManager.GetString("TransaxionLog_VAB_0003", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("TransaxionLog_VAB_0003", resourceCulture);
             }
         }
         
@@ -79,7 +79,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string TransaxionLog_VAB_0004 {
             get {
-                return ResourceManager.GetString("TransaxionLog_VAB_0004", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("TransaxionLog_VAB_0004", resourceCulture);
             }
         }
     }

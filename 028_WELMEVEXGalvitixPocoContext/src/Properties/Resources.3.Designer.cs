@@ -10,643 +10,643 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         
         internal static string e030_LESS_THAN {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764191), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764191), resourceCulture);
             }
         }
         
         internal static string e030_LOW {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764220), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764220), resourceCulture);
             }
         }
         
         internal static string e030_LOWER_WITH_PROMO {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764237), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764237), resourceCulture);
             }
         }
         
         internal static string e030_MARKET_COST {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764280), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764280), resourceCulture);
             }
         }
         
         internal static string e030_MONTHLY {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764313), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764313), resourceCulture);
             }
         }
         
         internal static string e030_NEVER {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764338), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764338), resourceCulture);
             }
         }
         
         internal static string e030_NO_CONDITIONS {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764359), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764359), resourceCulture);
             }
         }
         
         internal static string e030_NORMAL {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764396), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764396), resourceCulture);
             }
         }
         
         internal static string e030_ORDER_SLIP {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764419), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764419), resourceCulture);
             }
         }
         
         internal static string e030_OVERDUEOVERAVERAGE {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764450), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764450), resourceCulture);
             }
         }
         
         internal static string e030_PAYMENTDISCOUNT {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764497), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764497), resourceCulture);
             }
         }
         
         internal static string e030_PERIODICTOYEARCUMULATIVE {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764538), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764538), resourceCulture);
             }
         }
         
         internal static string e030_PERIODTOYEARCUMULATIVE {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764597), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764597), resourceCulture);
             }
         }
         
         internal static string e030_POSDEPOSIT {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764652), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764652), resourceCulture);
             }
         }
         
         internal static string e030_PREAUTHORIZEDDEBIT {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764683), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764683), resourceCulture);
             }
         }
         
         internal static string e030_PRODUCT {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764730), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764730), resourceCulture);
             }
         }
         
         internal static string e030_PROFIT_IN_PRICE {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764755), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764755), resourceCulture);
             }
         }
         
         internal static string e030_PROFIT_ON_SALE {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764796), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764796), resourceCulture);
             }
         }
         
         internal static string e030_PURCHASE {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764835), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764835), resourceCulture);
             }
         }
         
         internal static string e030_QUOTATION {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764862), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764862), resourceCulture);
             }
         }
         
         internal static string e030_RECEIPT_IF_CASH {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764891), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764891), resourceCulture);
             }
         }
         
         internal static string e030_SALE {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764932), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764932), resourceCulture);
             }
         }
         
         internal static string e030_SALES {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764951), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764951), resourceCulture);
             }
         }
         
         internal static string e030_SALES_REP {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764972), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1764972), resourceCulture);
             }
         }
         
         internal static string e030_STATEMENTOFACCOUNT {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765001), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765001), resourceCulture);
             }
         }
         
         internal static string e030_STOCKTAKING {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765048), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765048), resourceCulture);
             }
         }
         
         internal static string e030_SUPPLIER {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765081), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765081), resourceCulture);
             }
         }
         
         internal static string e030_SUSPENDED {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765108), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765108), resourceCulture);
             }
         }
         
         internal static string e030_TITLEDETAILTOTAL {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765137), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765137), resourceCulture);
             }
         }
         
         internal static string e030_TWO {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765180), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765180), resourceCulture);
             }
         }
         
         internal static string e030_TWOWAY {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765197), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765197), resourceCulture);
             }
         }
         
         internal static string e030_UNITAMOUNT {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765220), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765220), resourceCulture);
             }
         }
         
         internal static string e030_UNLIMITED {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765251), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765251), resourceCulture);
             }
         }
         
         internal static string e030_WRCLOSED {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765280), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765280), resourceCulture);
             }
         }
         
         internal static string e040_ACCOUNTING_TRANSACTION {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765307), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765307), resourceCulture);
             }
         }
         
         internal static string e040_ADJUSTMENT {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765362), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765362), resourceCulture);
             }
         }
         
         internal static string e040_ADJUSTMENT1 {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765393), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765393), resourceCulture);
             }
         }
         
         internal static string e040_ANNUALLY {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765426), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765426), resourceCulture);
             }
         }
         
         internal static string e040_APADJUSTMENT {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765453), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765453), resourceCulture);
             }
         }
         
         internal static string e040_APTRANSACTIONSEQUENCEID {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765488), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765488), resourceCulture);
             }
         }
         
         internal static string e040_BUDGETSCENARIO {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765545), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765545), resourceCulture);
             }
         }
         
         internal static string e040_CFEMPTY {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765584), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765584), resourceCulture);
             }
         }
         
         internal static string e040_CUSTOMER_GROUP {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765609), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765609), resourceCulture);
             }
         }
         
         internal static string e040_CUSTOMER_NUMBER_PADDED {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765648), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765648), resourceCulture);
             }
         }
         
         internal static string e040_EMPLOYEE {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765703), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765703), resourceCulture);
             }
         }
         
         internal static string e040_HIGHER_COST {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765730), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765730), resourceCulture);
             }
         }
         
         internal static string e040_INTEREST {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765763), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765763), resourceCulture);
             }
         }
         
         internal static string e040_INV {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765790), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765790), resourceCulture);
             }
         }
         
         internal static string e040_INVENTORY {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765807), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765807), resourceCulture);
             }
         }
         
         internal static string e040_INVOICE_SLIP {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765836), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765836), resourceCulture);
             }
         }
         
         internal static string e040_LAYAWAY {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765871), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765871), resourceCulture);
             }
         }
         
         internal static string e040_LESS_THAN_OR_EQUAL {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765896), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765896), resourceCulture);
             }
         }
         
         internal static string e040_LOSS {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765943), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765943), resourceCulture);
             }
         }
         
         internal static string e040_LOWER_WITHOUT_PROMO {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765962), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1765962), resourceCulture);
             }
         }
         
         internal static string e040_LOWER_WITHOUT_PROMO1 {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766011), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766011), resourceCulture);
             }
         }
         
         internal static string e040_MANUFACTURER {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766062), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766062), resourceCulture);
             }
         }
         
         internal static string e040_MONTHLY {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766097), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766097), resourceCulture);
             }
         }
         
         internal static string e040_NEXT_COST {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766122), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766122), resourceCulture);
             }
         }
         
         internal static string e040_NONE {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766151), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766151), resourceCulture);
             }
         }
         
         internal static string e040_OVERDRAFT {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766170), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766170), resourceCulture);
             }
         }
         
         internal static string e040_PERIODIC {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766199), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766199), resourceCulture);
             }
         }
         
         internal static string e040_PREAUTORIZEDDEBIT {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766226), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766226), resourceCulture);
             }
         }
         
         internal static string e040_PRICEADJUSTMENT {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766271), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766271), resourceCulture);
             }
         }
         
         internal static string e040_RESERVED {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766312), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766312), resourceCulture);
             }
         }
         
         internal static string e040_RETURN {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766339), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766339), resourceCulture);
             }
         }
         
         internal static string e040_SALELINE {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766362), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766362), resourceCulture);
             }
         }
         
         internal static string e040_SPECIAL_ORDER {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766389), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766389), resourceCulture);
             }
         }
         
         internal static string e040_STOCKTAKING {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766426), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766426), resourceCulture);
             }
         }
         
         internal static string e040_SUPPLIER {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766459), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766459), resourceCulture);
             }
         }
         
         internal static string e040_SYSTEM {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766486), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766486), resourceCulture);
             }
         }
         
         internal static string e040_THREE {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766509), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766509), resourceCulture);
             }
         }
         
         internal static string e050_ADJUSTMENT {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766530), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766530), resourceCulture);
             }
         }
         
         internal static string e050_APPAYMENTSEQUENCEID {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766561), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766561), resourceCulture);
             }
         }
         
         internal static string e050_CALENDAR {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766610), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766610), resourceCulture);
             }
         }
         
         internal static string e050_CASH_ON_DELIVERY {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766637), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766637), resourceCulture);
             }
         }
         
         internal static string e050_CUSTOMER_NUMBER_LENGHT {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766680), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766680), resourceCulture);
             }
         }
         
         internal static string e050_DEPOSIT {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766735), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766735), resourceCulture);
             }
         }
         
         internal static string e050_EXCEPTION {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766760), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766760), resourceCulture);
             }
         }
         
         internal static string e050_FINANCIALREPORTDEFINITION {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766789), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766789), resourceCulture);
             }
         }
         
         internal static string e050_FOUR {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766850), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766850), resourceCulture);
             }
         }
         
         internal static string e050_GARANTEED_PRICE {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766869), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766869), resourceCulture);
             }
         }
         
         internal static string e050_MORE_THAN {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766910), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766910), resourceCulture);
             }
         }
         
         internal static string e050_NOTE {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766939), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766939), resourceCulture);
             }
         }
         
         internal static string e050_OPENINGENTRY {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766958), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766958), resourceCulture);
             }
         }
         
         internal static string e050_OTHER {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766993), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1766993), resourceCulture);
             }
         }
         
         internal static string e050_PAY {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767014), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767014), resourceCulture);
             }
         }
         
         internal static string e050_PAYROLL {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767031), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767031), resourceCulture);
             }
         }
         
         internal static string e050_PURCHASE_ORDER {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767056), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767056), resourceCulture);
             }
         }
         
         internal static string e050_QUARTERLY {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767095), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767095), resourceCulture);
             }
         }
         
         internal static string e050_REFUND {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767124), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767124), resourceCulture);
             }
         }
         
         internal static string e050_SUPPLIER {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767147), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767147), resourceCulture);
             }
         }
         
         internal static string e050_TAX_GROUP {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767174), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767174), resourceCulture);
             }
         }
         
         internal static string e050_TRANSFER {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767203), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767203), resourceCulture);
             }
         }
         
         internal static string e050_USER_PROVIDED_COST {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767230), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767230), resourceCulture);
             }
         }
         
         internal static string e050_WEB {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767277), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767277), resourceCulture);
             }
         }
         
         internal static string e060_APENTRYSEQUENCEID {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767294), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767294), resourceCulture);
             }
         }
         
         internal static string e060_AS_OWNER {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767339), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767339), resourceCulture);
             }
         }
         
         internal static string e060_BIANNUAL {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767366), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767366), resourceCulture);
             }
         }
         
         internal static string e060_CREDITCARD {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767393), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767393), resourceCulture);
             }
         }
         
         internal static string e060_CUSTOMER_NUMBER_PADDING_CHARACTER {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767424), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767424), resourceCulture);
             }
         }
         
         internal static string e060_DEPOSITREFUND {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767501), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767501), resourceCulture);
             }
         }
         
         internal static string e060_DEPRECIATION {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767538), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767538), resourceCulture);
             }
         }
         
         internal static string e060_EXT {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767573), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767573), resourceCulture);
             }
         }
         
         internal static string e060_LEGACY_ORDER {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767590), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767590), resourceCulture);
             }
         }
         
         internal static string e060_MORE_THAN_OR_EQUAL {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767625), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767625), resourceCulture);
             }
         }
         
         internal static string e060_NO_LAST_COST {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767672), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767672), resourceCulture);
             }
         }
         
         internal static string e060_ON_HOLD {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767707), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1767707), resourceCulture);
             }
         }
     }

@@ -15,7 +15,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
                 // Each access asks ResourceManager again, so the text follows whatever culture the
                 // second argument gives at the time of the call. Nothing is cached in this
                 // property.
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853160), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853160), resourceCulture);
             }
         }
         
@@ -27,7 +27,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
                 // Same argument pattern as poco_ARSettlement, with a different number. Each
                 // property passes its own distinct number, and these numbers rise in the same
                 // order as the properties.
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853195), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853195), resourceCulture);
             }
         }
         
@@ -38,7 +38,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // This has the same French text as poco_OrderSetup but passes a different number,
                 // so the two labels can change independently.
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853238), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853238), resourceCulture);
             }
         }
         
@@ -47,7 +47,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_BankAccount {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853263), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853263), resourceCulture);
             }
         }
         
@@ -56,7 +56,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_BankAccountNumber {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853296), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853296), resourceCulture);
             }
         }
         
@@ -65,7 +65,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_BarCode {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853341), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853341), resourceCulture);
             }
         }
         
@@ -74,7 +74,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_BridgeAccount {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853366), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853366), resourceCulture);
             }
         }
         
@@ -83,7 +83,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_BridgeAccountSet {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853403), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853403), resourceCulture);
             }
         }
         
@@ -92,7 +92,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_BridgeActivity {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853446), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853446), resourceCulture);
             }
         }
         
@@ -101,7 +101,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_BridgeActivitySet {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853485), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853485), resourceCulture);
             }
         }
         
@@ -110,7 +110,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Carrier {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853530), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853530), resourceCulture);
             }
         }
         
@@ -121,7 +121,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // The property name says "Line", but the French text is only "Encaisse". The
                 // displayed label comes from the resource, not from the name.
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853555), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853555), resourceCulture);
             }
         }
         
@@ -130,7 +130,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CashRegister {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853594), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853594), resourceCulture);
             }
         }
         
@@ -139,7 +139,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CashRegisterReport {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853629), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853629), resourceCulture);
             }
         }
         
@@ -148,7 +148,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CashRegisterReportCurrency {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853676), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853676), resourceCulture);
             }
         }
         
@@ -157,7 +157,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CashRegisterReportSale {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853739), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853739), resourceCulture);
             }
         }
         
@@ -166,7 +166,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CashRegisterReportSaleDeposit {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853794), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853794), resourceCulture);
             }
         }
         
@@ -175,7 +175,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CashTransaction {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853863), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853863), resourceCulture);
             }
         }
         
@@ -184,7 +184,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Cheque {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853904), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853904), resourceCulture);
             }
         }
         
@@ -193,7 +193,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_ChequeFormat {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853927), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853927), resourceCulture);
             }
         }
         
@@ -202,7 +202,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CompactField {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853962), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853962), resourceCulture);
             }
         }
         
@@ -211,7 +211,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CompactInterface {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853997), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1853997), resourceCulture);
             }
         }
         
@@ -220,7 +220,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Company {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854040), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854040), resourceCulture);
             }
         }
         
@@ -229,7 +229,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CompanySequence {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854065), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854065), resourceCulture);
             }
         }
         
@@ -238,7 +238,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CompanySetting {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854106), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854106), resourceCulture);
             }
         }
         
@@ -247,7 +247,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CompanyStatus {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854145), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854145), resourceCulture);
             }
         }
         
@@ -256,7 +256,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Contact {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854182), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854182), resourceCulture);
             }
         }
         
@@ -265,7 +265,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_ControlAccount {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854207), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854207), resourceCulture);
             }
         }
         
@@ -274,7 +274,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Country {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854246), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854246), resourceCulture);
             }
         }
         
@@ -283,7 +283,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CreditLine {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854271), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854271), resourceCulture);
             }
         }
         
@@ -294,7 +294,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // The French text is plural ("Devises") although the property name is singular.
                 // Callers get whatever text the resource holds.
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854302), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854302), resourceCulture);
             }
         }
         
@@ -303,7 +303,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CurrencySetup {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854329), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854329), resourceCulture);
             }
         }
         
@@ -312,7 +312,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Customer {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854366), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854366), resourceCulture);
             }
         }
         
@@ -321,7 +321,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CustomerDiscount {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854393), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854393), resourceCulture);
             }
         }
         
@@ -330,7 +330,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CustomerGroup {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854436), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854436), resourceCulture);
             }
         }
         
@@ -339,7 +339,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CustomerPersonalizedField {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854473), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854473), resourceCulture);
             }
         }
         
@@ -348,7 +348,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CustomerPurchase {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854534), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854534), resourceCulture);
             }
         }
         
@@ -357,7 +357,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CustomerStatus {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854577), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854577), resourceCulture);
             }
         }
         
@@ -366,7 +366,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_CVXSetup {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854616), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854616), resourceCulture);
             }
         }
         
@@ -375,7 +375,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_DailyReport {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854643), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854643), resourceCulture);
             }
         }
         
@@ -384,7 +384,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_DailyReportAccountingSetup {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854676), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854676), resourceCulture);
             }
         }
         
@@ -393,7 +393,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_DailyReportCash {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854739), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854739), resourceCulture);
             }
         }
         
@@ -402,7 +402,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_DailyReportEntry {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854780), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854780), resourceCulture);
             }
         }
         
@@ -411,7 +411,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_DailyReportReceipt {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854823), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854823), resourceCulture);
             }
         }
         
@@ -420,7 +420,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_DailyReportSettlement {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854870), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854870), resourceCulture);
             }
         }
         
@@ -429,7 +429,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_DaXConnectionConfig {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854923), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854923), resourceCulture);
             }
         }
         
@@ -438,7 +438,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_DaXJobLog {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854972), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1854972), resourceCulture);
             }
         }
         
@@ -447,7 +447,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_DaXJobLogElement {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855001), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855001), resourceCulture);
             }
         }
         
@@ -456,7 +456,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_DaXJSON {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855044), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855044), resourceCulture);
             }
         }
         
@@ -465,7 +465,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_DaXReceivedFile {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855069), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855069), resourceCulture);
             }
         }
         
@@ -474,7 +474,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_DaXStorePartner {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855110), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855110), resourceCulture);
             }
         }
         
@@ -483,7 +483,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_DeliveryCode {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855151), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855151), resourceCulture);
             }
         }
         
@@ -494,7 +494,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // The text includes a parenthetical after "Description OFX". Callers that show it
                 // in narrow places receive the whole string.
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855186), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855186), resourceCulture);
             }
         }
         
@@ -503,7 +503,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_EFT {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855225), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855225), resourceCulture);
             }
         }
         
@@ -512,7 +512,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_EFTFile {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855242), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855242), resourceCulture);
             }
         }
         
@@ -521,7 +521,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_EFTOperation {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855267), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855267), resourceCulture);
             }
         }
         
@@ -530,7 +530,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_EFTOriginator {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855302), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855302), resourceCulture);
             }
         }
         
@@ -539,7 +539,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_EFTTransaction {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855339), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855339), resourceCulture);
             }
         }
         
@@ -548,7 +548,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Email {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855378), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855378), resourceCulture);
             }
         }
         
@@ -557,7 +557,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_EMailOperation {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855399), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855399), resourceCulture);
             }
         }
         
@@ -566,7 +566,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_EntityRecordInfo {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855438), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855438), resourceCulture);
             }
         }
         
@@ -575,7 +575,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_EnumLookup {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855481), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855481), resourceCulture);
             }
         }
         
@@ -584,7 +584,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_EnumLookupType {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855512), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855512), resourceCulture);
             }
         }
         
@@ -593,7 +593,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_EnumLookupValue {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855551), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855551), resourceCulture);
             }
         }
         
@@ -602,7 +602,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_ExchangeRate {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855592), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855592), resourceCulture);
             }
         }
         
@@ -611,7 +611,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Exercise {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855627), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855627), resourceCulture);
             }
         }
         
@@ -620,7 +620,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_ExpertSession {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855654), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855654), resourceCulture);
             }
         }
         
@@ -629,7 +629,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Expression {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855691), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855691), resourceCulture);
             }
         }
         
@@ -640,7 +640,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // The French text is "Pourboire" although the name says Fee. The returned text is
                 // what the resource holds.
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855722), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855722), resourceCulture);
             }
         }
         
@@ -649,7 +649,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_FeeAccount {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855739), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855739), resourceCulture);
             }
         }
         
@@ -658,7 +658,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_FeeItem {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855770), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855770), resourceCulture);
             }
         }
         
@@ -667,7 +667,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_FIFO {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855795), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855795), resourceCulture);
             }
         }
         
@@ -676,7 +676,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_FileArchive {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855814), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855814), resourceCulture);
             }
         }
         
@@ -685,7 +685,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_FileAttachement {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855847), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855847), resourceCulture);
             }
         }
         
@@ -694,7 +694,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_FinancialReportDefinition {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855888), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855888), resourceCulture);
             }
         }
         
@@ -703,7 +703,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_FormFormat {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855949), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855949), resourceCulture);
             }
         }
         
@@ -712,7 +712,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_FormFormatSetup {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855980), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1855980), resourceCulture);
             }
         }
         
@@ -721,7 +721,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_FRDInterval {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856021), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856021), resourceCulture);
             }
         }
         
@@ -730,7 +730,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_FRDSection {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856054), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856054), resourceCulture);
             }
         }
         
@@ -739,7 +739,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_GovernmentTaxe {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856085), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856085), resourceCulture);
             }
         }
         
@@ -748,7 +748,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_GTAccountTaxParameter {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856124), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856124), resourceCulture);
             }
         }
         
@@ -757,7 +757,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_GTGroup {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856177), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856177), resourceCulture);
             }
         }
         
@@ -766,7 +766,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_GTTaxe {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856202), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856202), resourceCulture);
             }
         }
         
@@ -775,7 +775,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Index {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856225), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856225), resourceCulture);
             }
         }
         
@@ -784,7 +784,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_IndexLine {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856246), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856246), resourceCulture);
             }
         }
         
@@ -793,7 +793,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_InventoryClosingReport {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856275), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856275), resourceCulture);
             }
         }
         
@@ -802,7 +802,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_InventoryClosingReportBalance {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856330), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856330), resourceCulture);
             }
         }
         
@@ -811,7 +811,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_InventoryClosingReportLine {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856399), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856399), resourceCulture);
             }
         }
         
@@ -820,7 +820,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_InventoryControlAccount {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856462), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856462), resourceCulture);
             }
         }
         
@@ -829,7 +829,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_InventoryControlAccountSet {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856519), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856519), resourceCulture);
             }
         }
         
@@ -838,7 +838,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_InventoryCurrencySetup {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856582), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856582), resourceCulture);
             }
         }
         
@@ -847,7 +847,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_InventorySetup {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856637), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856637), resourceCulture);
             }
         }
         
@@ -856,7 +856,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_InvoicingSetup {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856676), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856676), resourceCulture);
             }
         }
         
@@ -865,7 +865,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_InvoicingWorkstation {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856715), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856715), resourceCulture);
             }
         }
         
@@ -874,7 +874,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_IsUsed {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856766), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856766), resourceCulture);
             }
         }
         
@@ -887,7 +887,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
                 // The summary shows an extra line and a period after the text, so the stored value
                 // may end with a line break and a period. Trim it before showing it on a single
                 // line.
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856789), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856789), resourceCulture);
             }
         }
         
@@ -896,7 +896,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_LastChequeNumber {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856822), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856822), resourceCulture);
             }
         }
         
@@ -905,7 +905,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_LinePrinterConfig {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856865), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856865), resourceCulture);
             }
         }
         
@@ -914,7 +914,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Location {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856910), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856910), resourceCulture);
             }
         }
         
@@ -923,7 +923,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_LockSession {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856937), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856937), resourceCulture);
             }
         }
         
@@ -932,7 +932,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Member {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856970), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856970), resourceCulture);
             }
         }
         
@@ -941,7 +941,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Membership {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856993), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1856993), resourceCulture);
             }
         }
         
@@ -950,7 +950,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_MembershipCondition {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1857024), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1857024), resourceCulture);
             }
         }
         
@@ -959,7 +959,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_MiddlewareInfo {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1857073), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1857073), resourceCulture);
             }
         }
         
@@ -968,7 +968,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Note {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1857112), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1857112), resourceCulture);
             }
         }
         
@@ -977,7 +977,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_NoteSet {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1857131), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1857131), resourceCulture);
             }
         }
         
@@ -986,7 +986,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_NoteTrigger {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1857156), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1857156), resourceCulture);
             }
         }
         
@@ -995,7 +995,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_OrderDeposit {
             get {
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1857189), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1857189), resourceCulture);
             }
         }
         
@@ -1006,7 +1006,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // This has the same French text as poco_ARSetup but a separate number, so changing
                 // one entry does not affect the other.
-                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1857224), cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString(A.c727c76cf04b6a21b52b4b5b3de1b2ade.c24104a0c3ca7037847ba6030162bea41(1857224), resourceCulture);
             }
         }
     }

@@ -10,7 +10,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
                 // ResourceManager looks it up as given. Renaming the property does not rename the
                 // key. A key found in neither the requested culture nor any fallback returns null,
                 // not an exception, so callers get null as the display name.
-                return ResourceManager.GetString("poco_PaymentMode", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_PaymentMode", resourceCulture);
             }
         }
         
@@ -21,7 +21,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // This property keeps nothing itself. Each read goes back to ResourceManager, so a
                 // change to the culture field shows up on the next read.
-                return ResourceManager.GetString("poco_PaymentSchedule", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_PaymentSchedule", resourceCulture);
             }
         }
         
@@ -32,7 +32,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // The key ends in "Param", but the property name is what callers use. Both must
                 // change together, or the lookup returns null.
-                return ResourceManager.GetString("poco_PaymentTermsParam", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_PaymentTermsParam", resourceCulture);
             }
         }
         
@@ -41,7 +41,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Period {
             get {
-                return ResourceManager.GetString("poco_Period", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_Period", resourceCulture);
             }
         }
         
@@ -53,7 +53,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
                 // The key and property name are poco_PeriodicAmountSource while the neutral text
                 // is only "Source". Code that searches for a display text will not find it by the
                 // key's wording.
-                return ResourceManager.GetString("poco_PeriodicAmountSource", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_PeriodicAmountSource", resourceCulture);
             }
         }
         
@@ -62,7 +62,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Phone {
             get {
-                return ResourceManager.GetString("poco_Phone", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_Phone", resourceCulture);
             }
         }
         
@@ -73,7 +73,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // There are three POS service entries (deletion log, setup, update log). Each has
                 // its own key, so each can be translated separately.
-                return ResourceManager.GetString("poco_POSServiceDeleteLog", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_POSServiceDeleteLog", resourceCulture);
             }
         }
         
@@ -82,7 +82,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_POSServiceSetup {
             get {
-                return ResourceManager.GetString("poco_POSServiceSetup", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_POSServiceSetup", resourceCulture);
             }
         }
         
@@ -91,7 +91,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_POSServiceUpdateLog {
             get {
-                return ResourceManager.GetString("poco_POSServiceUpdateLog", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_POSServiceUpdateLog", resourceCulture);
             }
         }
         
@@ -100,7 +100,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_PriceList {
             get {
-                return ResourceManager.GetString("poco_PriceList", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_PriceList", resourceCulture);
             }
         }
         
@@ -112,7 +112,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
                 // This has the same neutral text as poco_PriceList but a separate key. The two can
                 // show the same name in one culture and differ in another, so neither can stand in
                 // for the other.
-                return ResourceManager.GetString("poco_PriceListDefinition", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_PriceListDefinition", resourceCulture);
             }
         }
         
@@ -121,7 +121,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_PriceRule {
             get {
-                return ResourceManager.GetString("poco_PriceRule", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_PriceRule", resourceCulture);
             }
         }
         
@@ -132,7 +132,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // This shares its neutral text with poco_PriceRule under a separate key. A
                 // translation added to one key is not picked up by the other.
-                return ResourceManager.GetString("poco_PriceRuleList", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_PriceRuleList", resourceCulture);
             }
         }
         
@@ -141,7 +141,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_PricingList {
             get {
-                return ResourceManager.GetString("poco_PricingList", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_PricingList", resourceCulture);
             }
         }
         
@@ -150,7 +150,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_PricingListItem {
             get {
-                return ResourceManager.GetString("poco_PricingListItem", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_PricingListItem", resourceCulture);
             }
         }
         
@@ -162,7 +162,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
                 // poco_Product begins a group of keys with the same prefix. Each entry is looked
                 // up on its own, so a missing translation for one falls back without affecting the
                 // others.
-                return ResourceManager.GetString("poco_Product", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_Product", resourceCulture);
             }
         }
         
@@ -171,7 +171,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_ProductCategory {
             get {
-                return ResourceManager.GetString("poco_ProductCategory", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_ProductCategory", resourceCulture);
             }
         }
         
@@ -180,7 +180,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_ProductCategoryAccount {
             get {
-                return ResourceManager.GetString("poco_ProductCategoryAccount", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_ProductCategoryAccount", resourceCulture);
             }
         }
         
@@ -189,7 +189,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_ProductComponent {
             get {
-                return ResourceManager.GetString("poco_ProductComponent", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_ProductComponent", resourceCulture);
             }
         }
         
@@ -198,7 +198,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_ProductLabel {
             get {
-                return ResourceManager.GetString("poco_ProductLabel", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_ProductLabel", resourceCulture);
             }
         }
         
@@ -207,7 +207,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_ProductMovement {
             get {
-                return ResourceManager.GetString("poco_ProductMovement", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_ProductMovement", resourceCulture);
             }
         }
         
@@ -218,7 +218,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // The key says "OtherQuantity" while the neutral text says "secondary quantity".
                 // Lookups go by the key only.
-                return ResourceManager.GetString("poco_ProductOtherQuantity", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_ProductOtherQuantity", resourceCulture);
             }
         }
         
@@ -229,7 +229,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // The neutral text reads as stored in the resource file. The key, not this text,
                 // is what the code depends on.
-                return ResourceManager.GetString("poco_ProductPrice", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_ProductPrice", resourceCulture);
             }
         }
         
@@ -240,7 +240,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // The neutral text "Quantity and cost" does not contain the word "Product" that
                 // the key has. Code that matches on display text needs the text, not the key.
-                return ResourceManager.GetString("poco_ProductQuantityCost", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_ProductQuantityCost", resourceCulture);
             }
         }
         
@@ -249,7 +249,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_ProductSearch {
             get {
-                return ResourceManager.GetString("poco_ProductSearch", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_ProductSearch", resourceCulture);
             }
         }
         
@@ -258,7 +258,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_ProductSlot {
             get {
-                return ResourceManager.GetString("poco_ProductSlot", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_ProductSlot", resourceCulture);
             }
         }
         
@@ -267,7 +267,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_ProductStatus {
             get {
-                return ResourceManager.GetString("poco_ProductStatus", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_ProductStatus", resourceCulture);
             }
         }
         
@@ -276,7 +276,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_ProductSupplierRatio {
             get {
-                return ResourceManager.GetString("poco_ProductSupplierRatio", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_ProductSupplierRatio", resourceCulture);
             }
         }
         
@@ -285,7 +285,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_ProductUnitConversion {
             get {
-                return ResourceManager.GetString("poco_ProductUnitConversion", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_ProductUnitConversion", resourceCulture);
             }
         }
         
@@ -297,7 +297,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
                 // The purchase keys follow the same pattern as the sale keys further down: header,
                 // line, tax line and amount tax line. Each has its own entry, so a culture can
                 // translate one level and fall back on another.
-                return ResourceManager.GetString("poco_Purchase", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_Purchase", resourceCulture);
             }
         }
         
@@ -306,7 +306,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_PurchaseAmountTaxLine {
             get {
-                return ResourceManager.GetString("poco_PurchaseAmountTaxLine", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_PurchaseAmountTaxLine", resourceCulture);
             }
         }
         
@@ -315,7 +315,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_PurchaseLine {
             get {
-                return ResourceManager.GetString("poco_PurchaseLine", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_PurchaseLine", resourceCulture);
             }
         }
         
@@ -324,7 +324,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_PurchaseTaxLine {
             get {
-                return ResourceManager.GetString("poco_PurchaseTaxLine", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_PurchaseTaxLine", resourceCulture);
             }
         }
         
@@ -333,7 +333,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Ratio {
             get {
-                return ResourceManager.GetString("poco_Ratio", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_Ratio", resourceCulture);
             }
         }
         
@@ -342,7 +342,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_RatioField {
             get {
-                return ResourceManager.GetString("poco_RatioField", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_RatioField", resourceCulture);
             }
         }
         
@@ -351,7 +351,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_RatioRange {
             get {
-                return ResourceManager.GetString("poco_RatioRange", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_RatioRange", resourceCulture);
             }
         }
         
@@ -360,7 +360,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_RatioSetup {
             get {
-                return ResourceManager.GetString("poco_RatioSetup", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_RatioSetup", resourceCulture);
             }
         }
         
@@ -369,7 +369,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_ReconciliationSession {
             get {
-                return ResourceManager.GetString("poco_ReconciliationSession", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_ReconciliationSession", resourceCulture);
             }
         }
         
@@ -378,7 +378,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Region {
             get {
-                return ResourceManager.GetString("poco_Region", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_Region", resourceCulture);
             }
         }
         
@@ -387,7 +387,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Relationship {
             get {
-                return ResourceManager.GetString("poco_Relationship", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_Relationship", resourceCulture);
             }
         }
         
@@ -396,7 +396,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_RelationType {
             get {
-                return ResourceManager.GetString("poco_RelationType", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_RelationType", resourceCulture);
             }
         }
         
@@ -405,7 +405,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_ReportTemplate {
             get {
-                return ResourceManager.GetString("poco_ReportTemplate", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_ReportTemplate", resourceCulture);
             }
         }
         
@@ -414,7 +414,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Sale {
             get {
-                return ResourceManager.GetString("poco_Sale", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_Sale", resourceCulture);
             }
         }
         
@@ -425,7 +425,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // This is the sale counterpart of poco_PurchaseAmountTaxLine. The two are separate
                 // keys and do not share a translation.
-                return ResourceManager.GetString("poco_SaleAmountTaxLine", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SaleAmountTaxLine", resourceCulture);
             }
         }
         
@@ -436,7 +436,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // The key says SaleBudget while the neutral text is only "Budget". Callers pick
                 // the entry by the key.
-                return ResourceManager.GetString("poco_SaleBudget", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SaleBudget", resourceCulture);
             }
         }
         
@@ -445,7 +445,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SaleBudgetScenario {
             get {
-                return ResourceManager.GetString("poco_SaleBudgetScenario", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SaleBudgetScenario", resourceCulture);
             }
         }
         
@@ -454,7 +454,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SaleDeposit {
             get {
-                return ResourceManager.GetString("poco_SaleDeposit", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SaleDeposit", resourceCulture);
             }
         }
         
@@ -463,7 +463,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SaleDistribution {
             get {
-                return ResourceManager.GetString("poco_SaleDistribution", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SaleDistribution", resourceCulture);
             }
         }
         
@@ -474,7 +474,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // The key mentions an invoice but the neutral text says only "Sale receipt
                 // format". Renaming either side does not change the other.
-                return ResourceManager.GetString("poco_SaleInvoiceReceiptFormat", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SaleInvoiceReceiptFormat", resourceCulture);
             }
         }
         
@@ -483,7 +483,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SaleLine {
             get {
-                return ResourceManager.GetString("poco_SaleLine", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SaleLine", resourceCulture);
             }
         }
         
@@ -495,7 +495,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
                 // The neutral text uses a "Line - " prefix for the serial number on a sale line.
                 // poco_SerialNumber and poco_StocktakingSerialNumber are separate keys with their
                 // own text.
-                return ResourceManager.GetString("poco_SaleLineSerialNumber", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SaleLineSerialNumber", resourceCulture);
             }
         }
         
@@ -504,7 +504,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SaleReceipt {
             get {
-                return ResourceManager.GetString("poco_SaleReceipt", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SaleReceipt", resourceCulture);
             }
         }
         
@@ -513,7 +513,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SalesRep {
             get {
-                return ResourceManager.GetString("poco_SalesRep", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SalesRep", resourceCulture);
             }
         }
         
@@ -522,7 +522,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SaleTaxLine {
             get {
-                return ResourceManager.GetString("poco_SaleTaxLine", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SaleTaxLine", resourceCulture);
             }
         }
         
@@ -533,7 +533,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // poco_SCDocument and poco_TransaxionLog share the same neutral text under
                 // different keys. A translation set for one does not carry over to the other.
-                return ResourceManager.GetString("poco_SCDocument", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SCDocument", resourceCulture);
             }
         }
         
@@ -542,7 +542,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SCDocumentFormat {
             get {
-                return ResourceManager.GetString("poco_SCDocumentFormat", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SCDocumentFormat", resourceCulture);
             }
         }
         
@@ -551,7 +551,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SCGLAccount {
             get {
-                return ResourceManager.GetString("poco_SCGLAccount", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SCGLAccount", resourceCulture);
             }
         }
         
@@ -562,7 +562,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // The SC keys (operation, operation set, parameter value, reason code, setup) each
                 // carry their own neutral text, spelled as stored in the resource file.
-                return ResourceManager.GetString("poco_SCOperation", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SCOperation", resourceCulture);
             }
         }
         
@@ -571,7 +571,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SCOperationSet {
             get {
-                return ResourceManager.GetString("poco_SCOperationSet", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SCOperationSet", resourceCulture);
             }
         }
         
@@ -580,7 +580,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SCParameterValue {
             get {
-                return ResourceManager.GetString("poco_SCParameterValue", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SCParameterValue", resourceCulture);
             }
         }
         
@@ -589,7 +589,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SCReasonCode {
             get {
-                return ResourceManager.GetString("poco_SCReasonCode", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SCReasonCode", resourceCulture);
             }
         }
         
@@ -598,7 +598,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SCSetup {
             get {
-                return ResourceManager.GetString("poco_SCSetup", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SCSetup", resourceCulture);
             }
         }
         
@@ -607,7 +607,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Segment {
             get {
-                return ResourceManager.GetString("poco_Segment", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_Segment", resourceCulture);
             }
         }
         
@@ -618,7 +618,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // The neutral text uses " - " to join two names. The separator is part of the
                 // stored value and is translated with it.
-                return ResourceManager.GetString("poco_SegmentSpecification", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SegmentSpecification", resourceCulture);
             }
         }
         
@@ -629,7 +629,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // This has the same neutral text as poco_StocktakingSerialNumber, but the two are
                 // separate entries.
-                return ResourceManager.GetString("poco_SerialNumber", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SerialNumber", resourceCulture);
             }
         }
         
@@ -638,7 +638,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Specification {
             get {
-                return ResourceManager.GetString("poco_Specification", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_Specification", resourceCulture);
             }
         }
         
@@ -647,7 +647,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SpecificationItem {
             get {
-                return ResourceManager.GetString("poco_SpecificationItem", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SpecificationItem", resourceCulture);
             }
         }
         
@@ -658,7 +658,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // The SPX keys (setup, synchronization detail, synchronization item) are looked up
                 // one by one. A culture may supply some of them and fall back for the rest.
-                return ResourceManager.GetString("poco_SPXSetup", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SPXSetup", resourceCulture);
             }
         }
         
@@ -667,7 +667,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SPXSynchroDetail {
             get {
-                return ResourceManager.GetString("poco_SPXSynchroDetail", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SPXSynchroDetail", resourceCulture);
             }
         }
         
@@ -676,7 +676,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SPXSynchroItem {
             get {
-                return ResourceManager.GetString("poco_SPXSynchroItem", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SPXSynchroItem", resourceCulture);
             }
         }
         
@@ -685,7 +685,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Stocktaking {
             get {
-                return ResourceManager.GetString("poco_Stocktaking", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_Stocktaking", resourceCulture);
             }
         }
         
@@ -694,7 +694,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_StocktakingLine {
             get {
-                return ResourceManager.GetString("poco_StocktakingLine", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_StocktakingLine", resourceCulture);
             }
         }
         
@@ -705,7 +705,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // This shares its neutral text with poco_SerialNumber. Each is looked up under its
                 // own key.
-                return ResourceManager.GetString("poco_StocktakingSerialNumber", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_StocktakingSerialNumber", resourceCulture);
             }
         }
         
@@ -714,7 +714,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Supplier {
             get {
-                return ResourceManager.GetString("poco_Supplier", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_Supplier", resourceCulture);
             }
         }
         
@@ -723,7 +723,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SupplierProduct {
             get {
-                return ResourceManager.GetString("poco_SupplierProduct", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SupplierProduct", resourceCulture);
             }
         }
         
@@ -732,7 +732,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SupplierProductPrice {
             get {
-                return ResourceManager.GetString("poco_SupplierProductPrice", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SupplierProductPrice", resourceCulture);
             }
         }
         
@@ -741,7 +741,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SystemPatch {
             get {
-                return ResourceManager.GetString("poco_SystemPatch", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SystemPatch", resourceCulture);
             }
         }
         
@@ -750,7 +750,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_SystemVersion {
             get {
-                return ResourceManager.GetString("poco_SystemVersion", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_SystemVersion", resourceCulture);
             }
         }
         
@@ -761,7 +761,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // poco_Tax begins the tax keys. Each, from authority number to rate, is a separate
                 // entry with its own fallback.
-                return ResourceManager.GetString("poco_Tax", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_Tax", resourceCulture);
             }
         }
         
@@ -770,7 +770,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_TaxAuthorityNumber {
             get {
-                return ResourceManager.GetString("poco_TaxAuthorityNumber", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_TaxAuthorityNumber", resourceCulture);
             }
         }
         
@@ -781,7 +781,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // The "Set" entry has its own text, separate from poco_TaxAuthorityNumber. The two
                 // do not share a translation.
-                return ResourceManager.GetString("poco_TaxAuthorityNumberSet", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_TaxAuthorityNumberSet", resourceCulture);
             }
         }
         
@@ -790,7 +790,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_TaxCalculation {
             get {
-                return ResourceManager.GetString("poco_TaxCalculation", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_TaxCalculation", resourceCulture);
             }
         }
         
@@ -799,7 +799,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_TaxException {
             get {
-                return ResourceManager.GetString("poco_TaxException", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_TaxException", resourceCulture);
             }
         }
         
@@ -808,7 +808,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_TaxExceptionLine {
             get {
-                return ResourceManager.GetString("poco_TaxExceptionLine", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_TaxExceptionLine", resourceCulture);
             }
         }
         
@@ -817,7 +817,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_TaxExemption {
             get {
-                return ResourceManager.GetString("poco_TaxExemption", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_TaxExemption", resourceCulture);
             }
         }
         
@@ -826,7 +826,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_TaxGroup {
             get {
-                return ResourceManager.GetString("poco_TaxGroup", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_TaxGroup", resourceCulture);
             }
         }
         
@@ -835,7 +835,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_TaxGroupLine {
             get {
-                return ResourceManager.GetString("poco_TaxGroupLine", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_TaxGroupLine", resourceCulture);
             }
         }
         
@@ -844,7 +844,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_TaxGroupRegion {
             get {
-                return ResourceManager.GetString("poco_TaxGroupRegion", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_TaxGroupRegion", resourceCulture);
             }
         }
         
@@ -853,7 +853,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_TaxRate {
             get {
-                return ResourceManager.GetString("poco_TaxRate", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_TaxRate", resourceCulture);
             }
         }
         
@@ -862,7 +862,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Territory {
             get {
-                return ResourceManager.GetString("poco_Territory", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_Territory", resourceCulture);
             }
         }
         
@@ -871,7 +871,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_TransactionLine {
             get {
-                return ResourceManager.GetString("poco_TransactionLine", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_TransactionLine", resourceCulture);
             }
         }
         
@@ -882,7 +882,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // The key says TransaxionLog but shares its neutral text with poco_SCDocument.
                 // Only the key decides which entry is read.
-                return ResourceManager.GetString("poco_TransaxionLog", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_TransaxionLog", resourceCulture);
             }
         }
         
@@ -893,7 +893,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // This is the parameter counterpart of poco_TransaxionLog. Its neutral text adds
                 // "parameter" to the same base wording.
-                return ResourceManager.GetString("poco_TransaxionLogParameter", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_TransaxionLogParameter", resourceCulture);
             }
         }
         
@@ -902,7 +902,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_TriggerDefinition {
             get {
-                return ResourceManager.GetString("poco_TriggerDefinition", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_TriggerDefinition", resourceCulture);
             }
         }
         
@@ -911,7 +911,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Unit {
             get {
-                return ResourceManager.GetString("poco_Unit", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_Unit", resourceCulture);
             }
         }
         
@@ -920,7 +920,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_UnitConversion {
             get {
-                return ResourceManager.GetString("poco_UnitConversion", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_UnitConversion", resourceCulture);
             }
         }
         
@@ -929,7 +929,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_WebPage {
             get {
-                return ResourceManager.GetString("poco_WebPage", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_WebPage", resourceCulture);
             }
         }
         
@@ -938,7 +938,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_WebPageType {
             get {
-                return ResourceManager.GetString("poco_WebPageType", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_WebPageType", resourceCulture);
             }
         }
         
@@ -950,7 +950,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
                 // The weekly report keys (report, accounting setup, entry, on-hold payment,
                 // payment) are separate entries. The payment texts say "entry" though their keys
                 // do not.
-                return ResourceManager.GetString("poco_WeeklyReport", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_WeeklyReport", resourceCulture);
             }
         }
         
@@ -959,7 +959,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_WeeklyReportAccountingSetup {
             get {
-                return ResourceManager.GetString("poco_WeeklyReportAccountingSetup", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_WeeklyReportAccountingSetup", resourceCulture);
             }
         }
         
@@ -968,7 +968,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_WeeklyReportEntry {
             get {
-                return ResourceManager.GetString("poco_WeeklyReportEntry", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_WeeklyReportEntry", resourceCulture);
             }
         }
         
@@ -979,7 +979,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // The key leaves out "Entry", while the neutral text reads "Weekly report entry on
                 // hold payment". Callers use the key.
-                return ResourceManager.GetString("poco_WeeklyReportOnHoldPayment", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_WeeklyReportOnHoldPayment", resourceCulture);
             }
         }
         
@@ -988,7 +988,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_WeeklyReportPayment {
             get {
-                return ResourceManager.GetString("poco_WeeklyReportPayment", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_WeeklyReportPayment", resourceCulture);
             }
         }
         
@@ -997,7 +997,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_Workstation {
             get {
-                return ResourceManager.GetString("poco_Workstation", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_Workstation", resourceCulture);
             }
         }
         
@@ -1006,7 +1006,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_WorkstationGroup {
             get {
-                return ResourceManager.GetString("poco_WorkstationGroup", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_WorkstationGroup", resourceCulture);
             }
         }
         
@@ -1017,7 +1017,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // The key says WorkstationInfo while the neutral text is "Workstation connection".
                 // Lookups go by the key only.
-                return ResourceManager.GetString("poco_WorkstationInfo", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_WorkstationInfo", resourceCulture);
             }
         }
         
@@ -1026,7 +1026,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         /// </summary>
         internal static string poco_WorkstationSaleNumber {
             get {
-                return ResourceManager.GetString("poco_WorkstationSaleNumber", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_WorkstationSaleNumber", resourceCulture);
             }
         }
         
@@ -1037,7 +1037,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             get {
                 // XRMSetup follows the same pattern as the POS and SPX setup keys: one key each,
                 // with no shared fallback among them.
-                return ResourceManager.GetString("poco_XRMSetup", cdaa3ed6fe19583a2c7a1ae79d74efc53);
+                return ResourceManager.GetString("poco_XRMSetup", resourceCulture);
             }
         }
     }
