@@ -8,7 +8,6 @@ namespace WELMEVEX.Galvitix.PocoContext
     using Microsoft.Practices.EnterpriseLibrary.Validation;
 
     using WELMEVEX.Core.Poco;
-    using WELMEVEX.Core.Validation.PocoValidator;
 
     /// <summary>
     /// No Metadata Documentation available.

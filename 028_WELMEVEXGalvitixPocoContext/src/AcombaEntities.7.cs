@@ -8,7 +8,6 @@ namespace WELMEVEX.Galvitix.PocoContext
 	using System.Collections.Concurrent;
 	using System.Linq.Expressions;
 	using WELMEVEX.Core.Poco;
-	using WELMEVEX.Core.Localization.Attributes;
 	
 	/// <summary>
 	/// Represents the default data context for  Acomba entities.
