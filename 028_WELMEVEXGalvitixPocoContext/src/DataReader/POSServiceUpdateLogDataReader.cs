@@ -6,7 +6,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
     /// Flattens sync log entries into four-column rows for bulk loading; every column is passed
     /// through as is, with no null-to-DBNull mapping.
     /// </summary>
-    public class POSServiceUpdateLogDataReader : BaseDataReader
+    public class POSServiceUpdateLogDataReader : BaseDataReader, IBAFDataReader
     {
         public int FieldCount => 4;
 

@@ -7,7 +7,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
     /// Exposes price lists as fourteen-column rows; the column order in GetName must match the
     /// order of values in AddPoco.
     /// </summary>
-    public class PriceListDataReader : BaseDataReader
+    public class PriceListDataReader : BaseDataReader, IBAFDataReader
     {
         /// <summary>
         /// Must equal the number of names in GetName and values added per row; changing one without

@@ -5,7 +5,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
     /// <summary>
     /// Exposes price list definitions as four-column rows with all values passed through unchanged.
     /// </summary>
-    public class PriceListDefinitionDataReader : BaseDataReader
+    public class PriceListDefinitionDataReader : BaseDataReader, IBAFDataReader
     {
         public int FieldCount => 4;
 

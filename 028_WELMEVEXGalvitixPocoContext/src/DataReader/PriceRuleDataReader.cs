@@ -8,7 +8,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
     /// Exposes price rules as eight-column rows; only ProductCategoryId can become a database null
     /// here.
     /// </summary>
-    public class PriceRuleDataReader : BaseDataReader
+    public class PriceRuleDataReader : BaseDataReader, IBAFDataReader
     {
         public int FieldCount => 8;
 

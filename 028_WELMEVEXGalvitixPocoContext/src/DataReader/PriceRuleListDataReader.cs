@@ -7,7 +7,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
     /// Exposes price rule lists as seven-column rows: the identifier, the timestamp and five
     /// description slots.
     /// </summary>
-    public class PriceRuleListDataReader : BaseDataReader
+    public class PriceRuleListDataReader : BaseDataReader, IBAFDataReader
     {
         public int FieldCount => 7;
 

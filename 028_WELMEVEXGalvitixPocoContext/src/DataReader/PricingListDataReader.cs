@@ -8,7 +8,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
     /// Exposes pricing lists as eighteen-column rows; most columns are nullable and map a missing
     /// value to DBNull.Value.
     /// </summary>
-    public class PricingListDataReader : BaseDataReader
+    public class PricingListDataReader : BaseDataReader, IBAFDataReader
     {
         /// <summary>
         /// Keep in step with GetName, which names indexes 0 to 17, and with the eighteen values

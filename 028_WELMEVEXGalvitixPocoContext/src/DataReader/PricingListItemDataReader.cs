@@ -7,7 +7,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
     /// Exposes pricing list items as twenty-column rows; the row array is read by position, so its
     /// order must match GetName.
     /// </summary>
-    public class PricingListItemDataReader : BaseDataReader
+    public class PricingListItemDataReader : BaseDataReader, IBAFDataReader
     {
         /// <summary>
         /// Must equal the twenty names in GetName and the twenty values per row; any mismatch

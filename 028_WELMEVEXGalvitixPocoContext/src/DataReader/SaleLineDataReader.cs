@@ -8,7 +8,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
     /// match the value order in AddPoco exactly, since a row is a positional object array;
     /// inserting a field in one place and not the other shifts every later column.
     /// </summary>
-    public class SaleLineDataReader : BaseDataReader
+    public class SaleLineDataReader : BaseDataReader, IBAFDataReader
     {
 
 

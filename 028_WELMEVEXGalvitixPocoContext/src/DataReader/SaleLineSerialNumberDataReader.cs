@@ -6,7 +6,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
     /// Adapts SaleLineSerialNumber link records into four-column rows: id, timestamp and the two
     /// keys joining a sale line to a serial number.
     /// </summary>
-    public class SaleLineSerialNumberDataReader : BaseDataReader
+    public class SaleLineSerialNumberDataReader : BaseDataReader, IBAFDataReader
     {
        
 

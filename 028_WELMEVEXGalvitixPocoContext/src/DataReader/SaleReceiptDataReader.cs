@@ -7,7 +7,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
     /// Adapts SaleReceipt records into twelve-column rows. GetName order and the AddPoco array
     /// order must stay aligned position for position.
     /// </summary>
-    public class SaleReceiptDataReader : BaseDataReader
+    public class SaleReceiptDataReader : BaseDataReader, IBAFDataReader
     {
        
 

@@ -7,7 +7,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
     /// Adapts SalesRep records into eight-column rows; the names in GetName and the values in
     /// AddPoco share the same positions.
     /// </summary>
-    public class SalesRepDataReader : BaseDataReader
+    public class SalesRepDataReader : BaseDataReader, IBAFDataReader
     {
        
 
