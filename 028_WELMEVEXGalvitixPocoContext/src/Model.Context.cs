@@ -13,6 +13,7 @@ namespace WELMEVEX.Galvitix.PocoContext
     using System.Data.Common;
     using System.Transactions;
     using WELMEVEX.Core.Poco;
+    using WELMEVEX.Core.Common.Utils;
     
     public partial class GalvitixEntities : ObjectContext, IObjectContext, IQueryCache
     {

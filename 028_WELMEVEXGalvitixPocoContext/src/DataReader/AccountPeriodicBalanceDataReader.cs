@@ -1,6 +1,7 @@
 namespace WELMEVEX.Galvitix.PocoContext.DataReader
 {
     using System.Collections.Concurrent;
+    using WELMEVEX.Core.Common.Utils;
     using WELMEVEX.Core.Poco;
 
     /// <summary>

@@ -1,5 +1,6 @@
 using WELMEVEX.Core.Poco;
 using System.Collections.Concurrent;
+using WELMEVEX.Core.Common.Utils;
 
 namespace WELMEVEX.Galvitix.PocoContext.DataReader
 {

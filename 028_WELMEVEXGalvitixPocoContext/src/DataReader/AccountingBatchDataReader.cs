@@ -1,6 +1,7 @@
 using System;
 using WELMEVEX.Core.Poco;
 using System.Collections.Concurrent;
+using WELMEVEX.Core.Common.Utils;
 
 namespace WELMEVEX.Galvitix.PocoContext.DataReader
 {

@@ -3,6 +3,7 @@ using WELMEVEX.Core.Validation;
 using System.Collections.Concurrent;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
+using WELMEVEX.Core.Common.Utils;
 
 namespace WELMEVEX.Galvitix.PocoContext.DataReader
 {

@@ -4,6 +4,7 @@ using System.Linq;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Core.Validation;
 using System.ServiceModel.Syndication;
+using WELMEVEX.Core.Common.Utils;
 using ServerConfigurationHelper;
 using System.Web.Hosting;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.ComponentModel.DataAnnotations;
+using WELMEVEX.Core.Common.Utils;
 using WELMEVEX.Core.Poco;
 
 namespace WELMEVEX.Galvitix.PocoContext.DataReader

@@ -1,5 +1,6 @@
 using System.Collections.Concurrent;
 using System.ComponentModel.DataAnnotations;
+using WELMEVEX.Core.Common.Utils;
 using WELMEVEX.Core.Poco;
 
 namespace WELMEVEX.Galvitix.PocoContext.DataReader
