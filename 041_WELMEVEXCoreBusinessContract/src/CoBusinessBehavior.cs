@@ -13,5 +13,8 @@ namespace WELMEVEX.Core.Business.Contract
         DoBefore,
         DoAfter,
         SkipBase,
+        AfterBusinessOverride = DoBefore,
+        BeforeBusinessOverride = DoAfter,
+        OverrideBusiness = SkipBase,
     }
 }

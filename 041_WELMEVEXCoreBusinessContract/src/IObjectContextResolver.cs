@@ -39,7 +39,7 @@ namespace WELMEVEX.Core.Business.Contract
             // then stays 0.
             try
             {
-                SqlCommandTimeout = ConfigurationHelper.GetServers().SqlCommandTimeout;
+                SqlCommandTimeout = ServerConfigurationHelper.ConfigurationHelper.GetServers().SqlCommandTimeout;
             }
             catch (Exception ex)
             {

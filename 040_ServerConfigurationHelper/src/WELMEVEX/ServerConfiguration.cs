@@ -20,6 +20,11 @@ namespace WELMEVEX
         /// The installation plan of a server deployed from a licence file; null when none was set.
         /// </summary>
         public string Plan { get; set; }
+        /// <summary>
+        /// Seconds given to the object contexts' SQL commands; 0 (not set in servers.xml) keeps the
+        /// provider's default.
+        /// </summary>
+        public int SqlCommandTimeout { get; set; }
 
         public List<ServerInstance> Servers { get; set; }
     }
