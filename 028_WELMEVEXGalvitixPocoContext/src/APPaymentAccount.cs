@@ -1,5 +1,4 @@
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.Validation.Attributes;
 using WELMEVEX.Core.Validation.Validators;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using System;

@@ -6,9 +6,6 @@ namespace WELMEVEX.Galvitix.PocoContext
 #region Using Directives
 
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.Poco.Attributes;
-using WELMEVEX.Core.Validation.Attributes;
-using WELMEVEX.Core.Poco.Interfaces;
 using System;
 using System.CodeDom.Compiler;
 using System.Linq;

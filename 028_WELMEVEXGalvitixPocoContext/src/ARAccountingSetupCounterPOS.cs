@@ -230,7 +230,6 @@ namespace WELMEVEX.Galvitix.PocoContext
                 remove{ _propertyChanged -= value; }
             }
     
-        [ExcludeFromCodeCoverage]
             [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
             private ObjectChangeTracker _changeTracker;
 

@@ -62,7 +62,6 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
 
         [DataMember(EmitDefaultValue = false)]
-        [ExcludeFromCodeCoverage()]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
         private Dictionary<string, object> extendedColumns;
         
@@ -89,7 +88,6 @@ namespace WELMEVEX.Galvitix.PocoContext
             }
         }
 
-        [ExcludeFromCodeCoverage()]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
         private global::System.Guid _Id;
 
@@ -110,7 +108,6 @@ namespace WELMEVEX.Galvitix.PocoContext
             }
         }
 
-        [ExcludeFromCodeCoverage()]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
         private global::System.Int64 _TimeStamp;
 
@@ -142,7 +139,6 @@ namespace WELMEVEX.Galvitix.PocoContext
             }
         }
 
-        [ExcludeFromCodeCoverage()]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
         private global::System.Guid _PeriodId;
 
@@ -174,7 +170,6 @@ namespace WELMEVEX.Galvitix.PocoContext
             }
         }
 
-        [ExcludeFromCodeCoverage()]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
         private global::System.Guid _AccountingTransactionId;
 
@@ -196,7 +191,6 @@ namespace WELMEVEX.Galvitix.PocoContext
             }
         }
 
-        [ExcludeFromCodeCoverage()]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
         private Period _Period;
 
@@ -218,7 +212,6 @@ namespace WELMEVEX.Galvitix.PocoContext
             }
         }
 
-        [ExcludeFromCodeCoverage()]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
         private AccountingTransaction _AccountingTransaction;
 
@@ -286,7 +279,6 @@ namespace WELMEVEX.Galvitix.PocoContext
             }
         }
 
-        [ExcludeFromCodeCoverage()]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
         private ObjectChangeTracker _changeTracker;
 

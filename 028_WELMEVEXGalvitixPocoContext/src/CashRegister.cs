@@ -12,7 +12,6 @@ using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using WELMEVEX.Galvitix.PocoContext.Properties;
 using WELMEVEX.Core.Common.Utils;
-using WELMEVEX.Core.Common.Log;
 
 namespace WELMEVEX.Galvitix.PocoContext
 {

@@ -9,7 +9,6 @@ using System.Reflection;
 using System.Data.EntityClient;
 using System.Linq.Expressions;
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.Query;
 using WELMEVEX.Core.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;

@@ -493,7 +493,6 @@ namespace WELMEVEX.Galvitix.PocoContext
 		#region Extended Properties
 
 		[DataMember(EmitDefaultValue=false)]
-		[ExcludeFromCodeCoverage]
 		[GeneratedCode("WELMEVEX.Acomba.PocoContext","1.0.0.0")]
 		private Dictionary<string, object> extendedColumns;
 

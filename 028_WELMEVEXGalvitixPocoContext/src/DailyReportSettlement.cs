@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using WELMEVEX.Core.Poco;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using Microsoft.Practices.EnterpriseLibrary.Validation.Integration;
-using Microsoft.Practices.EnterpriseLibrary.Validation.PolymorphicValidatorSources;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Configuration;
 using WELMEVEX.Core.Validation.Validators;
 

@@ -6,11 +6,9 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using WELMEVEX.Core.Validation;
-using WELMEVEX.Core.Validation.Attributes;
 using WELMEVEX.Core.Validation.Validators;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using Microsoft.Practices.EnterpriseLibrary.Validation.Integration;
 
 namespace WELMEVEX.Galvitix.PocoContext
 {
@@ -212,7 +210,6 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
  
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-        [ExcludeFromCodeCoverage]
         private bool _deserializing;
 
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
@@ -240,7 +237,6 @@ namespace WELMEVEX.Galvitix.PocoContext
             this.ChangeTracker.ChangeTrackingEnabled = true;
         }
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-        [ExcludeFromCodeCoverage]
         private bool _serializing;
 
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Runtime.Serialization;
-using WELMEVEX.Core.Common.Enums;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Core.Validation.Validators;
 using Microsoft.Practices.EnterpriseLibrary.Validation;

@@ -12,7 +12,6 @@ namespace WELMEVEX.Galvitix.PocoContext
     using System.Reflection;
     using System.CodeDom.Compiler;
     using WELMEVEX.Core.Poco.Validation;
-    using WELMEVEX.Core.Poco.EnterpriseLibrary;
 	
 
 	

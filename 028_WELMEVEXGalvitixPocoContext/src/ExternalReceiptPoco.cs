@@ -2,7 +2,6 @@ namespace WELMEVEX.Galvitix.PocoContext
 {
     using WELMEVEX.Core.Common.Utils;
     using WELMEVEX.Core.Poco;
-    using WELMEVEX.Core.Poco.Search;
     using Microsoft.Practices.EnterpriseLibrary.Validation;
     using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
     using System;

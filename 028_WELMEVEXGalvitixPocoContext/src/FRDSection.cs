@@ -18,7 +18,6 @@ namespace WELMEVEX.Galvitix.PocoContext
     using WELMEVEX.Core.Poco;
     using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
     using Microsoft.Practices.EnterpriseLibrary.Validation;
-    using Microsoft.Practices.EnterpriseLibrary.Validation.PolicyInjection;
     [WELMEVEX.Core.Poco.MultiLanguage("Title")]
 [WELMEVEX.Core.Poco.MultiLanguage("Total")]
 

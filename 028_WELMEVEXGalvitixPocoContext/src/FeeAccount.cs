@@ -10,7 +10,6 @@ namespace WELMEVEX.Galvitix.PocoContext
 	using System.Runtime.Serialization;
 	using WELMEVEX.Core.Common.Utils;
 	using WELMEVEX.Core.Poco;
-	using WELMEVEX.Core.Validation.Aspects;
 	using WELMEVEX.Core.Validation.Validators;
 	using Microsoft.Practices.EnterpriseLibrary.Validation;
 

@@ -10,7 +10,6 @@ namespace WELMEVEX.Galvitix.PocoContext
 
     using WELMEVEX.Core.Validation.Validators;
     using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-    using WELMEVEX.Core.Validation.Common;
 
     /// <summary>
     ///     Object representing a FormFormatSetup in the domain

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Reflection;
 using WELMEVEX.Core.Common;
 using WELMEVEX.Core.Common.Utils;
-using WELMEVEX.Core.Common.Utils.ExtensionMethods;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Galvitix.PocoContext;
 using Microsoft.Practices.EnterpriseLibrary.Validation;

@@ -14,7 +14,6 @@ using WELMEVEX.Core.Common.Utils;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Core.Validation;
 using WELMEVEX.Core.Validation.Validators;
-using WELMEVEX.Galvitix.PocoContext.Json;
 using WELMEVEX.Galvitix.PocoContext.Metrics;
 using WELMEVEX.Galvitix.PocoContext.Properties;
 

@@ -21,7 +21,6 @@ namespace WELMEVEX.Galvitix.PocoContext
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
 	using WELMEVEX.Core.Poco;
-	using WELMEVEX.Core.Services.FilterTools;
 
 	#endregion
 

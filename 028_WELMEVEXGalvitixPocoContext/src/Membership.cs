@@ -9,7 +9,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using System.Runtime.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using RulesetAttr = Microsoft.Practices.EnterpriseLibrary.Validation.Validators.RulesetAttribute;
 using RgxValidator = Microsoft.Practices.EnterpriseLibrary.Validation.Validators.RegexValidatorAttribute;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Galvitix.PocoContext.Metrics;

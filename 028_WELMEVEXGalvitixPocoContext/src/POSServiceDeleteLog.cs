@@ -10,7 +10,6 @@ namespace WELMEVEX.Galvitix.PocoContext
 	using System.Runtime.Serialization;
 	using System.Collections.Generic;
 	using System.Diagnostics.CodeAnalysis;
-	using Microsoft.Practices.EnterpriseLibrary.Validation.Filters;
 	using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 	using Microsoft.Practices.EnterpriseLibrary.Validation;
 

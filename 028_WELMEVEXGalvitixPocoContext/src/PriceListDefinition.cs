@@ -123,7 +123,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext", "1.0.0.0"), System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
         [DataMember(EmitDefaultValue=false)]
-        [RangeValidator(typeof(double), "0", RangeBoundaryType.Inclusive, "999999999999", RangeBoundaryType.Ignore, MessageTemplateResourceType = typeof(Acomba.PocoContext.Properties.Resources), MessageTemplateResourceName = "ErrorPriceListDefinitionRatioOutOfRange", Tag = "")]
+        [RangeValidator(typeof(double), "0", RangeBoundaryType.Inclusive, "999999999999", RangeBoundaryType.Ignore, MessageTemplateResourceType = typeof(Galvitix.PocoContext.Properties.Resources), MessageTemplateResourceName = "ErrorPriceListDefinitionRatioOutOfRange", Tag = "")]
         public double Ratio
         {
             get

@@ -11,10 +11,8 @@ using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.ServiceModel;
-using WELMEVEX.Core.Interfaces;
 using WELMEVEX.Core.Poco;
 
-using Microsoft.Practices.EnterpriseLibrary.Validation.Integration;
 using System.Reflection;
 using WELMEVEX.Core.Validation.Validators;
 using WELMEVEX.Core;

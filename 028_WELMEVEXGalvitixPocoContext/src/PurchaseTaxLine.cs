@@ -11,7 +11,6 @@ using WELMEVEX.Core.Validation.Validators;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 
-using IgnoreNulls = Microsoft.Practices.EnterpriseLibrary.Validation.Validators.IgnoreNullsAttribute;
 using MultiLanguageAttribute = WELMEVEX.Core.Poco.MultiLanguageAttribute;
 
 namespace WELMEVEX.Galvitix.PocoContext

@@ -13,7 +13,6 @@ namespace WELMEVEX.Galvitix.PocoContext
     using System.Xml.Serialization;
     using Microsoft.Practices.EnterpriseLibrary.Validation;
     using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-    using Microsoft.Practices.EnterpriseLibrary.Validation.PolicyInjection;
     using WELMEVEX.Core.Poco;
     using WELMEVEX.Core.Validation.Validators;
     using WELMEVEX.Galvitix.PocoContext.Properties;

@@ -10,11 +10,8 @@ namespace WELMEVEX.Galvitix.PocoContext
     using System.Reflection;
     using System.Runtime.Serialization;
     using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-    using Microsoft.Practices.EnterpriseLibrary.Validation.Integration.WCF;
     using System.Diagnostics.CodeAnalysis;
     using WELMEVEX.Core.Poco;
-    using WELMEVEX.Core.Common.CommonClasses;
-    using WELMEVEX.Core.Common.Utils.Interfaces;
     using WELMEVEX.Core.Validation.Validators;
 
     [DataContract(IsReference = true)]

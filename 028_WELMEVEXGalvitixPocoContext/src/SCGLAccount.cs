@@ -65,7 +65,6 @@ namespace WELMEVEX.Galvitix.PocoContext
 
           [DataMember(EmitDefaultValue = false)]
           [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-          [ExcludeFromCodeCoverage]
           private Dictionary<string, object> extendedColumns;
 #endregion
 
@@ -96,7 +95,6 @@ namespace WELMEVEX.Galvitix.PocoContext
               }
           }
           [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-          [ExcludeFromCodeCoverage]
           private Guid id;
 #endregion
 
@@ -121,7 +119,6 @@ namespace WELMEVEX.Galvitix.PocoContext
               }
           }
           [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-          [ExcludeFromCodeCoverage]
           private Int64 timeStamp;
 #endregion
 
@@ -147,7 +144,6 @@ namespace WELMEVEX.Galvitix.PocoContext
               }
           }
           [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-          [ExcludeFromCodeCoverage]
           private string accountNumber;
 #endregion
 
@@ -171,7 +167,6 @@ namespace WELMEVEX.Galvitix.PocoContext
               }
           }
           [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-          [ExcludeFromCodeCoverage]
           private Guid owner;
 #endregion
 
@@ -209,7 +204,6 @@ namespace WELMEVEX.Galvitix.PocoContext
               }
           }
           [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-          [ExcludeFromCodeCoverage]
           private Guid locationId;
 #endregion
 
@@ -235,7 +229,6 @@ namespace WELMEVEX.Galvitix.PocoContext
               }
           }
           [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-          [ExcludeFromCodeCoverage]
           private Location location;
 #endregion
 
@@ -334,7 +327,6 @@ namespace WELMEVEX.Galvitix.PocoContext
               }
           }
 		  [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-          [ExcludeFromCodeCoverage]
           private ObjectChangeTracker objectChangeTracker;
 #endregion
 #region IsDeserializing
@@ -365,7 +357,6 @@ namespace WELMEVEX.Galvitix.PocoContext
           }
 
           [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-          [ExcludeFromCodeCoverage]
           private bool isDeserializing;
 #endregion
 #region IsSerializing
@@ -395,7 +386,6 @@ namespace WELMEVEX.Galvitix.PocoContext
           }
 
           [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-          [ExcludeFromCodeCoverage]
           private bool isSerializing;
 #endregion
 #region ClearNavigationProperties

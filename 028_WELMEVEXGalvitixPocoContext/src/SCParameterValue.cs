@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.Linq;
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.Common.Ext;
 
 namespace WELMEVEX.Galvitix.PocoContext
 {

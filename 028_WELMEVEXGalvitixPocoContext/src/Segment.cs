@@ -9,7 +9,6 @@ using WELMEVEX.Core.Poco;
 using WELMEVEX.Galvitix.PocoContext.Properties;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using Microsoft.Practices.EnterpriseLibrary.Validation.Integration;
 
 namespace WELMEVEX.Galvitix.PocoContext
 {

@@ -15,7 +15,6 @@ namespace WELMEVEX.Galvitix.PocoContext
     using System.ServiceModel;
     using Microsoft.Practices.EnterpriseLibrary.Validation;
     using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-    using Microsoft.Practices.EnterpriseLibrary.Validation.Integration;
     using WELMEVEX.Core.Validation.Validators;
 
 

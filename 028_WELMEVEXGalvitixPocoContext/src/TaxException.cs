@@ -10,7 +10,6 @@ using WELMEVEX.Core.Poco;
 using WELMEVEX.Core.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using WELMEVEX.Galvitix.PocoContext.Validation;
 
 namespace WELMEVEX.Galvitix.PocoContext
 {

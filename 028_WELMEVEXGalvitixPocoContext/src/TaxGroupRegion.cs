@@ -9,7 +9,6 @@ using WELMEVEX.Core.Poco;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Configuration;
-using Microsoft.Practices.EnterpriseLibrary.Validation.PolicyInjection;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 

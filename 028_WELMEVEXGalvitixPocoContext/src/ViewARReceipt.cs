@@ -7,8 +7,6 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using WELMEVEX.Core.Validation;
-using WELMEVEX.Core.Common.Validation;
-using WELMEVEX.Core.AdvancedSearch.Customization;
 
 namespace WELMEVEX.Galvitix.PocoContext
 {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.Utils;
 using A = WELMEVEX.Core.Common.Res.ErrorMessagesResources;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;

@@ -2,7 +2,6 @@
 // Generated using WELMEVEX Code Generator
 // -----------------------------------
 
-using WELMEVEX.Core.Extensions;
 using WELMEVEX.Core.Poco;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using System;

@@ -4,13 +4,10 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Core.Validation;
-using WELMEVEX.Core.Common.Resource;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using WELMEVEX.Core.Common.Utils;
-using WELMEVEX.Core.Common.Utils.Query;
 using System.Data.Entity;
-using WELMEVEX.Core.Data.Service;
 
 
 namespace WELMEVEX.Galvitix.PocoContext {

@@ -7,7 +7,6 @@ using WELMEVEX.Core.Common.Utils;
 using System.Reflection;
 using System.Resources;
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.Linq;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;

@@ -14,7 +14,6 @@ using System.Runtime.Serialization;
 using WELMEVEX.Core.Validation;
 using WELMEVEX.Core.Validation.Validators;
 using WELMEVEX.Core.Poco;
-using Microsoft.Practices.EnterpriseLibrary.Common.Utility;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using System.ComponentModel.Design.Serialization;

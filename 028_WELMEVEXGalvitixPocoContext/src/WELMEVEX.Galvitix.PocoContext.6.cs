@@ -144,7 +144,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         }
         private System.DateTime _date;
         
-        [RangeValidator(typeof(double), "0.00", RangeBoundaryType.Exclusive, "999999999999999.99", RangeBoundaryType.Inclusive, MessageTemplateResourceName="ErrorExchangeRateRateOutOfRange", MessageTemplateResourceType=typeof(global::WELMEVEX.Acomba.PocoContext.Properties.Resources), Tag="")]
+        [RangeValidator(typeof(double), "0.00", RangeBoundaryType.Exclusive, "999999999999999.99", RangeBoundaryType.Inclusive, MessageTemplateResourceName="ErrorExchangeRateRateOutOfRange", MessageTemplateResourceType=typeof(global::WELMEVEX.Galvitix.PocoContext.Properties.Resources), Tag="")]
         [DataMember(EmitDefaultValue = false)]
         [ExcludeFromCodeCoverage]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]

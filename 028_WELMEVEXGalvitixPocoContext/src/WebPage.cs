@@ -26,7 +26,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
     [DataContract(IsReference = true)]
     [KnownType(typeof(WebPageType))]
-    [KnownType(typeof(Acomba.PocoContext.Contact))]
+    [KnownType(typeof(Galvitix.PocoContext.Contact))]
     public class WebPage : IObjectWithChangeTracker, IPoco, ISearchable, INotifyPropertyChanged
     {
         private PocoMetadata _objectMetaData;
