@@ -450,7 +450,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         [ExcludeFromCodeCoverage]
         public Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResults Validate()
         {
-            return ((WELMEVEX.Core.Poco.IPoco)this).Validate<global::WELMEVEX.Galvitix.PocoContext.APPaymentTerm>((Type[])null, ((WELMEVEX.Core.Poco.IPoco)this).GetAllRulesets<global::WELMEVEX.Galvitix.PocoContext.APPaymentTerm>());
+            return this.Validate((Type[])null, this.GetAllRulesets());
         }
 
         /// <summary>Gets the search query.</summary>

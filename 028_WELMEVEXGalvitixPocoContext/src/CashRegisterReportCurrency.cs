@@ -598,7 +598,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         [System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
         public ValidationResults Validate()
         {
-            return ((IPoco) this).Validate<CashRegisterReportCurrency>((System.Type[])null, this.GetAllRulesets<CashRegisterReportCurrency>());
+            return this.Validate<CashRegisterReportCurrency>((System.Type[])null, this.GetAllRulesets<CashRegisterReportCurrency>());
         }
         #endregion
         

@@ -493,7 +493,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		[GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
 		public Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResults Validate()
 		{
-			return ((IPoco) this).Validate<DaXStorePartner>(null, ((IPoco) this).GetAllRulesets<DaXStorePartner>());
+			return this.Validate(null, this.GetAllRulesets());
 		}
 
 		#endregion

@@ -1124,7 +1124,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             // Passing null types together with every ruleset validates all of them, including
             // Graph. Graph is the ruleset that checks each sub-location through
             // ObjectCollectionValidator.
-            return this.Validate( types: null, rulesets: this.GetAllRulesets() );
+            return this.Validate( null, this.GetAllRulesets() );
         }
         #region AllSearchableValues
         /// <summary>

@@ -29,7 +29,7 @@ namespace WELMEVEX.Galvitix.PocoContext
     /// No Metadata Documentation available.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class LockSession : IObjectWithChangeTracker, ISearchable, INotifyPropertyChanged
+    public class LockSession : IObjectWithChangeTracker, IPoco, ISearchable, INotifyPropertyChanged
     {
         #region Primitive Properties
     

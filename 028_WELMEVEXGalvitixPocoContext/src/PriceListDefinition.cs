@@ -348,7 +348,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         [System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext", "1.0.0.0"), System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
         public ValidationResults Validate()
         {
-            return ((IPoco)this).Validate<PriceListDefinition>(null, ((IPoco)this).GetAllRulesets<PriceListDefinition>());
+            return this.Validate(null, this.GetAllRulesets());
         }
            
         #endregion

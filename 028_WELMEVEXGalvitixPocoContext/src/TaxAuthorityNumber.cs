@@ -494,7 +494,7 @@ using System.Linq.Expressions;
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
         public ValidationResults Validate()
         {
-            return ((IPoco)this).Validate<TaxAuthorityNumber>(null, ((IPoco)this).GetAllRulesets<TaxAuthorityNumber>());
+            return this.Validate(null, this.GetAllRulesets());
         }
 
         #endregion

@@ -530,7 +530,7 @@ namespace WELMEVEX.Core.Poco
 		[GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
 		public ValidationResults Validate()
 		{
-			return ((IPoco)this).Validate<EnumLookup>(null, ((IPoco)this).GetAllRulesets<EnumLookup>());
+			return this.Validate(null, this.GetAllRulesets());
 		}
 
 		#endregion Poco Validation
