@@ -809,7 +809,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
             set {
                 if (!ReferenceEquals(this._arPaymentSchedules, value)) {
                     if (ChangeTracker.ChangeTrackingEnabled) {
-                        throw new InvalidOperationException(WELMEVEX.Core.Resources.Properties.Resources.InvalidActionUpdateCollection);
+                        throw new InvalidOperationException(WELMEVEX.Galvitix.PocoContext.Properties.Resources.InvalidActionUpdateCollection);
                     }
                     
                     if (this._arPaymentSchedules != null) {
@@ -860,7 +860,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
             set {
                 if (!ReferenceEquals(this._transactionLines, value)) {
                     if (ChangeTracker.ChangeTrackingEnabled) {
-                        throw new InvalidOperationException(WELMEVEX.Core.Resources.Properties.Resources.InvalidActionUpdateCollection);
+                        throw new InvalidOperationException(WELMEVEX.Galvitix.PocoContext.Properties.Resources.InvalidActionUpdateCollection);
                     }
                     
                     if (this._transactionLines != null) {

@@ -1133,7 +1133,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
 		public void OnConstruct()
 		{
-			SaleStatus = WELMEVEX.Galvitix.PocoContext.Metrics.SaleStatusType.None.WorkingValue;
+			SaleStatus = WELMEVEX.Galvitix.PocoContext.Metrics.SaleStatusType.None;
 		}
 		
 		public WELMEVEX.Core.Poco.SysEnumPair DisplaySaleStatus

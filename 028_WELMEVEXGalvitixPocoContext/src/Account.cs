@@ -1046,26 +1046,26 @@ namespace WELMEVEX.Galvitix.PocoContext
                 {
                     if (this.Type != AccountType.Detail.WorkingValue)
                     {
-                        validationResults.AddNewResult(Properties.Resources.ErrorCategoryMustExist, this, f => f.Category, null, null);
+                        validationResults.AddNewResult<Account>(Properties.Resources.ErrorCategoryMustExist, this, f => f.Category, null, null);
                     }
                 }
                 else if (this.Type == AccountType.Detail.WorkingValue)
                 {
-                    validationResults.AddNewResult(Properties.Resources.ErrorCategoryNotNull, this, f => f.Category, null, null);
+                    validationResults.AddNewResult<Account>(Properties.Resources.ErrorCategoryNotNull, this, f => f.Category, null, null);
                 }
 
                 if (this.HasQuantity == null)
                 {
                     if (this.Type == AccountType.Detail.WorkingValue || this.Type == AccountType.Summary.WorkingValue)
                     {
-                        validationResults.AddNewResult(Properties.Resources.ErrorHasQuantityInvalid, this, f => f.HasQuantity, null, null);
+                        validationResults.AddNewResult<Account>(Properties.Resources.ErrorHasQuantityInvalid, this, f => f.HasQuantity, null, null);
                     }
                 }
                 else
                 {
                     if (this.Type != AccountType.Detail.WorkingValue && this.Type != AccountType.Summary.WorkingValue)
                     {
-                        validationResults.AddNewResult(Properties.Resources.ErrorHasQuantityInvalid, this, f => f.HasQuantity, null, null);
+                        validationResults.AddNewResult<Account>(Properties.Resources.ErrorHasQuantityInvalid, this, f => f.HasQuantity, null, null);
                     }
                 }
 
@@ -1073,7 +1073,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                 {
                     if (this.Type != AccountType.Detail.WorkingValue)
                     {
-                        validationResults.AddNewResult(Properties.Resources.ErrorExpressionNotAllowed, this, f => f.Expression, null, null);
+                        validationResults.AddNewResult<Account>(Properties.Resources.ErrorExpressionNotAllowed, this, f => f.Expression, null, null);
                     }
                 }
             }
@@ -1083,7 +1083,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                 if (this.Category != AccountCategory.Management.WorkingValue &&
                     this.Category != AccountCategory.Expenses.WorkingValue)
                 {
-                    validationResults.AddNewResult(Properties.Resources.ErrorIsBankMustBeFalse, this, f => f.IsBank, null, null);
+                    validationResults.AddNewResult<Account>(Properties.Resources.ErrorIsBankMustBeFalse, this, f => f.IsBank, null, null);
                 }
             }
 
@@ -1091,24 +1091,24 @@ namespace WELMEVEX.Galvitix.PocoContext
             {
                 if (!IsBank)
                 {
-                    validationResults.AddNewResult(Properties.Resources.ErrorChequeNumberInvalid, this, f => f.ChequeNumber, null, null);
+                    validationResults.AddNewResult<Account>(Properties.Resources.ErrorChequeNumberInvalid, this, f => f.ChequeNumber, null, null);
                 }
             }
             else if (this.IsBank)
             {
-                validationResults.AddNewResult(Properties.Resources.ErrorChequeNumberInvalid, this, f => f.ChequeNumber, null, null);
+                validationResults.AddNewResult<Account>(Properties.Resources.ErrorChequeNumberInvalid, this, f => f.ChequeNumber, null, null);
             }
 
             if (this.DepositNumber != null)
             {
                 if (!IsBank)
                 {
-                    validationResults.AddNewResult(Properties.Resources.ErrorDepositNumberInvalid, this, f => f.DepositNumber, null, null);
+                    validationResults.AddNewResult<Account>(Properties.Resources.ErrorDepositNumberInvalid, this, f => f.DepositNumber, null, null);
                 }
             }
             else if (this.IsBank)
             {
-                validationResults.AddNewResult(Properties.Resources.ErrorDepositNumberInvalid, this, f => f.DepositNumber, null, null);
+                validationResults.AddNewResult<Account>(Properties.Resources.ErrorDepositNumberInvalid, this, f => f.DepositNumber, null, null);
             }
         }
 

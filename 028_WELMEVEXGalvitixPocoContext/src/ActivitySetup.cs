@@ -77,7 +77,7 @@ public System.Guid Id
                     {
                         if (this.ChangeTracker.State != ObjectState.Added)
                         {
-                            throw new InvalidOperationException("ActivitySetup.Id " + global::WELMEVEX.Galvitix.PocoContext.Resources.Resources.AttemptToModifyKeyOnTrackableObject);
+                            throw new InvalidOperationException("ActivitySetup.Id " + global::WELMEVEX.Galvitix.PocoContext.Properties.Resources.AttemptToModifyKeyOnTrackableObject);
                         }
                     }
                       this._id = value;

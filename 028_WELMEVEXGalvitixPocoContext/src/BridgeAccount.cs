@@ -3,7 +3,6 @@ namespace WELMEVEX.Galvitix.PocoContext {
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using WELMEVEX.Core.Poco;
-    using Metrics = WELMEVEX.Galvitix.PocoContext.Metrics;
     using Properties = WELMEVEX.Galvitix.PocoContext.Properties;
     using System.ComponentModel; 
     using Attributes = Microsoft.Practices.EnterpriseLibrary.Validation.Validators;

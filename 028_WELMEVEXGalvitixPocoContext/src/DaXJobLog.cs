@@ -767,7 +767,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         {
 			[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 			[System.CodeDom.Compiler.GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
-			get { return QRYDaXJobLog.SearchString; }
+			get { return Properties.Resources.QRYDaXJobLog; }
         }
         #endregion
 	}

@@ -540,7 +540,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				return global::WELMEVEX.Galvitix.PocoContext.Metadata.Resources.DailyReport.DAILYREPORT_PROPERTY__SEARCH_QUERY;
+				return global::WELMEVEX.Galvitix.PocoContext.Properties.Resources.DAILYREPORT_PROPERTY__SEARCH_QUERY;
 			}
 		}
 		#endregion

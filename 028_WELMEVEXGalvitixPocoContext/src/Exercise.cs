@@ -87,7 +87,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			        if (this.ChangeTracker.ChangeTrackingEnabled)
 			        {
 			            if (ChangeTracker.State != ObjectState.Added)
-			                throw new InvalidOperationException(Errors.PrimaryKeyCannotBeTouched);
+			                throw new InvalidOperationException(Properties.Resources.PrimaryKeyCannotBeTouched);
 			        }
 			        this._Id = value;
 

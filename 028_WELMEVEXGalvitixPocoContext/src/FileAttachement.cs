@@ -407,6 +407,6 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
         [ExcludeFromCodeCoverage]
-        public string SearchQuery => QueryFunction.FileAttachementSearchQueryString;
+        public string SearchQuery => Properties.Resources.FileAttachementSearchQueryString;
     }
 }

@@ -800,7 +800,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext","1.0.0.0")]
         public string SearchQuery
         {
-            get { return QueryTemplates.GetQuery("PricingListItemSearch"); }
+            get { return Properties.Resources.PricingListItemSearch; }
         }
         #endregion
     }

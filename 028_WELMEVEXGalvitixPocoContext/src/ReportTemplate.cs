@@ -99,7 +99,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                 {
                     if (ChangeTracker.ChangeTrackingEnabled &&  ChangeTracker.State != ObjectState.Added)
                     {
-                        throw new InvalidOperationException(PocoContextResources.ExceptionIdOfEntityCannotBeChanged);
+                        throw new InvalidOperationException(Properties.Resources.ExceptionIdOfEntityCannotBeChanged);
                     }
                     _id = value;
                     OnPropertyChanged("Id");
@@ -330,7 +330,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                 if (!ReferenceEquals(_reportTemplates, value)) {
                     if (ChangeTracker.ChangeTrackingEnabled)
                     {
-                        throw new InvalidOperationException(PocoContextResources.ExceptionTrackedChangesCollections);
+                        throw new InvalidOperationException(Properties.Resources.ExceptionTrackedChangesCollections);
                     }
     
                     if (_reportTemplates != null)
@@ -402,7 +402,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                 if (!ReferenceEquals(_accountStatementFormats, value)) {
                     if (ChangeTracker.ChangeTrackingEnabled)
                     {
-                        throw new InvalidOperationException(PocoContextResources.ExceptionTrackedChangesCollections);
+                        throw new InvalidOperationException(Properties.Resources.ExceptionTrackedChangesCollections);
                     }
     
                     if (_accountStatementFormats != null)
@@ -438,7 +438,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                 if (!ReferenceEquals(_paymentStatementFormats, value)) {
                     if (ChangeTracker.ChangeTrackingEnabled)
                     {
-                        throw new InvalidOperationException(PocoContextResources.ExceptionTrackedChangesCollections);
+                        throw new InvalidOperationException(Properties.Resources.ExceptionTrackedChangesCollections);
                     }
     
                     if (_paymentStatementFormats != null)

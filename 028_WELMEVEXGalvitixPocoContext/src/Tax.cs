@@ -665,7 +665,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             {
                 if (this.__Description == null)
                 {
-                    this.__Description = new global::WELMEVEX.Core.Poco.Translatable<global::WELMEVEX.Galvitix.PocoContext.Tax>(this, "Description", (d) => d.Description_0
+                    this.__Description = new global::WELMEVEX.Translatable<global::WELMEVEX.Galvitix.PocoContext.Tax>(this, "Description", (d) => d.Description_0
                     , (d) => d.Description_1
                     , (d) => d.Description_2
                     , (d) => d.Description_3
@@ -685,7 +685,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             {
                 if (this.__Abbreviation == null)
                 {
-                    this.__Abbreviation = new global::WELMEVEX.Core.Poco.Translatable<global::WELMEVEX.Galvitix.PocoContext.Tax>(this, "Abbreviation", (d) => d.Abbreviation_0
+                    this.__Abbreviation = new global::WELMEVEX.Translatable<global::WELMEVEX.Galvitix.PocoContext.Tax>(this, "Abbreviation", (d) => d.Abbreviation_0
                     , (d) => d.Abbreviation_1
                     , (d) => d.Abbreviation_2
                     , (d) => d.Abbreviation_3
@@ -706,7 +706,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             {
                 if (this.__ShortAbbreviation == null)
                 {
-                    this.__ShortAbbreviation = new global::WELMEVEX.Core.Poco.Translatable<global::WELMEVEX.Galvitix.PocoContext.Tax>(this, "ShortAbbreviation", (d) => d.ShortAbbreviation_0
+                    this.__ShortAbbreviation = new global::WELMEVEX.Translatable<global::WELMEVEX.Galvitix.PocoContext.Tax>(this, "ShortAbbreviation", (d) => d.ShortAbbreviation_0
                     , (d) => d.ShortAbbreviation_1
                     , (d) => d.ShortAbbreviation_2
                     , (d) => d.ShortAbbreviation_3

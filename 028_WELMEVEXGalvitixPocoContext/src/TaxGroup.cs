@@ -77,7 +77,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
         public TaxGroup() {
             this._id = System.Guid.NewGuid();
-            System.Reflection.MethodInfo me = this.GetType().GetMethod(A.M(c => c.PostCreate(default(WELMEVEX.Core.Common.Utils.Context.IContext))), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
+            System.Reflection.MethodInfo me = this.GetType().GetMethod("PostCreate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
             if ((me != null)) {
                 object retVal = me.Invoke(this, null);
             }

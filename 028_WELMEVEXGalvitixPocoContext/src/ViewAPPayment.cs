@@ -53,7 +53,7 @@ public class ViewAPPayment: IPoco, ISearchable
     {
         get
         {
-            return _paymentModeName ?? (_paymentModeName = new Translatable<ViewAPPayment>(this, Translation.PaymentModeName, p => p.PaymentModeName_0, p => p.PaymentModeName_1, p => p.PaymentModeName_2, p => p.PaymentModeName_3, p => p.PaymentModeName_4));
+            return _paymentModeName ?? (_paymentModeName = new Translatable<ViewAPPayment>(this, "PaymentModeName", p => p.PaymentModeName_0, p => p.PaymentModeName_1, p => p.PaymentModeName_2, p => p.PaymentModeName_3, p => p.PaymentModeName_4));
         }
     }
     

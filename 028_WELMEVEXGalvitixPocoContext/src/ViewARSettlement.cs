@@ -25,7 +25,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			{
 				if (_ARAccountingSetupDescription == null)
 				{
-					_ARAccountingSetupDescription = new Translatable<ViewARSettlement>(this, ContextTranslations.Language,
+					_ARAccountingSetupDescription = new Translatable<ViewARSettlement>(this, "ARAccountingSetupDescription",
 						x => x.ARAccountingSetupDescription_0,
 						x => x.ARAccountingSetupDescription_1,
 						x => x.ARAccountingSetupDescription_2,

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using WELMEVEX.Core.Poco;
-using A = WELMEVEX.Core.Common.Res.ErrorMessagesResources;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using IPoco = WELMEVEX.Core.Poco.IPoco;
@@ -32,7 +31,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                 // Built once on first read and cached in the field, so later reads return the same
                 // instance. The five lambdas read ExerciseName_0 to ExerciseName_4 in that order,
                 // so a language's slot index must match its position in this list.
-                return _exerciseName ?? (_exerciseName = new Translatable<ViewAccountingTransaction>(this, A.NameResource_CMNLDGR_FIN_EXERCICES, o => o.ExerciseName_0, o => o.ExerciseName_1, o => o.ExerciseName_2, o => o.ExerciseName_3, o => o.ExerciseName_4));
+                return _exerciseName ?? (_exerciseName = new Translatable<ViewAccountingTransaction>(this, "ExerciseName", o => o.ExerciseName_0, o => o.ExerciseName_1, o => o.ExerciseName_2, o => o.ExerciseName_3, o => o.ExerciseName_4));
             }
         }
 
@@ -43,7 +42,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             {
                 // Same lazy, cached pattern as ExerciseName, reading CurrencyName_0 to
                 // CurrencyName_4 by position.
-                return _currencyName ?? (_currencyName = new Translatable<ViewAccountingTransaction>(this, A.NameResource_CMNLDGR_FIN_CURRENCY, o => o.CurrencyName_0, o => o.CurrencyName_1, o => o.CurrencyName_2, o => o.CurrencyName_3, o => o.CurrencyName_4));
+                return _currencyName ?? (_currencyName = new Translatable<ViewAccountingTransaction>(this, "CurrencyName", o => o.CurrencyName_0, o => o.CurrencyName_1, o => o.CurrencyName_2, o => o.CurrencyName_3, o => o.CurrencyName_4));
             }
         }
 

@@ -32,7 +32,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         {
             get
             {
-                return this._ARAccountingSetupDesc ?? (this._ARAccountingSetupDesc = new Translatable<ViewCustomerList>(this, GalvitixEntities.ViewCustomerList_ARAccountingSetupDesc, new Func<ViewCustomerList, string>[] { (x => x.ARAccountingSetupDesc_0), (x => x.ARAccountingSetupDesc_1), (x => x.ARAccountingSetupDesc_2), (x => x.ARAccountingSetupDesc_3), (x => x.ARAccountingSetupDesc_4) }));
+                return this._ARAccountingSetupDesc ?? (this._ARAccountingSetupDesc = new Translatable<ViewCustomerList>(this, "ARAccountingSetupDesc", new Func<ViewCustomerList, string>[] { (x => x.ARAccountingSetupDesc_0), (x => x.ARAccountingSetupDesc_1), (x => x.ARAccountingSetupDesc_2), (x => x.ARAccountingSetupDesc_3), (x => x.ARAccountingSetupDesc_4) }));
             }
         }
 
@@ -43,7 +43,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         {
             get
             {
-                return this._TerritoryDesc ?? (this._TerritoryDesc = new Translatable<ViewCustomerList>(this, GalvitixEntities.ViewCustomerList_TerritoryDesc, new Func<ViewCustomerList, string>[] { (x => x.TerritoryDesc_0), (x => x.TerritoryDesc_1), (x => x.TerritoryDesc_2), (x => x.TerritoryDesc_3), (x => x.TerritoryDesc_4) }));
+                return this._TerritoryDesc ?? (this._TerritoryDesc = new Translatable<ViewCustomerList>(this, "TerritoryDesc", new Func<ViewCustomerList, string>[] { (x => x.TerritoryDesc_0), (x => x.TerritoryDesc_1), (x => x.TerritoryDesc_2), (x => x.TerritoryDesc_3), (x => x.TerritoryDesc_4) }));
             }
         }
 
@@ -54,7 +54,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         {
             get
             {
-                return this._RegionName ?? (this._RegionName = new Translatable<ViewCustomerList>(this, GalvitixEntities.ViewCustomerList_RegionName, new Func<ViewCustomerList, string>[] { (x => x.RegionName_0), (x => x.RegionName_1), (x => x.RegionName_2), (x => x.RegionName_3), (x => x.RegionName_4) }));
+                return this._RegionName ?? (this._RegionName = new Translatable<ViewCustomerList>(this, "RegionName", new Func<ViewCustomerList, string>[] { (x => x.RegionName_0), (x => x.RegionName_1), (x => x.RegionName_2), (x => x.RegionName_3), (x => x.RegionName_4) }));
             }
         }
 

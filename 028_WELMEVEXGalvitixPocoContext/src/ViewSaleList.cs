@@ -23,7 +23,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 				// and reads the five language columns through the delegates on each use, so later
 				// changes to those columns still show through it.
 				if (_ARAccountingSetupDesc == null)
-					_ARAccountingSetupDesc = new Translatable<ViewSaleList>(this, Resources.WELMEVEXAcomba.ARAccountingSetup_Description__bx_params_Title, new Func<ViewSaleList, string>[] { a => a.ARAccountingSetupDesc_0, a => a.ARAccountingSetupDesc_1, a => a.ARAccountingSetupDesc_2, a => a.ARAccountingSetupDesc_3, a => a.ARAccountingSetupDesc_4 });
+					_ARAccountingSetupDesc = new Translatable<ViewSaleList>(this, "ARAccountingSetupDesc", new Func<ViewSaleList, string>[] { a => a.ARAccountingSetupDesc_0, a => a.ARAccountingSetupDesc_1, a => a.ARAccountingSetupDesc_2, a => a.ARAccountingSetupDesc_3, a => a.ARAccountingSetupDesc_4 });
 				return _ARAccountingSetupDesc;
 			}
 		}
@@ -43,7 +43,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 				// check and the assignment must keep using this same field, or a new Translatable
 				// is built on every read.
 				if (_TerritoryDescription == null)
-					_TerritoryDescription = new Translatable<ViewSaleList>(this, Resources.WELMEVEXAcomba.Territory_Description__bx_params_Title, new Func<ViewSaleList, string>[] { a => a.TerritoryDesc_0, a => a.TerritoryDesc_1, a => a.TerritoryDesc_2, a => a.TerritoryDesc_3, a => a.TerritoryDesc_4 });
+					_TerritoryDescription = new Translatable<ViewSaleList>(this, "TerritoryDesc", new Func<ViewSaleList, string>[] { a => a.TerritoryDesc_0, a => a.TerritoryDesc_1, a => a.TerritoryDesc_2, a => a.TerritoryDesc_3, a => a.TerritoryDesc_4 });
 				return _TerritoryDescription;
 			}
 		}

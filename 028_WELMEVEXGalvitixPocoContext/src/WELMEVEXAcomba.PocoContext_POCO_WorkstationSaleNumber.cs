@@ -1,6 +1,7 @@
 namespace WELMEVEX.Galvitix.PocoContext
 {
     using System;
+    using WELMEVEX.Core.Poco;
     #pragma warning disable 1591, 0109, 0169, 0414, 108, 114
 	[System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[System.Runtime.Serialization.KnownType(typeof(Workstation))]

@@ -27,6 +27,12 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             }
         }
         
+        internal static string AttemptToModifyKeyOnTrackableObject {
+            get {
+                return ResourceManager.GetString("AttemptToModifyKeyOnTrackableObject", resourceCulture);
+            }
+        }
+        
         internal static string BARCODE_SEARCH {
             get {
                 return ResourceManager.GetString("BARCODE_SEARCH", resourceCulture);
@@ -72,6 +78,12 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         internal static string ContactPropertyName {
             get {
                 return ResourceManager.GetString("ContactPropertyName", resourceCulture);
+            }
+        }
+        
+        internal static string DAILYREPORT_PROPERTY__SEARCH_QUERY {
+            get {
+                return ResourceManager.GetString("DAILYREPORT_PROPERTY__SEARCH_QUERY", resourceCulture);
             }
         }
         
@@ -135,6 +147,12 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             }
         }
         
+        internal static string ExceptionIdOfEntityCannotBeChanged {
+            get {
+                return ResourceManager.GetString("ExceptionIdOfEntityCannotBeChanged", resourceCulture);
+            }
+        }
+        
         internal static string ExceptionIdentifyingPropertyModified {
             get {
                 return ResourceManager.GetString("ExceptionIdentifyingPropertyModified", resourceCulture);
@@ -156,6 +174,12 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         internal static string ExceptionPrimaryKeyReadOnly {
             get {
                 return ResourceManager.GetString("ExceptionPrimaryKeyReadOnly", resourceCulture);
+            }
+        }
+        
+        internal static string ExceptionTrackedChangesCollections {
+            get {
+                return ResourceManager.GetString("ExceptionTrackedChangesCollections", resourceCulture);
             }
         }
         
@@ -219,6 +243,12 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             }
         }
         
+        internal static string FileAttachementSearchQueryString {
+            get {
+                return ResourceManager.GetString("FileAttachementSearchQueryString", resourceCulture);
+            }
+        }
+        
         internal static string INVALID_ID_CHANGE {
             get {
                 return ResourceManager.GetString("INVALID_ID_CHANGE", resourceCulture);
@@ -228,6 +258,12 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         internal static string IdPropertyName {
             get {
                 return ResourceManager.GetString("IdPropertyName", resourceCulture);
+            }
+        }
+        
+        internal static string InvalidActionUpdateCollection {
+            get {
+                return ResourceManager.GetString("InvalidActionUpdateCollection", resourceCulture);
             }
         }
         
@@ -243,9 +279,33 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             }
         }
         
+        internal static string PagingSearchId {
+            get {
+                return ResourceManager.GetString("PagingSearchId", resourceCulture);
+            }
+        }
+        
         internal static string PocoNoSearchString {
             get {
                 return ResourceManager.GetString("PocoNoSearchString", resourceCulture);
+            }
+        }
+        
+        internal static string PricingListItemSearch {
+            get {
+                return ResourceManager.GetString("PricingListItemSearch", resourceCulture);
+            }
+        }
+        
+        internal static string PrimaryKeyCannotBeTouched {
+            get {
+                return ResourceManager.GetString("PrimaryKeyCannotBeTouched", resourceCulture);
+            }
+        }
+        
+        internal static string QRYDaXJobLog {
+            get {
+                return ResourceManager.GetString("QRYDaXJobLog", resourceCulture);
             }
         }
         
