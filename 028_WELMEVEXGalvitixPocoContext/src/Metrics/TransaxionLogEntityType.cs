@@ -8,7 +8,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Metrics
         /// <summary>
         /// Entity kind that a transaction log entry refers to.
         /// </summary>
-        public const string None = "000_NONE";
+        public const string Undefined = "000_NONE";
         public const string Customer = "010_CUSTOMER";
         public const string Product = "020_PRODUCT";
         public const string Sale = "030_SALE";
