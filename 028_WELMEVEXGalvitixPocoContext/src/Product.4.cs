@@ -206,11 +206,11 @@ namespace WELMEVEX.Galvitix.PocoContext
             if (cd92416365429a64bbcd7dcb04c9171d0 == null)
             {
                 cd92416365429a64bbcd7dcb04c9171d0 = new Translatable<Product>(this,"Description",
-                    t => t.NaturalFrench,
-                    t => t.NaturalEnglish,
-                    t => t.NaturalFrenchAlt,
-                    t => t.NaturalEnglishAlt,
-                    t => t.NaturalNonTranslated
+                    t => t.Description_0,
+                    t => t.Description_1,
+                    t => t.Description_2,
+                    t => t.Description_3,
+                    t => t.Description_4
                     );
             }
             return cd92416365429a64bbcd7dcb04c9171d0;
@@ -473,7 +473,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
     [ExcludeFromCodeCoverage]
     [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-    private void FixupProductCategory(ProductCategory previousValue)
+    private void ProductCategoryChanged(ProductCategory previousValue)
     {
         if (IsDeserializing)
         {

@@ -18,7 +18,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		
 		[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 		[GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
-		private void OnSegmentChanged(Segment previousValue, bool skipIdReset = false)
+		private void SegmentChanged(Segment previousValue, bool skipIdReset = false)
 		{
 			// These values could be set while the object graph is being deserialized.
 			// Bail out if that's the case.
@@ -55,7 +55,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
 		[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 		[GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
-		private void OnUnitChanged(Unit previousValue, bool skipIdReset = false)
+		private void UnitChanged(Unit previousValue, bool skipIdReset = false)
 		{
 			// These values could be set while the object graph is being deserialized.
 			// Bail out if that's the case.
@@ -92,7 +92,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
 		[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 		[GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
-		private void OnItem1Changed(SpecificationItem previousValue, bool skipIdReset = false)
+		private void Item1Changed(SpecificationItem previousValue, bool skipIdReset = false)
 		{
 			// These values could be set while the object graph is being deserialized.
 			// Bail out if that's the case.
@@ -129,7 +129,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
 		[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 		[GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
-		private void OnItem2Changed(SpecificationItem previousValue, bool skipIdReset = false)
+		private void Item2Changed(SpecificationItem previousValue, bool skipIdReset = false)
 		{
 			// These values could be set while the object graph is being deserialized.
 			// Bail out if that's the case.
@@ -166,7 +166,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
 		[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 		[GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
-		private void OnItem3Changed(SpecificationItem previousValue, bool skipIdReset = false)
+		private void Item3Changed(SpecificationItem previousValue, bool skipIdReset = false)
 		{
 			// These values could be set while the object graph is being deserialized.
 			// Bail out if that's the case.
@@ -203,7 +203,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
 		[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 		[GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
-		private void OnItemParentChanged(Product previousValue, bool skipIdReset = false)
+		private void ItemParentChanged(Product previousValue, bool skipIdReset = false)
 		{
 			// These values could be set while the object graph is being deserialized.
 			// Bail out if that's the case.
@@ -240,7 +240,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
 		[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 		[GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
-		private void OnProductStatusChanged(ProductStatus previousValue, bool skipIdReset = false)
+		private void ProductStatusChanged(ProductStatus previousValue, bool skipIdReset = false)
 		{
 			// These values could be set while the object graph is being deserialized.
 			// Bail out if that's the case.
@@ -277,7 +277,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
 		[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 		[GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
-		private void OnSupplierChanged(Supplier previousValue, bool skipIdReset = false)
+		private void FixupSupplier(Supplier previousValue, bool skipIdReset = false)
 		{
 			// These values could be set while the object graph is being deserialized.
 			// Bail out if that's the case.
@@ -323,7 +323,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
 		[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 		[GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
-		private void OnDefaultImageChanged(FileAttachement previousValue, bool skipIdReset = false)
+		private void FixupDefaultImage(FileAttachement previousValue, bool skipIdReset = false)
 		{
 			// These values could be set while the object graph is being deserialized.
 			// Bail out if that's the case.
@@ -360,7 +360,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
 		[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 		[GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
-		private void OnBarCodesChanged(Object sender, NotifyCollectionChangedEventArgs e)
+		private void FixupBarCodes(Object sender, NotifyCollectionChangedEventArgs e)
 		{
 			// These values could be set while the object graph is being deserialized.
 			// Bail out if that's the case.
@@ -397,7 +397,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		}
 		[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 		[GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
-		private void OnProductComponentsChanged(Object sender, NotifyCollectionChangedEventArgs e)
+		private void FixupProductComponents(Object sender, NotifyCollectionChangedEventArgs e)
 		{
 			// These values could be set while the object graph is being deserialized.
 			// Bail out if that's the case.
@@ -434,7 +434,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		}
 		[System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 		[GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
-		private void OnPricesChanged(Object sender, NotifyCollectionChangedEventArgs e)
+		private void FixupProductPrices(Object sender, NotifyCollectionChangedEventArgs e)
 		{
 			// These values could be set while the object graph is being deserialized.
 			// Bail out if that's the case.

@@ -17,7 +17,7 @@ namespace WELMEVEX.Galvitix.PocoContext
     
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
     	[ExcludeFromCodeCoverage]
-    	private void ChangeTracker_SupplierRatiosChanged(object sender, NotifyCollectionChangedEventArgs args)
+    	private void FixupProductSupplierRatios(object sender, NotifyCollectionChangedEventArgs args)
     	{
             if (IsDeserializing) 
             {
@@ -59,7 +59,7 @@ namespace WELMEVEX.Galvitix.PocoContext
     	}
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
     	[ExcludeFromCodeCoverage]
-    	private void ChangeTracker_SerialNumbersChanged(object sender, NotifyCollectionChangedEventArgs args)
+    	private void FixupSerialNumbers(object sender, NotifyCollectionChangedEventArgs args)
     	{
             if (IsDeserializing) 
             {
@@ -101,7 +101,7 @@ namespace WELMEVEX.Galvitix.PocoContext
     	}
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
     	[ExcludeFromCodeCoverage]
-    	private void ChangeTracker_ProductQuantityCostsChanged(object sender, NotifyCollectionChangedEventArgs args)
+    	private void FixupProductQuantityCosts(object sender, NotifyCollectionChangedEventArgs args)
     	{
             if (IsDeserializing) 
             {
@@ -143,7 +143,7 @@ namespace WELMEVEX.Galvitix.PocoContext
     	}
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
     	[ExcludeFromCodeCoverage]
-    	private void ChangeTracker_PricingListItemChanged(object sender, NotifyCollectionChangedEventArgs args)
+    	private void FixupPricingListItems(object sender, NotifyCollectionChangedEventArgs args)
     	{
             if (IsDeserializing) 
             {
@@ -185,7 +185,7 @@ namespace WELMEVEX.Galvitix.PocoContext
     	}
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
     	[ExcludeFromCodeCoverage]
-    	private void ChangeTracker_ProductUnitConversionsChanged(object sender, NotifyCollectionChangedEventArgs args)
+    	private void FixupProductUnitConversions(object sender, NotifyCollectionChangedEventArgs args)
     	{
             if (IsDeserializing) 
             {
@@ -227,7 +227,7 @@ namespace WELMEVEX.Galvitix.PocoContext
     	}
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
     	[ExcludeFromCodeCoverage]
-    	private void ChangeTracker_UnitConversionsChanged(object sender, NotifyCollectionChangedEventArgs args)
+    	private void FixupUnitConversions(object sender, NotifyCollectionChangedEventArgs args)
     	{
             if (IsDeserializing) 
             {
@@ -269,7 +269,7 @@ namespace WELMEVEX.Galvitix.PocoContext
     	}
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
     	[ExcludeFromCodeCoverage]
-    	private void ChangeTracker_ProductSearchsChanged(object sender, NotifyCollectionChangedEventArgs args)
+    	private void FixupProductSearches(object sender, NotifyCollectionChangedEventArgs args)
     	{
             if (IsDeserializing) 
             {
@@ -311,7 +311,7 @@ namespace WELMEVEX.Galvitix.PocoContext
     	}
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
     	[ExcludeFromCodeCoverage]
-    	private void ChangeTracker_ProductSlotsChanged(object sender, NotifyCollectionChangedEventArgs args)
+    	private void FixupProductSlots(object sender, NotifyCollectionChangedEventArgs args)
     	{
             if (IsDeserializing) 
             {
@@ -353,7 +353,7 @@ namespace WELMEVEX.Galvitix.PocoContext
     	}
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
     	[ExcludeFromCodeCoverage]
-    	private void ChangeTracker_FeeRatiosChanged(object sender, NotifyCollectionChangedEventArgs args)
+    	private void FixupFeeItems(object sender, NotifyCollectionChangedEventArgs args)
     	{
             if (IsDeserializing) 
             {
@@ -409,17 +409,17 @@ namespace WELMEVEX.Galvitix.PocoContext
     		}
     	}
 
-        private bool FeeRatiosConverter(SysEnumPair s)
+        private bool MatchesType(SysEnumPair s)
         {
             return (this.Type == s.WorkingValue);
         }
 
-        private bool PriceDecimalConverter(SysEnumPair s)
+        private bool MatchesPriceDecimalPlace(SysEnumPair s)
         {
             return this.PriceDecimalPlace == s.WorkingValue;
         }
 
-        private bool FeeToUseConverter(SysEnumPair s)
+        private bool MatchesFeeToUse(SysEnumPair s)
         {
             return this.FeeToUse == s.WorkingValue;
         }
