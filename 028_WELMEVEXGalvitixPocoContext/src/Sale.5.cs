@@ -461,7 +461,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             {
                 if (c1fb98f4795bc4a67a9e7d7f61b289c82 == null)
                 {
-                    c1fb98f4795bc4a67a9e7d7f61b289c82 = new Translatable<Sale>(this, "PaymentTermDescription", p => p.LanguageCode, p => p.FrenchDescription, p => p.EnglishDescription, p => p.GermanDescription, p => p.SpanishDescription);
+                    c1fb98f4795bc4a67a9e7d7f61b289c82 = new Translatable<Sale>(this, "PaymentTermDescription", p => p.PaymentTermDescription_0, p => p.PaymentTermDescription_1, p => p.PaymentTermDescription_2, p => p.PaymentTermDescription_3, p => p.PaymentTermDescription_4);
                 }
                 return c1fb98f4795bc4a67a9e7d7f61b289c82;
             }

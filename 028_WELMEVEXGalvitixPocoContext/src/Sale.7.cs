@@ -23,7 +23,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         #region Navigation Properties
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void SendToAddressFixupReference(Contact previousValue, bool skipKeys = false)
+        private void FixupSendToAddress(Contact previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -58,7 +58,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void LanguageFixupReference(EnumLookup previousValue)
+        private void FixupLanguage(EnumLookup previousValue)
         {
             if (this.IsDeserializing)
             {
@@ -93,7 +93,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void LocationFixupReference(Location previousValue)
+        private void FixupLocation(Location previousValue)
         {
             if (this.IsDeserializing)
             {
@@ -128,7 +128,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void WorkstationFixupReference(Workstation previousValue, bool skipKeys = false)
+        private void FixupWorkstation(Workstation previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -163,7 +163,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void CashRegisterFixupReference(CashRegister previousValue, bool skipKeys = false)
+        private void FixupCashRegister(CashRegister previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -198,7 +198,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void CarrierFixupReference(Carrier previousValue, bool skipKeys = false)
+        private void FixupCarrier(Carrier previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -233,7 +233,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void PriceListFixupReference(PriceList previousValue, bool skipKeys = false)
+        private void FixupPriceList(PriceList previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -268,7 +268,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void SCReasonCodeFixupReference(SCReasonCode previousValue, bool skipKeys = false)
+        private void FixupSCReasonCode(SCReasonCode previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -303,7 +303,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void NoteSetFixupReference(NoteSet previousValue, bool skipKeys = false)
+        private void FixupNoteSet(NoteSet previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -338,7 +338,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void SourceSaleFixupReference(Sale previousValue, bool skipKeys = false)
+        private void FixupSourceSale(Sale previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -373,7 +373,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void AccountingTransactionFixupReference(AccountingTransaction previousValue, bool skipKeys = false)
+        private void FixupAccountingTransaction(AccountingTransaction previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -408,7 +408,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void NextVersionFixupReference(Sale previousValue, bool skipKeys = false)
+        private void FixupNextVersion(Sale previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -443,7 +443,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void PreviousVersionFixupReference(Sale previousValue, bool skipKeys = false)
+        private void FixupPreviousVersion(Sale previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {

@@ -31,7 +31,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         [ExcludeFromCodeCoverage]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-        void OnSaleTaxLines_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        void FixupSaleTaxLines(object sender, NotifyCollectionChangedEventArgs e)
         {
             if (IsDeserializing)
             {
@@ -75,7 +75,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         [ExcludeFromCodeCoverage]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-        void OnSaleLines_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        void FixupSaleLines(object sender, NotifyCollectionChangedEventArgs e)
         {
             if (IsDeserializing)
             {
@@ -119,7 +119,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         [ExcludeFromCodeCoverage]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-        void OnSaleReceipts_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        void FixupSaleReceipts(object sender, NotifyCollectionChangedEventArgs e)
         {
             if (IsDeserializing)
             {
@@ -163,7 +163,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         [ExcludeFromCodeCoverage]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-        void OnPaymentSchedules_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        void FixupPaymentSchedules(object sender, NotifyCollectionChangedEventArgs e)
         {
             if (IsDeserializing)
             {
@@ -207,7 +207,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         [ExcludeFromCodeCoverage]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-        void OnSaleDistributions_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        void FixupSaleDistributions(object sender, NotifyCollectionChangedEventArgs e)
         {
             if (IsDeserializing)
             {
@@ -251,7 +251,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         [ExcludeFromCodeCoverage]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-        void OnSaleDeposits_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        void FixupSaleDeposits(object sender, NotifyCollectionChangedEventArgs e)
         {
             if (IsDeserializing)
             {
@@ -295,7 +295,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         [ExcludeFromCodeCoverage]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-        void OnOrderDeposits_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        void FixupOrderDeposits(object sender, NotifyCollectionChangedEventArgs e)
         {
             if (IsDeserializing)
             {

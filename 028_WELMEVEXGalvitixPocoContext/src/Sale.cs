@@ -101,12 +101,12 @@ namespace WELMEVEX.Galvitix.PocoContext
 
 		// Returns null when DocumentType matches no item of SaleType, so callers must handle a
 		// missing display value. The same applies to the other Display properties.
-		public SysEnumPair DisplayType => SysEnumBase<SaleType>.Items.FirstOrDefault(e => e.Value == DocumentType);
-		public SysEnumPair DisplaySourceSaleType => SysEnumBase<SaleType>.Items.FirstOrDefault(e => e.Value == SourceType);
-		public SysEnumPair DisplayOrderType => SysEnumBase<SaleOrderType>.Items.FirstOrDefault(e => e.Value == OrderType);
-		public SysEnumPair DisplayOrderStatus => SysEnumBase<OrderStatusType>.Items.FirstOrDefault(e => e.Value == OrderStatus);
-		public SysEnumPair DisplayOrderProgress => SysEnumBase<OrderProgressType>.Items.FirstOrDefault(e => e.Value == OrderProgress);
-		public SysEnumPair DisplayDistributionType => SysEnumBase<SaleDistributionType>.Items.FirstOrDefault(e => e.Value == DistributionType);
+		public SysEnumPair DisplayType => SysEnumBase<SaleType>.Items.FirstOrDefault(e => e.WorkingValue == Type);
+		public SysEnumPair DisplaySourceSaleType => SysEnumBase<SaleType>.Items.FirstOrDefault(e => e.WorkingValue == SourceSaleType);
+		public SysEnumPair DisplayOrderType => SysEnumBase<SaleOrderType>.Items.FirstOrDefault(e => e.WorkingValue == OrderType);
+		public SysEnumPair DisplayOrderStatus => SysEnumBase<OrderStatusType>.Items.FirstOrDefault(e => e.WorkingValue == OrderStatus);
+		public SysEnumPair DisplayOrderProgress => SysEnumBase<OrderProgressType>.Items.FirstOrDefault(e => e.WorkingValue == OrderProgress);
+		public SysEnumPair DisplayDistributionType => SysEnumBase<SaleDistributionType>.Items.FirstOrDefault(e => e.WorkingValue == DistributionType);
 		/// <summary>
 		/// Returns an ObjectState of this object.
 		/// </summary>
