@@ -405,7 +405,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             get
             {
                 if (cd92416365429a64bbcd7dcb04c9171d0 == null)
-                    cd92416365429a64bbcd7dcb04c9171d0 = new Translatable<SaleLine>(this, "Description", new Func<SaleLine, string>[] { Description_frFR });
+                    cd92416365429a64bbcd7dcb04c9171d0 = new Translatable<SaleLine>(this, "Description", new Func<SaleLine, string>[] { t => t.Description_0 });
 
                 return cd92416365429a64bbcd7dcb04c9171d0;
             }
@@ -418,7 +418,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             get
             {
                 if (c825b6fd09f5a0f426092bfb29a886c10 == null)
-                    c825b6fd09f5a0f426092bfb29a886c10 = new Translatable<SaleLine>(this, "ProductMemo", new Func<SaleLine, string>[] { ProductMemo_frFR });
+                    c825b6fd09f5a0f426092bfb29a886c10 = new Translatable<SaleLine>(this, "ProductMemo", new Func<SaleLine, string>[] { t => t.ProductMemo_0 });
 
                 return c825b6fd09f5a0f426092bfb29a886c10;
             }

@@ -72,7 +72,7 @@ public partial class SaleLine : IObjectWithChangeTracker, IPoco, ISearchable, IN
 
 	[GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
 	[ExcludeFromCodeCoverage]
-	private void SetActivity(Activity value)
+	private void FixupActivity(Activity value)
 	{
 		if (!(IsDeserializing))
 		{
@@ -108,7 +108,7 @@ public partial class SaleLine : IObjectWithChangeTracker, IPoco, ISearchable, IN
 
 	[GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
 	[ExcludeFromCodeCoverage]
-	private void SetBillToAddress(Contact value, bool callFromLazyLoader = false)
+	private void FixupBillToAddress(Contact value, bool callFromLazyLoader = false)
 	{
 		if (!(IsDeserializing))
 		{
@@ -144,7 +144,7 @@ public partial class SaleLine : IObjectWithChangeTracker, IPoco, ISearchable, IN
 
 	[GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
 	[ExcludeFromCodeCoverage]
-	private void SetProductCategory(ProductCategory value, bool callFromLazyLoader = false)
+	private void FixupProductCategory(ProductCategory value, bool callFromLazyLoader = false)
 	{
 		if (!(IsDeserializing))
 		{
@@ -180,7 +180,7 @@ public partial class SaleLine : IObjectWithChangeTracker, IPoco, ISearchable, IN
 
 	[GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
 	[ExcludeFromCodeCoverage]
-	private void SetSale(Sale value)
+	private void FixupSale(Sale value)
 	{
 		if (!(IsDeserializing))
 		{
@@ -223,7 +223,7 @@ public partial class SaleLine : IObjectWithChangeTracker, IPoco, ISearchable, IN
 
 	[GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
 	[ExcludeFromCodeCoverage]
-	private void SetOrderLine(SaleLine value, bool callFromLazyLoader = false)
+	private void FixupOrderLine(SaleLine value, bool callFromLazyLoader = false)
 	{
 		if (!(IsDeserializing))
 		{
@@ -259,7 +259,7 @@ public partial class SaleLine : IObjectWithChangeTracker, IPoco, ISearchable, IN
 
 	[GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
 	[ExcludeFromCodeCoverage]
-	private void SetSalesRep(SalesRep value, bool callFromLazyLoader = false)
+	private void FixupSalesRep(SalesRep value, bool callFromLazyLoader = false)
 	{
 		if (!(IsDeserializing))
 		{
@@ -295,7 +295,7 @@ public partial class SaleLine : IObjectWithChangeTracker, IPoco, ISearchable, IN
 
 	[GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
 	[ExcludeFromCodeCoverage]
-	private void SetProduct(Product value, bool callFromLazyLoader = false)
+	private void FixupProduct(Product value, bool callFromLazyLoader = false)
 	{
 		if (!(IsDeserializing))
 		{
@@ -331,7 +331,7 @@ public partial class SaleLine : IObjectWithChangeTracker, IPoco, ISearchable, IN
 
 	[ExcludeFromCodeCoverage]
 	[GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-	private void SetLocation(Location value, bool callFromLazyLoader = false)
+	private void FixupLocation(Location value, bool callFromLazyLoader = false)
 	{
 		if (!(IsDeserializing))
 		{
@@ -367,7 +367,7 @@ public partial class SaleLine : IObjectWithChangeTracker, IPoco, ISearchable, IN
 
 	[ExcludeFromCodeCoverage]
 	[GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-	private void SetProductOtherQuantity(ProductOtherQuantity value, bool callFromLazyLoader = false)
+	private void FixupProductOtherQuantity(ProductOtherQuantity value, bool callFromLazyLoader = false)
 	{
 		if (!(IsDeserializing))
 		{
@@ -403,7 +403,7 @@ public partial class SaleLine : IObjectWithChangeTracker, IPoco, ISearchable, IN
 
 	[ExcludeFromCodeCoverage]
 	[GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-	private void SetUnit(Unit value, bool callFromLazyLoader = false)
+	private void FixupUnit(Unit value, bool callFromLazyLoader = false)
 	{
 		if (!(IsDeserializing))
 		{
@@ -439,7 +439,7 @@ public partial class SaleLine : IObjectWithChangeTracker, IPoco, ISearchable, IN
 
 	[ExcludeFromCodeCoverage]
 	[GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-	private void SetSCReasonCode(SCReasonCode value, bool callFromLazyLoader = false)
+	private void FixupSCReasonCode(SCReasonCode value, bool callFromLazyLoader = false)
 	{
 		if (!(IsDeserializing))
 		{
@@ -475,7 +475,7 @@ public partial class SaleLine : IObjectWithChangeTracker, IPoco, ISearchable, IN
 
 	[GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
 	[ExcludeFromCodeCoverage]
-	private void SetSCReasonCode1(SCReasonCode value, bool callFromLazyLoader = false)
+	private void FixupSCReasonCode1(SCReasonCode value, bool callFromLazyLoader = false)
 	{
 		if (!(IsDeserializing))
 		{

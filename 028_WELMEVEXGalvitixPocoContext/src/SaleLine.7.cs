@@ -236,7 +236,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 }
 
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0"), ExcludeFromCodeCoverage]
-        private void FixupSaleLineSerialNumbers(object sender, NotifyCollectionChangedEventArgs e)
+        private void FixupSaleLines(object sender, NotifyCollectionChangedEventArgs e)
         {
             if (IsDeserializing)
             {
