@@ -12,7 +12,6 @@ namespace WELMEVEX.Galvitix.PocoContext
     using System.Reflection;
     using System.CodeDom.Compiler;
     using WELMEVEX.Core.Poco.Validation;
-    using WELMEVEX.Core.Poco.EnterpriseLibrary;
 	
 
 	
@@ -88,7 +87,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			        if (this.ChangeTracker.ChangeTrackingEnabled)
 			        {
 			            if (ChangeTracker.State != ObjectState.Added)
-			                throw new InvalidOperationException(Errors.PrimaryKeyCannotBeTouched);
+			                throw new InvalidOperationException(Properties.Resources.PrimaryKeyCannotBeTouched);
 			        }
 			        this._Id = value;
 
