@@ -27,7 +27,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             // Looks up a public instance method whose name comes from a resource string. The
             // constructor runs it only when this type or a partial declares such a method. It is
             // called with no arguments, and its result is ignored.
-            System.Reflection.MethodInfo customInitMethod = GetType().GetMethod(Resource.WELMEVEXUtilitiesLibrary,System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
+            System.Reflection.MethodInfo customInitMethod = GetType().GetMethod(Properties.Resources.WELMEVEXUtilitiesLibrary,System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
             if (customInitMethod != null)
             {
                 object result = customInitMethod.Invoke(this, null);
@@ -59,7 +59,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         /// Once tracking is on, the key may change only while the record is still in the Added
         /// state. After it has been persisted, a new Id would no longer match the stored row.
         /// </summary>
-        [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage, System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext","1.0.0.0"), System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)] public System.Guid Id { get { return _id; }set { if (_id != value) { if (ChangeTracker.ChangeTrackingEnabled) { if (ChangeTracker.State != WELMEVEX.Core.Poco.ObjectState.Added) throw new System.InvalidOperationException(Resource.POCO_IdentityPropertyChange + System.Environment.NewLine + Resource.POCO_SetAceptTransaction); } this._id = value; OnPropertyChanged("Id"); } } }
+        [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage, System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext","1.0.0.0"), System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)] public System.Guid Id { get { return _id; }set { if (_id != value) { if (ChangeTracker.ChangeTrackingEnabled) { if (ChangeTracker.State != WELMEVEX.Core.Poco.ObjectState.Added) throw new System.InvalidOperationException(Properties.Resources.POCO_IdentityPropertyChange + System.Environment.NewLine + Properties.Resources.POCO_SetAceptTransaction); } this._id = value; OnPropertyChanged("Id"); } } }
         /// <summary>
         /// The prior value is kept so a concurrency check can compare against the stamp the record
         /// was loaded with.
@@ -351,7 +351,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage, System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Galvitix.PocoContext","1.0.0.0")]
         public string SearchQuery
         {
-            get { return Resource.ProductSearch_SearchQuery; }
+            get { return Properties.Resources.ProductSearch_SearchQuery; }
         }
         #endregion
     }

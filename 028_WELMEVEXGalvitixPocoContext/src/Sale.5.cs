@@ -12,14 +12,9 @@ namespace WELMEVEX.Galvitix.PocoContext
     using System.Diagnostics.CodeAnalysis;
     using Microsoft.Practices.EnterpriseLibrary.Validation;
     using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-    using Microsoft.Practices.EnterpriseLibrary.Validation.PolymorphicValidation;
     using WELMEVEX.Core;
-    using WELMEVEX.Core.ObjectContext;
     using WELMEVEX.Core.Poco;
-    using WELMEVEX.Core.Repositories;
-    using WELMEVEX.Core.Services;
     using WELMEVEX.Core.Validation;
-    using WELMEVEX.Core.Context;
     
     
     public partial class Sale : IObjectWithChangeTracker, IPoco, ISearchable, INotifyPropertyChanged, IAccountingTransaction

@@ -7,7 +7,6 @@ namespace WELMEVEX.Galvitix.PocoContext
     using System.ComponentModel;
     using System.Linq.Expressions;
     using WELMEVEX.Core.Common.Utils;
-    using WELMEVEX.Core.Common.Validation;
     using WELMEVEX.Core.Poco;
     using WELMEVEX.Core.Validation;
 

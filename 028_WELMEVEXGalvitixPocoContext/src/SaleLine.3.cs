@@ -1,4 +1,3 @@
-using WELMEVEX.Galvitix.PocoContext.Extension;
 using WELMEVEX.Galvitix.PocoContext.Properties;
 using WELMEVEX.Core;
 using WELMEVEX.Core.Poco;
@@ -9,7 +8,6 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using WELMEVEX.Galvitix.PocoContext.Validator.SelfValidator;
 namespace WELMEVEX.Galvitix.PocoContext
 {
     #region Entities

@@ -24,7 +24,6 @@ namespace WELMEVEX.Galvitix.PocoContext
     [KnownType(typeof(DeliveryCode))]
     [KnownType(typeof(Fee))]
     [KnownType(typeof(SaleLine))]
-    [DataContract(IsReference = true)]
     [HasSelfValidation]
     [KnownType(typeof(Supplier))]
     [KnownType(typeof(Activity))]

@@ -15,7 +15,6 @@ using WELMEVEX.Core.Validation;
 
 namespace WELMEVEX.Galvitix.PocoContext
 {
-    [DataContract(IsReference = true)]
     [HasSelfValidation]
     [MultiLanguage("Description")]
     [MultiLanguage("ProductMemo")]

@@ -35,7 +35,6 @@ namespace WELMEVEX.Galvitix.PocoContext
     [KnownType(typeof(Sale))]
     [KnownType(typeof(ProductCategory))]
     [KnownType(typeof(Contact))]
-    [DataContract(IsReference = true)]
     [HasSelfValidation]
     [MultiLanguage("Description")]
     [MultiLanguage("ProductMemo")]

@@ -285,6 +285,18 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
             }
         }
         
+        internal static string POCO_IdentityPropertyChange {
+            get {
+                return ResourceManager.GetString("POCO_IdentityPropertyChange", resourceCulture);
+            }
+        }
+        
+        internal static string POCO_SetAceptTransaction {
+            get {
+                return ResourceManager.GetString("POCO_SetAceptTransaction", resourceCulture);
+            }
+        }
+        
         internal static string PocoNoSearchString {
             get {
                 return ResourceManager.GetString("PocoNoSearchString", resourceCulture);
@@ -300,6 +312,12 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         internal static string PrimaryKeyCannotBeTouched {
             get {
                 return ResourceManager.GetString("PrimaryKeyCannotBeTouched", resourceCulture);
+            }
+        }
+        
+        internal static string ProductSearch_SearchQuery {
+            get {
+                return ResourceManager.GetString("ProductSearch_SearchQuery", resourceCulture);
             }
         }
         
@@ -402,6 +420,12 @@ namespace WELMEVEX.Galvitix.PocoContext.Properties {
         internal static string WebPageURLPropertyName {
             get {
                 return ResourceManager.GetString("WebPageURLPropertyName", resourceCulture);
+            }
+        }
+        
+        internal static string WELMEVEXUtilitiesLibrary {
+            get {
+                return ResourceManager.GetString("WELMEVEXUtilitiesLibrary", resourceCulture);
             }
         }
     }
