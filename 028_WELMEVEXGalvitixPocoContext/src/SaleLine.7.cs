@@ -15,7 +15,6 @@ using WELMEVEX.Core.Validation;
 
 namespace WELMEVEX.Galvitix.PocoContext
 {
-    [DataContract(IsReference = true)]
     [HasSelfValidation]
     [MultiLanguage("Description")]
     [MultiLanguage("ProductMemo")]
@@ -236,7 +235,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 }
 
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0"), ExcludeFromCodeCoverage]
-        private void FixupSaleLineSerialNumbers(object sender, NotifyCollectionChangedEventArgs e)
+        private void FixupSaleLines(object sender, NotifyCollectionChangedEventArgs e)
         {
             if (IsDeserializing)
             {
