@@ -119,7 +119,7 @@ namespace WELMEVEX.Core.Business
                     var type = tuple.Item1;
                     var func = tuple.Item2;
                     var enumerable = func(validItems);
-                    IBAFDataReader idr = idataReaderFactory.GetDataReader<TPoco>(type);
+                    IBAFDataReader idr = idataReaderFactory.GetDataReader(type);
                     enumerable.ForEach(idr.AddPoco);
                     dataReaderByType.AddOrUpdate(type, t => idr, (t, existing) =>
                     {

@@ -12,7 +12,6 @@ using System.ServiceModel;
 using WELMEVEX.Core.QuaneNex.Business.Contract;
 using WELMEVEX.Core.QuaneNex.Provider.Common;
 using WELMEVEX.Core.Business.Contract;
-using WELMEVEX.Core.Business.SecuredContextProvider;
 using WELMEVEX.Core.Common;
 using WELMEVEX.Core.Common.Faults;
 using WELMEVEX.Core.Common.Utils;
@@ -26,7 +25,6 @@ using Unity.Resolution;
 using WELMEVEX.Security;
 using WELMEVEX.Security.SecurityTokenService.Common;
 using WELMEVEX.Security.SecurityTokenService.Common.Extensions;
-using WELMEVEX.Core.Common.Utils.Extensions;
 using WELMEVEX.Core.Business.Properties;
 
 namespace WELMEVEX.Core.Business
@@ -37,7 +35,7 @@ namespace WELMEVEX.Core.Business
     /// writes to the context. An optional co-business object can run its own before-steps ahead of,
     /// after, or in place of the subclass hooks.
     /// </summary>
-    public abstract class BusinessBase<TPoco> : IBusiness<TPoco>, IBusiness where TPoco : class, IPoco
+    public abstract class BusinessBase<TPoco> : IBusiness<TPoco>, IBusiness, IBusinessRuleProvider<TPoco> where TPoco : class, IPoco
     {
         private IReferenceStripper _referenceStripper;
         private IFormatProvider _formatProvider;
@@ -837,9 +835,9 @@ namespace WELMEVEX.Core.Business
             Type[] types = IPocoExtension.TypesToUpdate<TPoco>();
             ConcurrentUpdateHelper.CheckCollisions(item: item,
                                        original: original,
-                                       fromdB: fromdB,
-                                       types: types,
-                                       impossibleToIntegrate: ref impossibleToIntegrate
+                                       fromDB: fromdB,
+                                       updateTypes: types,
+                                       hasCollided: ref impossibleToIntegrate
                 );
 
             if (impossibleToIntegrate == false)
@@ -848,9 +846,9 @@ namespace WELMEVEX.Core.Business
 
                 ConcurrentUpdateHelper.Integrate(item: item,
                                      original: original,
-                                     fromdB: fromdB,
-                                     types: types,
-                                     fail: ref failed
+                                     fromDB: fromdB,
+                                     updateTypes: types,
+                                     isModified: ref failed
                     );
             }
 
@@ -870,9 +868,9 @@ namespace WELMEVEX.Core.Business
             Type[] types = IPocoExtension.TypesToUpdate<TPoco>();
             ConcurrentUpdateHelper.CheckCollisions(item: item,
                                        original: original,
-                                       fromdB: fromdB,
-                                       types: types,
-                                       impossibleToIntegrate: ref impossibleToIntegrate
+                                       fromDB: fromdB,
+                                       updateTypes: types,
+                                       hasCollided: ref impossibleToIntegrate
                 );
 
             if (impossibleToIntegrate == false)
@@ -881,9 +879,9 @@ namespace WELMEVEX.Core.Business
 
                 ConcurrentUpdateHelper.Integrate(item: item,
                                      original: original,
-                                     fromdB: fromdB,
-                                     types: types,
-                                     fail: ref failed
+                                     fromDB: fromdB,
+                                     updateTypes: types,
+                                     isModified: ref failed
                     );
 
                 return true;

@@ -161,7 +161,7 @@ namespace WELMEVEX.Core.Business
 		/// <returns>The business rules.</returns>
 		internal static IEnumerable<IBusinessRule<TPoco1>> InternalGetBusinessRules<TPoco1>(IEnumerable<TPoco1> items, WELMEVEX.Core.Validation.Rules.OperationType operation)
 		{
-			return (ContainerFactory.Resolve<IBusiness<TPoco1>>() as IBusinessRuleGetter<TPoco1>).GetBusinessRules(operation);
+			return (ContainerFactory.Resolve<IBusiness<TPoco1>>() as IBusinessRuleProvider<TPoco1>).GetBusinessRules(operation);
 		}
 	}
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using WELMEVEX.Core.Business.Contract;
-using WELMEVEX.Core.Common.Linq;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Core.Validation.Rules.Contract;
 using WELMEVEX.Security.SecurityTokenService.Common.Extensions;

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Linq.Expressions;
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.Poco.Description;
 
 namespace WELMEVEX.Core.Business
 {

@@ -1,5 +1,4 @@
 using System;
-using WELMEVEX.Core.Exception;
 using WELMEVEX.Core.Poco;
 
 namespace WELMEVEX.Core.Business

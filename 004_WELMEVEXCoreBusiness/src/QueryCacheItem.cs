@@ -1,6 +1,5 @@
 using System;
 using System.Security.Principal;
-using WELMEVEX.Core.CoreExtensions;
 using WELMEVEX.Security.SecurityTokenService.Common.Extensions;
 
 namespace WELMEVEX.Core.Business

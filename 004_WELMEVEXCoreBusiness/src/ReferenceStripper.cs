@@ -7,6 +7,7 @@ namespace WELMEVEX.Core.Business
     using System.ServiceModel;
 
     using WELMEVEX.Core.Business.Properties;
+    using StripResources = WELMEVEX.Core.Business.Properties.Resources;
     using WELMEVEX.Core.Business.Contract;
     using WELMEVEX.Core.Common;
     using WELMEVEX.Core.Common.Faults;

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Reflection;
 using WELMEVEX.Core.Common.Faults;
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.Poco.Description;
 using WELMEVEX.Security;
 using WELMEVEX.Core.Business.Properties;
 using System.ServiceModel;

@@ -75,7 +75,8 @@ namespace WELMEVEX.Core.Business
         /// <returns>The poco if found or null.</returns>
         private TPoco GetPoco(TPoco data)
         {
-            QueryParameters<TPoco> query = new QueryParameters<TPoco> { Filter = CreateWhereExpression(data) };
+            QueryParameters<TPoco> query = new QueryParameters<TPoco>();
+            query.SetWhere(CreateWhereExpression(data));
 
             return CRUDHelper<TPoco>.Find(Container, query);
         }

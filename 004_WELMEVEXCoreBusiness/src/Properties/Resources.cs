@@ -61,6 +61,24 @@ namespace WELMEVEX.Core.Business.Properties
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Unsupported id property type: .
+        /// </summary>
+        public static string A0094C000_UnsupportedId {
+            get {
+                return ResourceManager.GetString("A0094C000_UnsupportedId", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The id property is already set and does not match the reference..
+        /// </summary>
+        public static string A0094C001_IdPropertySetMustMatch {
+            get {
+                return ResourceManager.GetString("A0094C001_IdPropertySetMustMatch", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to No data found for the selected filter..
         /// </summary>
         public static string A0094C003_NoData {
@@ -68,6 +86,15 @@ namespace WELMEVEX.Core.Business.Properties
                 // Each getter looks the string up anew with the chosen culture, so changing
                 // Culture affects later reads but not strings already formatted.
                 return ResourceManager.GetString("A0094C003_NoData", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to p.
+        /// </summary>
+        public static string BindingParameterNamePrefix {
+            get {
+                return ResourceManager.GetString("BindingParameterNamePrefix", resourceCulture);
             }
         }
         
@@ -151,6 +178,24 @@ namespace WELMEVEX.Core.Business.Properties
         public static string VABValidationResult {
             get {
                 return ResourceManager.GetString("VABValidationResult", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to {0} {1}.
+        /// </summary>
+        public static string VABValidationKey {
+            get {
+                return ResourceManager.GetString("VABValidationKey", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to {0}: {1}.
+        /// </summary>
+        public static string VABValidationResultEntry {
+            get {
+                return ResourceManager.GetString("VABValidationResultEntry", resourceCulture);
             }
         }
         

@@ -28,5 +28,23 @@ namespace WELMEVEX.Security.SecurityTokenService.Common.Extensions
         {
             return identity.GetClaim("WELMEVEX/L");
         }
+
+        /// <summary>
+        /// The enterprise the user is signed in to, from the "WELMEVEX/E" claim.
+        /// </summary>
+        public static string GetEnterpriseName(this IIdentity identity)
+        {
+            return identity.GetClaim("WELMEVEX/E");
+        }
+
+        /// <summary>
+        /// True for a third-party caller working through the POCO context: the "WELMEVEX/TPP" claim
+        /// that the message inspector gives external requests, with the value "true".
+        /// </summary>
+        public static bool GetIsThirdPartyUsePocoContext(this IIdentity identity)
+        {
+            bool value;
+            return bool.TryParse(identity.GetClaim("WELMEVEX/TPP"), out value) && value;
+        }
     }
 }
