@@ -1,4 +1,5 @@
 namespace WELMEVEX.Galvitix.PocoContext.Properties {
+    using A = global::A;
     
     
     internal partial class Resources {
