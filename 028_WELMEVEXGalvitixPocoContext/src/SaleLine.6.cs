@@ -10,6 +10,7 @@ using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 
 namespace WELMEVEX.Galvitix.PocoContext;
+using A = global::A;
 
 public partial class SaleLine : IObjectWithChangeTracker, IPoco, ISearchable, INotifyPropertyChanged
 {

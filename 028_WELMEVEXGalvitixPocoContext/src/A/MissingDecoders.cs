@@ -69,6 +69,11 @@ namespace WELMEVEX.Galvitix.PocoContext
             throw new System.NotSupportedException("The hidden-string decoder is not part of the sources.");
         }
 
+        internal static string Decode(string encoded)
+        {
+            throw new System.NotSupportedException("The hidden-string decoder is not part of the sources.");
+        }
+
         internal static string Get(int index)
         {
             throw new System.NotSupportedException("The hidden-string lookup is not part of the sources.");
@@ -100,5 +105,28 @@ namespace WELMEVEX.Galvitix.PocoContext
         private static string StringTable_20 { get { throw new System.NotSupportedException("The hidden string table is not part of the sources."); } }
         private static string StringTable_28 { get { throw new System.NotSupportedException("The hidden string table is not part of the sources."); } }
         private static string StringTable_34 { get { throw new System.NotSupportedException("The hidden string table is not part of the sources."); } }
+    }
+}
+
+namespace WELMEVEX.Galvitix.PocoContext
+{
+    // Product.cs reads its property names and one message through these outlined strings.
+    internal static class ov
+    {
+        private static string Refuse()
+        {
+            throw new System.NotSupportedException("The outlined strings are not part of the sources.");
+        }
+
+        internal static string InitializeMethodName { get { return Refuse(); } }
+        internal static string o1 { get { return Refuse(); } }
+        internal static string o7 { get { return Refuse(); } }
+        internal static string o8 { get { return Refuse(); } }
+        internal static string o9 { get { return Refuse(); } }
+        internal static string o10 { get { return Refuse(); } }
+        internal static string o12 { get { return Refuse(); } }
+        internal static string tp { get { return Refuse(); } }
+        internal static string tq { get { return Refuse(); } }
+        internal static string tr { get { return Refuse(); } }
     }
 }
