@@ -1,7 +1,5 @@
 using WELMEVEX.Galvitix.PocoContext;
-using WELMEVEX.AR.Common.Shared.AccountReceivable;
 using WELMEVEX.CRM.Common.Shared.Extensions;
-using WELMEVEX.Inv.Common.Shared.InventoryControl.Interface;
 using WELMEVEX.Invoicing.Common.Shared.Business;
 using Unity;
 using System;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using WELMEVEX.DataTranslator;
-using WELMEVEX.Util;
 
 namespace WELMEVEX.Invoicing.Common.Shared
 {

@@ -1,5 +1,3 @@
-using WELMEVEX.Core.Common.Attributes;
-using WELMEVEX.Core.Common.Data;
 using WELMEVEX.Core.Common.Utils;
 using WELMEVEX.Core.Poco;
 using System;

@@ -1,4 +1,3 @@
-using WELMEVEX.Core.Common.Reports;
 
 namespace WELMEVEX.Invoicing.Common.Shared
 {

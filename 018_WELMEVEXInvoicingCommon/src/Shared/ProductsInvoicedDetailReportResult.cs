@@ -1,6 +1,5 @@
-using CoreServices=WELMEVEX.Report.Shared;
 using System; using System.Linq; using System.Collections.Generic; using System.Collections;
-using System.Threading.Tasks; using WELMEVEX.Report.Shared;
+using System.Threading.Tasks;
 
 namespace WELMEVEX.Invoicing.Common.Shared
 {

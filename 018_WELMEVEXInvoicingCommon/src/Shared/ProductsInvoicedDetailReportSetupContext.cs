@@ -1,9 +1,5 @@
 using System;
 using WELMEVEX.Report;
-using WELMEVEX.Report.Shared;
-using WELMEVEX.Report.Shared.Utils;
-using WELMEVEX.Report.Shared.Connected;
-using WELMEVEX.Core.Common.Parameters;
 
 namespace WELMEVEX.Invoicing.Common.Shared
 {

@@ -1,9 +1,5 @@
 using System;
-using WELMEVEX.AR.Common.Poco;
 using WELMEVEX.Core.Common;
-using WELMEVEX.Core.Common.Constant;
-using WELMEVEX.Core.Common.DataModel;
-using WELMEVEX.Core.Common.Manager;
 using WELMEVEX.Report;
 
 namespace WELMEVEX.Invoicing.Common.Shared

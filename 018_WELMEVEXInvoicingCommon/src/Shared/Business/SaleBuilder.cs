@@ -1,5 +1,4 @@
 using WELMEVEX.Galvitix.PocoContext;
-using WELMEVEX.Core.Common.DependencyInjection;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Invoicing.Common.Shared.Contract;
 using System;

@@ -1,5 +1,4 @@
 using System;
-using WELMEVEX.Core.Common.Helpers;
 
 namespace WELMEVEX.Invoicing.Common.Shared.CashRegisterClosingReport
 {

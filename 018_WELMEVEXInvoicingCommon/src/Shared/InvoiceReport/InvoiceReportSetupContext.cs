@@ -1,8 +1,6 @@
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Inv.Common.Util;
 using WELMEVEX.Report;
-using WELMEVEX.Report.ReportCommand;
-using WELMEVEX.Report.ReportData;
 using System;
 using System.Collections.Generic;
 

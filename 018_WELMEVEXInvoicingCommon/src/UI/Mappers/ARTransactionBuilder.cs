@@ -53,7 +53,7 @@ namespace WELMEVEX.Invoicing.Common.UI.Mappers
         #endregion Properties
 
         #region Methods
-        public EntryInfo GetTransactions(Acomba.PocoContext.Sale sale, System.Collections.Generic.IEnumerable<SaleTransacLineInfo> transactionLinesInfo)
+        public EntryInfo GetTransactions(WELMEVEX.Galvitix.PocoContext.Sale sale, System.Collections.Generic.IEnumerable<SaleTransacLineInfo> transactionLinesInfo)
         {
             var entryInfo = new EntryInfo();
             var paymentType = sale.GetPaymentType(sale.DepositReceived.ToDecimal());
@@ -122,7 +122,7 @@ namespace WELMEVEX.Invoicing.Common.UI.Mappers
                             // Receipts with no sale yet are tied to this sale only when a refund
                             // settlement exists.
                             refundSetlement.SetAssociatedSaleId(entryInfo.Sale.Id);
-                            foreach (Acomba.PocoContext.ARReceipt arReceipt in entryInfo.ARReceipts.Where(i => !i.SaleId.HasValue))
+                            foreach (WELMEVEX.Galvitix.PocoContext.ARReceipt arReceipt in entryInfo.ARReceipts.Where(i => !i.SaleId.HasValue))
                             {
                                 arReceipt.SetAssociatedSaleId(entryInfo.Sale.Id);
                             }
@@ -147,7 +147,7 @@ namespace WELMEVEX.Invoicing.Common.UI.Mappers
         /// renumbers the rest from 0 so each Sequence matches its index, e.g. remaining receipts
         /// become 0, 1, 2.
         /// </summary>
-        private void SetPrimarySaleReceiptSequence(Acomba.PocoContext.Sale sale)
+        private void SetPrimarySaleReceiptSequence(WELMEVEX.Galvitix.PocoContext.Sale sale)
         {
             var primarySaleReceipt = sale.SaleReceipts.FirstOrDefault(i => !i.PaymentModeId.HasValue);
 
@@ -171,7 +171,7 @@ namespace WELMEVEX.Invoicing.Common.UI.Mappers
         /// The receivable account is taken from the entry's line with Sequence 1; null when the
         /// entry has no such line.
         /// </summary>
-        private System.Guid? GetEntryReceivableAccountId(Acomba.PocoContext.AREntry entry)
+        private System.Guid? GetEntryReceivableAccountId(WELMEVEX.Galvitix.PocoContext.AREntry entry)
         {
             var transactionLine = entry.TransactionLines.FirstOrDefault(i => i.Sequence == 1);
 
@@ -184,9 +184,9 @@ namespace WELMEVEX.Invoicing.Common.UI.Mappers
         /// </summary>
         private void PostProcessReceipts(EntryInfo entryInfo)
         {
-            var entries = new System.Collections.Generic.List<Acomba.PocoContext.AREntry> { entryInfo.AREntry };
-            var receipts = new System.Collections.Generic.List<Acomba.PocoContext.ARReceipt>(entryInfo.ARReceipts);
-            foreach (Acomba.PocoContext.ARReceipt arReceipt in ARReceiptRepository.FindSaleDeposit(entryInfo.Sale))
+            var entries = new System.Collections.Generic.List<WELMEVEX.Galvitix.PocoContext.AREntry> { entryInfo.AREntry };
+            var receipts = new System.Collections.Generic.List<WELMEVEX.Galvitix.PocoContext.ARReceipt>(entryInfo.ARReceipts);
+            foreach (WELMEVEX.Galvitix.PocoContext.ARReceipt arReceipt in ARReceiptRepository.FindSaleDeposit(entryInfo.Sale))
             {
                 receipts.Add(arReceipt);
             }
@@ -213,7 +213,7 @@ namespace WELMEVEX.Invoicing.Common.UI.Mappers
         /// Base-currency amount and discount are overwritten with the line amount and discount, as
         /// if no exchange rate applied.
         /// </summary>
-        private void SettlemenetLineCurrencyAmountEqualThenAmount(Acomba.PocoContext.ARSettlement arsettlement)
+        private void SettlemenetLineCurrencyAmountEqualThenAmount(WELMEVEX.Galvitix.PocoContext.ARSettlement arsettlement)
         {
             foreach (var arsettlementLine in arsettlement.ARSettlementLines)
             {
@@ -222,7 +222,7 @@ namespace WELMEVEX.Invoicing.Common.UI.Mappers
             }
         }
 
-        private static void TransactionLineGroupByAccountAndResequence(Acomba.PocoContext.ARSettlement arsettlement)
+        private static void TransactionLineGroupByAccountAndResequence(WELMEVEX.Galvitix.PocoContext.ARSettlement arsettlement)
         {
             var transactionLinesGroupByProjectActivity = arsettlement.TransactionLines.GroupTransactionLinesByAccountThenByActivity();
             // The lines are replaced only when grouping returns something, so an empty result
