@@ -7,7 +7,6 @@ namespace WELMEVEX.Galvitix.PocoContext
     using System.ComponentModel;
     using System.Linq.Expressions;
     using WELMEVEX.Core.Common.Utils;
-    using WELMEVEX.Core.Common.Validation;
     using WELMEVEX.Core.Poco;
     using WELMEVEX.Core.Validation;
 
@@ -23,7 +22,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         #region Navigation Properties
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void SendToAddressFixupReference(Contact previousValue, bool skipKeys = false)
+        private void FixupSendToAddress(Contact previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -58,7 +57,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void LanguageFixupReference(EnumLookup previousValue)
+        private void FixupLanguage(EnumLookup previousValue)
         {
             if (this.IsDeserializing)
             {
@@ -93,7 +92,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void LocationFixupReference(Location previousValue)
+        private void FixupLocation(Location previousValue)
         {
             if (this.IsDeserializing)
             {
@@ -128,7 +127,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void WorkstationFixupReference(Workstation previousValue, bool skipKeys = false)
+        private void FixupWorkstation(Workstation previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -163,7 +162,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void CashRegisterFixupReference(CashRegister previousValue, bool skipKeys = false)
+        private void FixupCashRegister(CashRegister previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -198,7 +197,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void CarrierFixupReference(Carrier previousValue, bool skipKeys = false)
+        private void FixupCarrier(Carrier previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -233,7 +232,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void PriceListFixupReference(PriceList previousValue, bool skipKeys = false)
+        private void FixupPriceList(PriceList previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -268,7 +267,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void SCReasonCodeFixupReference(SCReasonCode previousValue, bool skipKeys = false)
+        private void FixupSCReasonCode(SCReasonCode previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -303,7 +302,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void NoteSetFixupReference(NoteSet previousValue, bool skipKeys = false)
+        private void FixupNoteSet(NoteSet previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -338,7 +337,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void SourceSaleFixupReference(Sale previousValue, bool skipKeys = false)
+        private void FixupSourceSale(Sale previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -373,7 +372,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void AccountingTransactionFixupReference(AccountingTransaction previousValue, bool skipKeys = false)
+        private void FixupAccountingTransaction(AccountingTransaction previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -408,7 +407,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void NextVersionFixupReference(Sale previousValue, bool skipKeys = false)
+        private void FixupNextVersion(Sale previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
@@ -443,7 +442,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         }
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")][ExcludeFromCodeCoverage]
-        private void PreviousVersionFixupReference(Sale previousValue, bool skipKeys = false)
+        private void FixupPreviousVersion(Sale previousValue, bool skipKeys = false)
         {
             if (this.IsDeserializing)
             {
