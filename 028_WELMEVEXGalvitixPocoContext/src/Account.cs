@@ -1081,7 +1081,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             if (this.IsBank)
             {
                 if (this.Category != AccountCategory.Management.WorkingValue &&
-                    this.Category != AccountCategory.Expenses.WorkingValue)
+                    this.Category != AccountCategory.Expenses)
                 {
                     validationResults.AddNewResult<Account>(Properties.Resources.ErrorIsBankMustBeFalse, this, f => f.IsBank, null, null);
                 }

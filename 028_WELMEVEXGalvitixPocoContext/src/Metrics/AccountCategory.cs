@@ -13,6 +13,8 @@ namespace WELMEVEX.Galvitix.PocoContext.Metrics
         public const string Capital = "300_CAPITAL";
         public const string Income = "400_INCOME";
         public const string Expenses = "500_EXPENSES";
+        // Account's self-validation names a category that this version's codes don't hold: it refuses.
+        public static SysEnumPair Management { get { throw new System.NotSupportedException("AccountCategory.Management has no code in this version."); } }
 
         /// <summary>
         /// Maps a stored code to its display text. Unknown or null codes fall back to the None text

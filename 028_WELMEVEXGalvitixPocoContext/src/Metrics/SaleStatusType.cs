@@ -10,5 +10,9 @@ namespace WELMEVEX.Galvitix.PocoContext.Metrics
         public const string None = "100_NONE"; // Pour indiquer une vente non complétée
         public const string History = "200_HISTORY";
         public const string Current = "300_CURRENT";
+        // AREntry and ARReceipt start under these names; in this version an AR document starts
+        // None, as ARSettlement starts.
+        public const string NotApplied = None;
+        public const string ForReceipt = None;
     }
 }
