@@ -27,7 +27,7 @@ namespace WELMEVEX.CompanyBase.Common.Shared
                     MaxArrayLength = int.MaxValue
                 };
                 var attachmentsList =
-                    Utils.DataContractSerializerHelper.DeserializeObject<List<FileAttachement>>
+                    DataContractSerializerHelper.DeserializeObject<List<FileAttachement>>
                     (extendedColumns[WELMEVEX.CompanyBase.Common.Shared.Const.ATTACHMENTS_KEY] as string, readerQuotas);
                 // Every attachment is repointed to the new record; an empty list is written back
                 // unchanged.
@@ -36,7 +36,7 @@ namespace WELMEVEX.CompanyBase.Common.Shared
                     curAttachement.RelationId = newID;
                 });
                 // The list is serialized again and replaces the old string under the same key.
-                string newContent = Utils.DataContractSerializerHelper.SerializeObject(attachmentsList);
+                string newContent = DataContractSerializerHelper.SerializeObject(attachmentsList);
                 extendedColumns[WELMEVEX.CompanyBase.Common.Shared.Const.ATTACHMENTS_KEY] = newContent;
             }
 
