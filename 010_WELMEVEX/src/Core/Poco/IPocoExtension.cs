@@ -7,7 +7,7 @@ using System;
 using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Data.Entity.Design.PluralizationServices;
+using System.Data.Entity.Infrastructure.Pluralization;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -27,7 +27,7 @@ namespace WELMEVEX.Core.Poco
     /// </summary>
     public static class IPocoExtension
     {
-        static PluralizationService _service = PluralizationService.CreateService(CultureInfo.GetCultureInfo("en-us"));
+        static IPluralizationService _service = new EnglishPluralizationService();
         static readonly IDictionary<string, string[]> Rulesets = new Dictionary<string, string[]>();
 
         static readonly DataContractSerializer serializer = new DataContractSerializer(typeof(PocoMetadataContainer));

@@ -1,0 +1,39 @@
+using System;
+using System.Linq;
+using WELMEVEX.Core.Poco;
+using WELMEVEX.Galvitix.PocoContext;
+using WELMEVEX.Galvitix.PocoContext.DataReader;
+using Xunit;
+
+namespace Backend.Tests
+{
+    public class PocoTests
+    {
+        [Fact]
+        public void SettingAPropertyOfATrackedCustomerMarksItModified()
+        {
+            Customer customer = new Customer { Number = "C-1" };
+            Assert.Equal(ObjectState.Added, customer.ChangeTracker.State);
+            customer.MarkAsUnchanged();
+
+            customer.Number = "C-2";
+
+            Assert.Equal(ObjectState.Modified, customer.ChangeTracker.State);
+            Assert.Throws<InvalidOperationException>(() => customer.Id = Guid.NewGuid());
+        }
+
+        [Fact]
+        public void ADataReaderReadsTheRowsOfThePocosAddedToIt()
+        {
+            Customer customer = new Customer { Number = "C-7" };
+            CustomerDataReader reader = new CustomerDataReader();
+
+            reader.AddPoco(customer);
+
+            Assert.True(reader.Read());
+            Assert.Equal("C-7", reader.GetValue(reader.GetOrdinal("Number")));
+            Assert.Equal(customer.Id, reader.GetValue(reader.GetOrdinal("Id")));
+            Assert.False(reader.Read());
+        }
+    }
+}
