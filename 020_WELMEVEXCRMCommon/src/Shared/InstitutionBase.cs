@@ -2,8 +2,6 @@ namespace WELMEVEX.CRM.Common.Shared
 {
     using System.Linq.Expressions;
     using WELMEVEX.Core.Poco;
-    using WELMEVEX.Core.Data;
-    using WELMEVEX.Core.Data.FilterExpressionMgt;
 
     public class InstitutionBase
     {

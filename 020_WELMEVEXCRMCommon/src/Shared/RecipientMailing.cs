@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Acomba.PocoContext;
 using System.IO;
 using System.Data.SqlClient;
-using Acomba.Common.Utils;
-using WELMEVEX.CRM.Common.Utils;
 
 namespace WELMEVEX.CRM.Common.Shared
 {

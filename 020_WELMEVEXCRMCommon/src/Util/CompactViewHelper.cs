@@ -34,7 +34,7 @@ namespace WELMEVEX.CRM.Common.Util
                     // with the input list.
                     selected.RowNb = field.RowPosition - 1;
                     selected.ColumnNb = field.ColumnPosition - 1;
-                    selected.Size = field.FontMultiplier;
+                    selected.Size = (double)field.FontMultiplier;
                     presentFields.Add(selected);
                 }
             }

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Odbc;
-using WELMEVEX.CRM.Common.Shared.Membership.Repository;
 using WELMEVEX.Report;
-using Acomba.Common.Cst.MBShip;
-using WELMEVEX.CRM.Common.Shared.Membership;
 using WELMEVEX.CRM.Common.Shared.Reports.Util;
 
 namespace WELMEVEX.CRM.Common.Shared.Reports

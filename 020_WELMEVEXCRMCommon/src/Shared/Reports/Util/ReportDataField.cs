@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using Acomba.Common.DataModel;
 using WELMEVEX.CRM.Common.Util;
 using WELMEVEX.Report;
 
