@@ -1,4 +1,3 @@
-using WELMEVEX.Core.Common.Report.Contracts;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Core.Poco.Validation;
 using WELMEVEX.Core.Validation;

@@ -121,7 +121,7 @@ namespace WELMEVEX.AR.Common.Shared.AccountStatementReport
         /// <summary>
         /// Gets or sets MessageForCustomerFormat.
         /// </summary>
-        public Acomba.PocoContext.AccountStatementFormat MessageForCustomerFormat { get; set; }
+        public WELMEVEX.Galvitix.PocoContext.AccountStatementFormat MessageForCustomerFormat { get; set; }
 
         /// <summary>
         /// Gets or sets CycleValues.

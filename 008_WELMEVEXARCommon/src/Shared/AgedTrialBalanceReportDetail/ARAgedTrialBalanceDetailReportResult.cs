@@ -1,4 +1,3 @@
-using WELMEVEX.CRM.Common.Shared.Report;
 
 namespace WELMEVEX.AR.Common.Shared.AgedTrialBalanceReportDetail
 {

@@ -1,4 +1,3 @@
-using WELMEVEX.CRM.Common.Shared.Report;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using WELMEVEX.Galvitix.PocoContext;

@@ -5,7 +5,6 @@ using WELMEVEX.Core.Poco;
 using WELMEVEX.AR.Common.Shared.Extensions;
 using WELMEVEX.CRM.Common.Shared;
 using WELMEVEX.CRM.Common.Shared.Extensions;
-using WELMEVEX.AR.Common.Shared.Repositories;
 using WELMEVEX.AR.Common.Shared.Contract;
 using WELMEVEX.AR.Common.Shared.Properties;
 using WELMEVEX.Core.Common.Utils;

@@ -1,5 +1,4 @@
 using WELMEVEX.Galvitix.PocoContext;
-using WELMEVEX.CompanyBase.Common.Shared.Fiscal.Tax;
 using System;
 using System.Collections.Generic;
 
@@ -102,4 +101,9 @@ namespace WELMEVEX.AR.Common.Shared.CustomerListReport
         /// </summary>
         public Guid CustomerId { get; set; }
     }
+
+    /// <summary>
+    /// The customer list report's line, under the name the AR query service lists it by.
+    /// </summary>
+    public class CustomerListReportLine : CustomerReportLine { }
 }

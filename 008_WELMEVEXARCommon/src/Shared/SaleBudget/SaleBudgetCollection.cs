@@ -1,4 +1,3 @@
-using WELMEVEX.BusinessEntities;
 using WELMEVEX.Core;
 
 namespace WELMEVEX.AR.Common.Shared.SaleBudget

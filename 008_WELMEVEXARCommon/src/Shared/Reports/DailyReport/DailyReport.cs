@@ -1,13 +1,8 @@
 using System;
 
 #region WELMEVEX.AR.Common
-using WELMEVEX.AR.Common.Shared.BOM.Setup;
-using WELMEVEX.AR.Common.Shared.BOM;
-using WELMEVEX.AR.Common.Shared.BOM.POCO;
 #endregion
 #region WELMEVEX.CompanyBase.Common
-using WELMEVEX.CompanyBase.Common.Shared.BOM.Setup;
-using WELMEVEX.CompanyBase.Common.Shared.BOM.POCO;
 #endregion
 
 

@@ -21,5 +21,13 @@ namespace WELMEVEX.AR.Common.Shared.Reports.DailyReport
         public Int32? DailyReportNumber { get; set; }
 
         #endregion
+
+        /// <summary>
+        /// Returns an empty string, as the other report contexts of this module do.
+        /// </summary>
+        public string GetSettingClassUI()
+        {
+            return string.Empty;
+        }
     }
 }

@@ -24,7 +24,7 @@ namespace WELMEVEX.CompanyBase.Common.Shared
         /// <param name="value"></param>
         /// <param name="numberOfDigits"></param>
         /// <returns></returns>
-        public static decimal RoundAmount(this decimal value, int numberOfDigits)
+        public static decimal RoundAmount(this decimal value, int numberOfDigits = 2)
         {
             return RoundNumber(value, numberOfDigits);
         }
