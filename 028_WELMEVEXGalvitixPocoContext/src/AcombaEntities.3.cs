@@ -8,12 +8,11 @@ namespace WELMEVEX.Galvitix.PocoContext
     using Microsoft.Practices.EnterpriseLibrary.Validation;
 
     using WELMEVEX.Core.Poco;
-    using WELMEVEX.Core.Validation.PocoValidator;
 
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public partial class AcombaEntities : ObjectContext, IObjectContext
+    public partial class GalvitixEntities : ObjectContext, IObjectContext
     {
         #region ObjectSet Properties
     
