@@ -1,4 +1,3 @@
-using WELMEVEX.Inv.Common.Reports.AdditionnalProducts;
 using WELMEVEX.Report;
 using System;
 

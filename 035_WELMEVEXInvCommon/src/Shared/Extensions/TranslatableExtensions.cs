@@ -1,5 +1,3 @@
-using WELMEVEX.Core.Common.Shared.DataTypes;
-using WELMEVEX.Core.Common.Util.Extensions;
 using System.Linq;
 
 namespace WELMEVEX.Inv.Common.Shared.Extensions

@@ -1,8 +1,5 @@
 using WELMEVEX.Inv.Common.Shared.InventoryClosingReport;
 using WELMEVEX.Report;
-using WELMEVEX.Resource;
-using WELMEVEX.Validation;
-using WELMEVEX.Validation.Validators;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using System;

@@ -1,4 +1,3 @@
-using WELMEVEX.Core.Common.Interfaces;
 using System;
 using WELMEVEX.Core.Poco;
 using System.ComponentModel.DataAnnotations;

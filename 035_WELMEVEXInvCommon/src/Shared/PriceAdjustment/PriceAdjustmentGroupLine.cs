@@ -1,4 +1,3 @@
-using WELMEVEX.Core.Common.Interfaces;
 using System;
 using System.Collections.Generic;
 using WELMEVEX.Core.Poco;

@@ -1,5 +1,4 @@
 using WELMEVEX.Galvitix.PocoContext;
-using WELMEVEX.Core.UI.Web.Report;
 using WELMEVEX.Report;
 using System;
 using System.Collections.Generic;
@@ -64,5 +63,10 @@ namespace WELMEVEX.Inv.Common.Shared.PriceAdjustment
         public string UserCultureName { get; set; }
         public bool IsMultiCurrency { get; set; }
         public List<PriceAdjustmentExceptionLine> ExceptionLines { get; set; }
+
+        public string GetSettingClassUI()
+        {
+            return "PriceAdjustmentSetupContext";
+        }
     }
 }

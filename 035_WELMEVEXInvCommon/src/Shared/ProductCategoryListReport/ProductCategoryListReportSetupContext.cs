@@ -1,4 +1,3 @@
-using WELMEVEX.Report.TemplateContract;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using System;
 

@@ -1,5 +1,4 @@
 using System;
-using WELMEVEX.Core.Common.CBOs;
 namespace WELMEVEX.Inv.Common.Shared.ProductMovementReport
 {
     public class ProductMovementReportResult : IReportResult

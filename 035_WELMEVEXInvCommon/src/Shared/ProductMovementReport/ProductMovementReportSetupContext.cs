@@ -1,6 +1,5 @@
 using WELMEVEX.Core.Common;
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.Util;
 using WELMEVEX.Inv.Common.Util;
 using WELMEVEX.Report;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;

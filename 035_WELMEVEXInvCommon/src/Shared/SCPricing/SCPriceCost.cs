@@ -1,4 +1,3 @@
-using WELMEVEX.Poco.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using System;
 using System.Linq;

@@ -11,7 +11,7 @@ namespace WELMEVEX.Inv.Common.Shared.SerialNumberReport
         public string SerialNumber { get; set; }
         public string SerialNumberStatus { get; set; }
         public string ProductMovementType { get; set; }
-        public Acomba.PocoContext.Product Product {get;set;}
+        public WELMEVEX.Galvitix.PocoContext.Product Product {get;set;}
         public string ReferenceNumber { get; set; }
 
         /// <summary>

@@ -1,8 +1,5 @@
 using WELMEVEX.Inv.Common.Util;
 using System;
-using WELMEVEX.Core.Common.Persistence;
-using WELMEVEX.Core.Common.Mvp.Pocos;
-using WELMEVEX.Core.Common.Pocos;
 
 namespace WELMEVEX.Inv.Common.Shared.StockValueReport
 {

@@ -1,5 +1,4 @@
 using WELMEVEX.Core.Common;
-using WELMEVEX.Inv.Common.Shared.Kernel;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using System.Linq.Expressions;
 

@@ -1,6 +1,5 @@
 using System;
 using WELMEVEX.Report;
-using WELMEVEX.Report.Performance.Shared;
 
 namespace WELMEVEX.Inv.Common.Shared.SupplierProductList
 {

@@ -74,20 +74,19 @@ namespace WELMEVEX.Inv.Common.Shared.Reports.InventoryAnalysisReport
                 {
                     // Quantity, positive quantity, amount and decimal all read
                     // ConditionValueDecimal with the product quantity format.
-                    if (ReportField.DataType == ReportFieldDataTypes.QUANTITY ||
-                    ReportField.DataType == ReportFieldDataTypes.POSITIVEQUANTITY ||
-                    ReportField.DataType == ReportFieldDataTypes.AMOUNT ||
-                    ReportField.DataType == ReportFieldDataTypes.DECIMAL)
+                    if (ReportField.DataType == ReportFieldDataTypes.Quantity ||
+                    ReportField.DataType == ReportFieldDataTypes.PositiveQuantity ||
+                    ReportField.DataType == ReportFieldDataTypes.Amount)
                     {
                        
                         var format = FormatUtil.CustomProductQuantityFormat();
                         return ConditionValueDecimal.ToString(format);
                     }
-                    if (ReportField.DataType == ReportFieldDataTypes.STRING)
+                    if (ReportField.DataType == ReportFieldDataTypes.String)
                     {
                         return ConditionValueString;
                     }
-                    if (ReportField.DataType == ReportFieldDataTypes.INTEGER)
+                    if (ReportField.DataType == ReportFieldDataTypes.Integer)
                     {
                         var amountFormat = FormatUtil.CustomProductAmountFormat(0, 0);
                         return ConditionValueInt.ToString();
@@ -102,7 +101,7 @@ namespace WELMEVEX.Inv.Common.Shared.Reports.InventoryAnalysisReport
             {
                 if (ReportField != null)
                 {
-                    return ReportField.DataType == ReportFieldDataTypes.QUANTITY;
+                    return ReportField.DataType == ReportFieldDataTypes.Quantity;
                 }
                 return false;
             }
@@ -113,7 +112,7 @@ namespace WELMEVEX.Inv.Common.Shared.Reports.InventoryAnalysisReport
             {
                 if (ReportField != null)
                 {
-                    return ReportField.DataType == ReportFieldDataTypes.POSITIVEQUANTITY;
+                    return ReportField.DataType == ReportFieldDataTypes.PositiveQuantity;
                 }
                 return false;
             }
@@ -125,7 +124,7 @@ namespace WELMEVEX.Inv.Common.Shared.Reports.InventoryAnalysisReport
                 // DECIMAL counts as an amount, so it uses the amount editor.
                 if (ReportField != null)
                 {
-                    if (ReportField.DataType == ReportFieldDataTypes.AMOUNT || ReportField.DataType == ReportFieldDataTypes.DECIMAL)
+                    if (ReportField.DataType == ReportFieldDataTypes.Amount)
                         return true;
                 }
                 return false;
@@ -137,7 +136,7 @@ namespace WELMEVEX.Inv.Common.Shared.Reports.InventoryAnalysisReport
             {
                 if (ReportField != null)
                 {
-                    return ReportField.DataType == ReportFieldDataTypes.INTEGER;
+                    return ReportField.DataType == ReportFieldDataTypes.Integer;
                 }
                 return false;
             }
@@ -149,7 +148,7 @@ namespace WELMEVEX.Inv.Common.Shared.Reports.InventoryAnalysisReport
             {
                 if (ReportField != null)
                 {
-                    return ReportField.DataType == ReportFieldDataTypes.STRING;
+                    return ReportField.DataType == ReportFieldDataTypes.String;
                 }
                 return false;
             }
