@@ -1,5 +1,4 @@
 using WELMEVEX.Report;
-using WELMEVEX.SL.Common;
 using System;
 
 namespace WELMEVEX.AP.Common.Shared.AgedTrialBalanceDetailReport

@@ -1,10 +1,7 @@
 using WELMEVEX.AP.Common.Properties;
-using WELMEVEX.Business.Common;
-using WELMEVEX.Core.Business;
 using WELMEVEX.Core.Common.Utils;
 using WELMEVEX.Core.Poco.Validation;
 using WELMEVEX.Report;
-using WELMEVEX.Report.ReportInfrastructure;
 using WELMEVEX.Core.Poco;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 

@@ -6,7 +6,6 @@ using Microsoft.Practices.EnterpriseLibrary.Validation;
 using WELMEVEX.Core.Common.Utils;
 using WELMEVEX.AP.Common.Properties;
 using WELMEVEX.Report;
-using WELMEVEX.Report.ReportInfrastructure;
 
 namespace WELMEVEX.AP.Common.Shared.AgedTrialBalanceReport
 {

@@ -1,5 +1,4 @@
 using WELMEVEX.Report;
-using WELMEVEX.SL.Common;
 using System.Collections.Generic;
 
 namespace WELMEVEX.AP.Common.Shared.AgedTrialBalanceReport

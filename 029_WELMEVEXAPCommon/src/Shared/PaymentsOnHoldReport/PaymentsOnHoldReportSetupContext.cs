@@ -1,6 +1,5 @@
 using System;
 using WELMEVEX.Report;
-using WELMEVEX.Galvitix.Poco;
 
 
 namespace WELMEVEX.AP.Common.Shared.PaymentsOnHoldReport

@@ -1,5 +1,4 @@
 using WELMEVEX.AP.Common.Properties;
-using WELMEVEX.Core.Business.Physics;
 using System;
 
 namespace WELMEVEX.AP.Common.Shared.PurchaseRecordReport

@@ -4,16 +4,9 @@ using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Report;
-using WELMEVEX.Core.Business.Poco;
-using WELMEVEX.Core.Business.Context;
-using WELMEVEX.Core.Business;
-using WELMEVEX.Core.Common.Localize;
-using WELMEVEX.Core.Common.Shared;
-using WELMEVEX.Core.Common.Type;
 using WELMEVEX.Core.Common.Utils;
 using WELMEVEX.Core.Common;
 using WELMEVEX.Core.Poco.Validation;
-using WELMEVEX.Galvitix.PocoContext.Types.PseudoEntities;
 
 
 namespace WELMEVEX.AP.Common.Shared.PurchaseRecordReport

@@ -1,7 +1,5 @@
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.Poco.Attributes;
 using WELMEVEX.Core.Poco.Validation;
-using WELMEVEX.Core.Shared.Poco;
 using WELMEVEX.Report;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;

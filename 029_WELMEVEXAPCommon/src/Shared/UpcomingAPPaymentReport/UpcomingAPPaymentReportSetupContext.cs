@@ -1,9 +1,5 @@
 using System;
-using WELMEVEX.AP.Common.Shared.Serialization;
-using WELMEVEX.AP.Common.Shared.Utils;
-using WELMEVEX.Core.Business;
 using WELMEVEX.Core.Common;
-using WELMEVEX.Core.Common.Serialization;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Core.Poco.Validation;
 using WELMEVEX.Report;

@@ -1,4 +1,3 @@
-using WELMEVEX.Core.Business;
 using WELMEVEX.Core.Common;
 
 namespace WELMEVEX.AP.Common.Shared.WeeklyReport
