@@ -1,5 +1,4 @@
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.Database;
 using System.Collections.Concurrent;
 using WELMEVEX.Core.Common.Utils;
 

@@ -1,6 +1,5 @@
 using System;
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Core.Database;
 using System.Collections.Concurrent;
 using WELMEVEX.Core.Common.Utils;
 

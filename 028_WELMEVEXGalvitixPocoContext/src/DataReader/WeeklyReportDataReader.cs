@@ -3,10 +3,8 @@
 using System;
 using WELMEVEX.Core.Poco;
 // ReSharper disable RedundantUsingDirective
-using WELMEVEX.Core.PocoContext;
 // ReSharper restore RedundantUsingDirective
 using System.Collections.Concurrent;
-using WELMEVEX.Galvitix.Poco;
 using System.Data.Common;
 using System.Data.Entity.Infrastructure;
 
