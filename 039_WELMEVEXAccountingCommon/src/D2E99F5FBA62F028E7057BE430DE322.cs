@@ -102,7 +102,7 @@ namespace WELMEVEX.Accounting.Common
 
         public string ExchangeRateType { get; set; }
 
-        public List<Acomba.PocoContext.ExchangeRate> ExchangeRatesCollection { get; set; }
+        public List<WELMEVEX.Galvitix.PocoContext.ExchangeRate> ExchangeRatesCollection { get; set; }
 
         public long? TimeStampRestriction { get; set; }
 	}

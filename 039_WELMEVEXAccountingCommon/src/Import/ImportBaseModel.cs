@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using WELMEVEX.Galvitix.PocoContext;
 using WELMEVEX.Core.Common.Faults;
-using WELMEVEX.Validation;
 using Unity;
 using System.ServiceModel;
 using WELMEVEX.Core.Common;
@@ -69,8 +68,8 @@ namespace WELMEVEX.Accounting.Common.Import
 
         public string FilePath
         {
-            get { return GetValue(x => x.FilePath); }
-            set { SetValue(x => x.FilePath, value); }
+            get { return GetValue((ImportBaseModel x) => x.FilePath); }
+            set { SetValue((ImportBaseModel x) => x.FilePath, value); }
         }
     }
 }

@@ -9,7 +9,7 @@ namespace WELMEVEX.Accounting.Common.Reports
         #region Private Fields
 
         private decimal _balance;
-        private Acomba.PocoContext.Period _period;
+        private WELMEVEX.Galvitix.PocoContext.Period _period;
 
         #endregion
         #region Accessor
@@ -19,7 +19,7 @@ namespace WELMEVEX.Accounting.Common.Reports
             get { return this._balance; }
             set { this._balance = value; }
         }
-        public Acomba.PocoContext.Period Period
+        public WELMEVEX.Galvitix.PocoContext.Period Period
         {
             get { return this._period; }
             set { this._period = value; }
