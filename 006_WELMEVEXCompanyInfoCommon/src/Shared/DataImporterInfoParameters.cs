@@ -1,4 +1,3 @@
-using WELMEVEX.Core.Common.Services;
 using WELMEVEX.Core.Common.Utils;
 
 namespace WELMEVEX.CompanyInfo.Common.Shared

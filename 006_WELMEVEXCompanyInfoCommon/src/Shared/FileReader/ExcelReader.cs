@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading;
-using WELMEVEX.CompanyInfo.Common.Shared.FileReader.Extensions;
 using Microsoft.Office.Interop.Excel;
 
 namespace WELMEVEX.CompanyInfo.Common.Shared.FileReader
@@ -27,7 +26,7 @@ namespace WELMEVEX.CompanyInfo.Common.Shared.FileReader
             var wb = ExcelHelper.ExecuteFunctionWithRetry(() => excelApp.Workbooks.Open(FilePath));
             var dt = new DataTable();
 
-            SheetNames = ExcelHelper.ExecuteFunctionWithRetry(() => ExcelHelper.GetSheetsNames(wb));
+            SheetNames = ExcelHelper.ExecuteFunctionWithRetry(() => ExcelHelper.GetSheetNames(wb));
 
             var ws = ExcelHelper.ExecuteFunctionWithRetry(() => GetWorkSheet(wb));
 
@@ -194,13 +193,13 @@ namespace WELMEVEX.CompanyInfo.Common.Shared.FileReader
             Worksheet worksheet = null;
             if (CurrentSheet.HasValue())
             {
-                worksheet = ExcelHelper.GetSheetByName(wb.Worksheets, CurrentSheet);
+                worksheet = ExcelHelper.GetSheet(wb.Worksheets, CurrentSheet);
             }
 
             // An unset or unmatched sheet name falls back to the first worksheet.
             if (worksheet == null)
             {
-                worksheet = ExcelHelper.GetSheetsByWorksheets(wb.Worksheets).First();
+                worksheet = ExcelHelper.GetSheets(wb.Worksheets).First();
             }
 
             return worksheet;
