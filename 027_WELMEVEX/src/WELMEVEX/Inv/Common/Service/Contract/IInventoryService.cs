@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using WELMEVEX.AP.Common.Shared;
 using WELMEVEX.Galvitix.PocoContext;
 using WELMEVEX.Core.Service.Contract;
 using WELMEVEX.Inv.Common.Shared;
 using WELMEVEX.Inv.Common.Shared.InventoryClosingReport;
-using WELMEVEX.Inv.Common.Shared.PriceListAdjustment;
 using WELMEVEX.Inv.Common.Shared.PriceAdjustment;
 namespace WELMEVEX.Inv.Common.Service.Contract
 {

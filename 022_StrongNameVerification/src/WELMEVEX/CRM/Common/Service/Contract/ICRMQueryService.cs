@@ -1,0 +1,13 @@
+namespace WELMEVEX.CRM.Common.Service.Contract
+{
+    using WELMEVEX.Core.Service.Contract;
+    using System.ServiceModel;
+
+    /// <summary>
+    /// CRM query service contract
+    /// </summary>
+    [ServiceContract]
+    public interface ICRMQueryService : IQueryService
+    {
+    }
+}
