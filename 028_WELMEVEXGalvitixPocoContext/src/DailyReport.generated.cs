@@ -493,7 +493,6 @@ namespace WELMEVEX.Galvitix.PocoContext
 		#region Extended Properties
 
 		[DataMember(EmitDefaultValue=false)]
-		[ExcludeFromCodeCoverage]
 		[GeneratedCode("WELMEVEX.Acomba.PocoContext","1.0.0.0")]
 		private Dictionary<string, object> extendedColumns;
 
@@ -541,7 +540,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				return global::WELMEVEX.Galvitix.PocoContext.Metadata.Resources.DailyReport.DAILYREPORT_PROPERTY__SEARCH_QUERY;
+				return global::WELMEVEX.Galvitix.PocoContext.Properties.Resources.DAILYREPORT_PROPERTY__SEARCH_QUERY;
 			}
 		}
 		#endregion

@@ -15,7 +15,6 @@ namespace WELMEVEX.Galvitix.PocoContext
     using System.ServiceModel;
     using Microsoft.Practices.EnterpriseLibrary.Validation;
     using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-    using Microsoft.Practices.EnterpriseLibrary.Validation.Integration;
     using WELMEVEX.Core.Validation.Validators;
 
 
@@ -495,7 +494,7 @@ using System.Linq.Expressions;
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
         public ValidationResults Validate()
         {
-            return ((IPoco)this).Validate<TaxAuthorityNumber>(null, ((IPoco)this).GetAllRulesets<TaxAuthorityNumber>());
+            return this.Validate(null, this.GetAllRulesets());
         }
 
         #endregion
