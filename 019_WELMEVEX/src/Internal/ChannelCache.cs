@@ -17,8 +17,8 @@ using Microsoft.IdentityModel.Protocols.WSTrust;
 
 class ChannelCache{private readonly object lockObject = new object();
 
-        private  ConcurrentDictionary<Guid, ICommunicationObject>
-            _channelCache = new ConcurrentDictionary<Guid, ICommunicationObject>();
+        private  ConcurrentDictionary<Type, ICommunicationObject>
+            _channelCache = new ConcurrentDictionary<Type, ICommunicationObject>();
 
         public ChannelCache()
         {
@@ -30,10 +30,11 @@ class ChannelCache{private readonly object lockObject = new object();
 
             lock (lockObject)
             {
-                // Keyed by the contract type's GUID, so there is one cached channel per service
+                // Keyed by the contract type (its GUID is empty under Mono for every type without a
+                // GuidAttribute, so the GUID would put all contracts in one slot): one cached channel per service
                 // interface, shared by every caller. The lock makes check, replace and add one
                 // step, so two callers never build a channel for the same type at once.
-                var exists = _channelCache.TryGetValue(typeof (T).GUID, out var channelOfT);
+                var exists = _channelCache.TryGetValue(typeof (T), out var channelOfT);
 
                 channel = (T) channelOfT;
 
@@ -52,7 +53,7 @@ class ChannelCache{private readonly object lockObject = new object();
                         if (channelOfT.State != CommunicationState.Faulted)
                             channelOfT.Abort();
 
-                        var removed = _channelCache.TryRemove(typeof(T).GUID, out var removedCommunicationObject);
+                        var removed = _channelCache.TryRemove(typeof(T), out var removedCommunicationObject);
                     }
                     
                     var cf = func();
@@ -72,7 +73,7 @@ class ChannelCache{private readonly object lockObject = new object();
                     // throws, nothing is added and the exception reaches the caller.
                     channelOfT.Open();
 
-                    var added = _channelCache.TryAdd(typeof(T).GUID, channelOfT);
+                    var added = _channelCache.TryAdd(typeof(T), channelOfT);
                 }
             }
 
