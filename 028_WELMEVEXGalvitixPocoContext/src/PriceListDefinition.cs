@@ -123,7 +123,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext", "1.0.0.0"), System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
         [DataMember(EmitDefaultValue=false)]
-        [RangeValidator(typeof(double), "0", RangeBoundaryType.Inclusive, "999999999999", RangeBoundaryType.Ignore, MessageTemplateResourceType = typeof(Acomba.PocoContext.Properties.Resources), MessageTemplateResourceName = "ErrorPriceListDefinitionRatioOutOfRange", Tag = "")]
+        [RangeValidator(typeof(double), "0", RangeBoundaryType.Inclusive, "999999999999", RangeBoundaryType.Ignore, MessageTemplateResourceType = typeof(Galvitix.PocoContext.Properties.Resources), MessageTemplateResourceName = "ErrorPriceListDefinitionRatioOutOfRange", Tag = "")]
         public double Ratio
         {
             get
@@ -348,7 +348,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         [System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext", "1.0.0.0"), System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
         public ValidationResults Validate()
         {
-            return ((IPoco)this).Validate<PriceListDefinition>(null, ((IPoco)this).GetAllRulesets<PriceListDefinition>());
+            return this.Validate(null, this.GetAllRulesets());
         }
            
         #endregion
