@@ -24,7 +24,6 @@ namespace WELMEVEX.Galvitix.PocoContext
     [KnownType(typeof(DeliveryCode))]
     [KnownType(typeof(Fee))]
     [KnownType(typeof(SaleLine))]
-    [DataContract(IsReference = true)]
     [HasSelfValidation]
     [KnownType(typeof(Supplier))]
     [KnownType(typeof(Activity))]
@@ -405,7 +404,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             get
             {
                 if (cd92416365429a64bbcd7dcb04c9171d0 == null)
-                    cd92416365429a64bbcd7dcb04c9171d0 = new Translatable<SaleLine>(this, "Description", new Func<SaleLine, string>[] { Description_frFR });
+                    cd92416365429a64bbcd7dcb04c9171d0 = new Translatable<SaleLine>(this, "Description", new Func<SaleLine, string>[] { t => t.Description_0 });
 
                 return cd92416365429a64bbcd7dcb04c9171d0;
             }
@@ -418,7 +417,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             get
             {
                 if (c825b6fd09f5a0f426092bfb29a886c10 == null)
-                    c825b6fd09f5a0f426092bfb29a886c10 = new Translatable<SaleLine>(this, "ProductMemo", new Func<SaleLine, string>[] { ProductMemo_frFR });
+                    c825b6fd09f5a0f426092bfb29a886c10 = new Translatable<SaleLine>(this, "ProductMemo", new Func<SaleLine, string>[] { t => t.ProductMemo_0 });
 
                 return c825b6fd09f5a0f426092bfb29a886c10;
             }
