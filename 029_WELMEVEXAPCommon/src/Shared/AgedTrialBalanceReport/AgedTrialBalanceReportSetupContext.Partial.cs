@@ -1,4 +1,5 @@
 using WELMEVEX.AP.Common.Properties;
+using WELMEVEX.Core.Business;
 using WELMEVEX.Core.Common.Utils;
 using WELMEVEX.Core.Poco.Validation;
 using WELMEVEX.Report;

@@ -4,6 +4,7 @@ using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Report;
+using WELMEVEX.Core.Business;
 using WELMEVEX.Core.Common.Utils;
 using WELMEVEX.Core.Common;
 using WELMEVEX.Core.Poco.Validation;

@@ -1,4 +1,5 @@
 using System;
+using WELMEVEX.Core.Business;
 using WELMEVEX.Core.Common;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Core.Poco.Validation;

@@ -1,3 +1,4 @@
+using WELMEVEX.Core.Business;
 using WELMEVEX.Core.Common;
 
 namespace WELMEVEX.AP.Common.Shared.WeeklyReport
