@@ -1,8 +1,6 @@
 using WELMEVEX;
 using WELMEVEX.Galvitix.PocoContext;
 using WELMEVEX.Core.Poco;
-using WELMEVEX.Invoicing.Common.Service.Contract.Context;
-using WELMEVEX.Invoicing.Common.Service.Contract.Dto;
 using System;
 using System.Collections.Generic;
 using System.Linq;

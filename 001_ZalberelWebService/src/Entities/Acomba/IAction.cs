@@ -1,4 +1,3 @@
-using ZalberelWebService.Core.JSON.Object;
 using WELMEVEX.Galvitix.PocoContext;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Invoicing.Common.Service.Contract;

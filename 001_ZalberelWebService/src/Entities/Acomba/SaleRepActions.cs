@@ -1,8 +1,6 @@
-using ZalberelWebService.Core.JSON.Object;
 using WELMEVEX.Galvitix.PocoContext;
 using WELMEVEX.AR.Common.Service.Contract;
 using WELMEVEX.Core.Poco;
-using Utility.Logging.Core;
 using System;
 using System.Collections.Generic;
 using System.Linq;
