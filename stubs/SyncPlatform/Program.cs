@@ -9,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using Utilities;
 
@@ -20,47 +21,63 @@ namespace SyncPlatform
         {
             int port = int.Parse(args[0]);
             string folder = args[1];
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            TcpListener listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
             Console.WriteLine("Sync platform stand-in listening on port " + port);
             while (true)
             {
-                HttpListenerContext context = listener.GetContext();
-                try
+                using (TcpClient client = listener.AcceptTcpClient())
                 {
-                    Answer(context, folder);
-                }
-                catch (Exception e)
-                {
-                    Console.WriteLine(e);
-                    context.Response.StatusCode = 500;
-                    context.Response.Close();
+                    try
+                    {
+                        Answer(client.GetStream(), folder);
+                    }
+                    catch (Exception e)
+                    {
+                        Console.WriteLine(e);
+                    }
                 }
             }
         }
 
-        private static void Answer(HttpListenerContext context, string folder)
+        private static string ReadLine(Stream stream)
         {
-            HttpListenerRequest request = context.Request;
-            string path = request.Url.AbsolutePath;
-            string body;
-            using (StreamReader reader = new StreamReader(request.InputStream, Encoding.UTF8))
-                body = reader.ReadToEnd();
+            StringBuilder line = new StringBuilder();
+            int c;
+            while ((c = stream.ReadByte()) != -1 && c != '\n')
+                if (c != '\r')
+                    line.Append((char)c);
+            return line.ToString();
+        }
+
+        private static void Answer(NetworkStream stream, string folder)
+        {
+            string pathAndQuery = ReadLine(stream).Split(' ')[1];
+            Dictionary<string, string> headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            for (string header = ReadLine(stream); header.Length > 0; header = ReadLine(stream))
+                headers[header.Substring(0, header.IndexOf(':'))] = header.Substring(header.IndexOf(':') + 1).Trim();
+            string length;
+            byte[] content = new byte[headers.TryGetValue("Content-Length", out length) ? int.Parse(length) : 0];
+            for (int read = 0; read < content.Length; )
+                read += stream.Read(content, read, content.Length - read);
+
+            string path = pathAndQuery.Split('?')[0];
+            string body = Encoding.UTF8.GetString(content);
+            string encrypted;
             bool push = path == "/" + Utilities.Action.HEARTBEAT || path == "/" + Utilities.Action.UPDATE;
-            if (!push && body.Length > 0 && "true".Equals(request.Headers["X-Progression-Encrypted"]))
+            if (!push && body.Length > 0 && headers.TryGetValue("X-Progression-Encrypted", out encrypted) && encrypted == "true")
                 body = EncryptionUtils.Decrypt(body);
 
-            string[] credentials = Credentials(request.Headers["Authorization"]);
+            string authorization;
+            string[] credentials = Credentials(headers.TryGetValue("Authorization", out authorization) ? authorization : null);
             Dictionary<string, string> received = new Dictionary<string, string>
             {
-                { "path", request.Url.PathAndQuery },
+                { "path", pathAndQuery },
                 { "user", credentials[0] },
                 { "password", credentials[1] },
                 { "body", body }
             };
-            lock (typeof(Program))
-                File.AppendAllText(Path.Combine(folder, "received.log"), JSonConverter.ConvertObjectToJSon(received) + "\n");
+            File.AppendAllText(Path.Combine(folder, "received.log"), JSonConverter.ConvertObjectToJSon(received) + "\n");
 
             string answer = "OK";
             if (path.StartsWith("/getQueryParams/"))
@@ -69,10 +86,9 @@ namespace SyncPlatform
                 answer = FileUtils.ReadFile(Path.Combine(folder, "invoicesToCreate.json")) ?? "[]";
 
             byte[] bytes = Encoding.UTF8.GetBytes(answer);
-            context.Response.ContentType = "application/json";
-            context.Response.ContentLength64 = bytes.Length;
-            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            context.Response.Close();
+            byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: application/json\r\nContent-Length: " + bytes.Length + "\r\nConnection: close\r\n\r\n");
+            stream.Write(head, 0, head.Length);
+            stream.Write(bytes, 0, bytes.Length);
         }
 
         /// <summary>
