@@ -1,0 +1,30 @@
+using System;
+using WELMEVEX.Accounting.Common.Helper;
+using WELMEVEX.Invoicing.Common.Shared;
+using Xunit;
+
+namespace Backend.Tests
+{
+    public class ModuleRulesTests
+    {
+        [Fact]
+        public void APercentageDiscountLowersMarksUpOrDividesByTheMarginByItsType()
+        {
+            Assert.Equal(45.00m, DiscountCalculationTool.CalculatePriceWithPercentageDiscount(50m, 10m, "030_TWO", null));
+            Assert.Equal(33m, DiscountCalculationTool.CalculatePriceWithPercentageDiscount(33.333m, 0m, "010_ZERO", "000_NONE"));
+            Assert.Equal(120m, DiscountCalculationTool.CalculatePriceWithPercentageDiscount(100m, 20m, "030_TWO", "020_PROFIT_ON_COST"));
+            Assert.Equal(125m, DiscountCalculationTool.CalculatePriceWithPercentageDiscount(100m, 20m, "030_TWO", "030_PROFIT_ON_SALE"));
+            Assert.Equal(0m, DiscountCalculationTool.GetPercentageFromAmountDiscount(0m, 5m));
+            Assert.Throws<ArgumentOutOfRangeException>(() => DiscountCalculationTool.CalculatePriceWithPercentageDiscount(50m, 101m, "030_TWO", null));
+        }
+
+        [Fact]
+        public void AnAmountIsWrittenInLettersWithItsCents()
+        {
+            Assert.EndsWith(" 25/100", AmountToLetterHelper.NombreLettre(1234.25m, true));
+            Assert.EndsWith(" 00/100", AmountToLetterHelper.NombreLettre(7m));
+            Assert.StartsWith("************ ************ ", AmountToLetterHelper.NombreLettre(1000000000000m));
+            Assert.Contains("twenty", AmountToLetterHelper.NombreLettre(21m, true).ToLowerInvariant());
+        }
+    }
+}
