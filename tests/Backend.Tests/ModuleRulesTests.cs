@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using WELMEVEX.Accounting.Common.Helper;
+using WELMEVEX.CompanyInfo.Common.Shared;
 using WELMEVEX.Invoicing.Common.Shared;
 using Xunit;
 
@@ -25,6 +27,19 @@ namespace Backend.Tests
             Assert.EndsWith(" 00/100", AmountToLetterHelper.NombreLettre(7m));
             Assert.StartsWith("************ ************ ", AmountToLetterHelper.NombreLettre(1000000000000m));
             Assert.Contains("twenty", AmountToLetterHelper.NombreLettre(21m, true).ToLowerInvariant());
+        }
+
+        [Fact]
+        public void ACsvImportReadsItsHeaderQuotedFieldsAndRows()
+        {
+            CsvReader reader = new CsvReader { IsFirstRowContainColummNames = true };
+
+            var data = reader.Read(new StringReader("Number;Name\nC-1;\"Roy; Jean\"\n\nC-2;Tremblay\n"));
+
+            Assert.Equal(new[] { "Number", "Name" }, data.Columns);
+            Assert.Equal(2, data.Rows.Count);
+            Assert.Equal(new[] { "C-1", "Roy; Jean" }, data.Rows[0].Values);
+            Assert.Equal(new[] { "C-2", "Tremblay" }, data.Rows[1].Values);
         }
     }
 }

@@ -56,8 +56,7 @@ namespace Backend.Tests
                     return content;
                 Thread.Sleep(100);
             }
-            string logs = Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(file)), "logs");
-            throw new TimeoutException(text + " never reached " + file + ": " + string.Join(",", Directory.GetFiles(Path.GetDirectoryName(Path.GetDirectoryName(file))).Select(Path.GetFileName).Where(n => !n.EndsWith(".dll"))) + " " + (Directory.Exists(logs) ? string.Join("\n", Directory.GetFiles(logs).Select(File.ReadAllText)) : "no log") + File.ReadAllText(Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(file)), "service.out")));
+            throw new TimeoutException(text + " never reached " + file);
         }
 
         [Fact]
@@ -91,7 +90,7 @@ namespace Backend.Tests
                     Assert.Contains("\"path\":\"/updateCreatedInvoices\"", log);
                     Assert.Contains("\\\"TxCode\\\":\\\"T-7\\\"", log);
                     Assert.Contains("LoginFailedException", log);
-                    Assert.Contains("T-7 : ", File.ReadAllText(Path.Combine(folder.Path, "jobStates.json")));
+                    WaitFor(Path.Combine(folder.Path, "jobStates.json"), "T-7 : ");
 
                     string url = "http://127.0.0.1:" + servicePort;
                     HttpWebResponse states = Send("GET", url + "/local/jobStates");
