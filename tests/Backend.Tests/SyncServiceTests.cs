@@ -15,7 +15,7 @@ namespace Backend.Tests
     /// </summary>
     public class SyncServiceTests
     {
-        private static int FreePort()
+        internal static int FreePort()
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -24,14 +24,14 @@ namespace Backend.Tests
             return port;
         }
 
-        private static Process Start(string file, string arguments, string folder)
+        internal static Process Start(string file, string arguments, string folder)
         {
             ProcessStartInfo info = new ProcessStartInfo(file, arguments) { WorkingDirectory = folder, UseShellExecute = false };
             info.EnvironmentVariables["MONO_IOMAP"] = "all";
             return Process.Start(info);
         }
 
-        private static HttpWebResponse Send(string method, string url)
+        internal static HttpWebResponse Send(string method, string url)
         {
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
             request.Method = method;
@@ -41,13 +41,13 @@ namespace Backend.Tests
             catch (WebException e) when (e.Response != null) { return (HttpWebResponse)e.Response; }
         }
 
-        private static string Body(HttpWebResponse response)
+        internal static string Body(HttpWebResponse response)
         {
             using (StreamReader reader = new StreamReader(response.GetResponseStream()))
                 return reader.ReadToEnd();
         }
 
-        private static string WaitFor(string file, string text)
+        internal static string WaitFor(string file, string text)
         {
             for (int i = 0; i < 300; i++)
             {
