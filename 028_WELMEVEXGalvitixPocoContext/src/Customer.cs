@@ -631,6 +631,14 @@ namespace WELMEVEX.Galvitix.PocoContext
             {
                 if (_customerDiscountId != value)
                 {
+                    ChangeTracker.RecordOriginalValue("CustomerDiscountId", _customerDiscountId);
+                    if (!IsDeserializing)
+                    {
+                        if (CustomerDiscount != null && CustomerDiscount.Id != value)
+                        {
+                            CustomerDiscount = null;
+                        }
+                    }
                     _customerDiscountId = value;
                     OnPropertyChanged("CustomerDiscountId");
                 }
@@ -1122,6 +1130,25 @@ namespace WELMEVEX.Galvitix.PocoContext
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
         [ExcludeFromCodeCoverage]
         [DataMember(EmitDefaultValue = false)]
+        public CustomerDiscount CustomerDiscount
+        {
+            get { return _customerDiscount; }
+            set
+            {
+                if (!ReferenceEquals(_customerDiscount, value))
+                {
+                    var previousValue = _customerDiscount;
+                    _customerDiscount = value;
+                    FixupCustomerDiscount(previousValue);
+                    OnNavigationPropertyChanged("CustomerDiscount");
+                }
+            }
+        }
+        private CustomerDiscount _customerDiscount;
+
+        [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
+        [ExcludeFromCodeCoverage]
+        [DataMember(EmitDefaultValue = false)]
         [ObjectCollectionValidator(typeof(TaxExemption), Ruleset = "Graph")]
         public TrackableCollection<TaxExemption> TaxExemptions
         {
@@ -1364,6 +1391,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             Contact = null;
             ARPaymentTerm = null;
             NoteSet = null;
+            CustomerDiscount = null;
             TaxExemptions.Clear();
             CustomerPersonalizedFields.Clear();
             Members.Clear();
@@ -1629,6 +1657,42 @@ namespace WELMEVEX.Galvitix.PocoContext
                 if (NoteSet != null && !NoteSet.ChangeTracker.ChangeTrackingEnabled)
                 {
                     NoteSet.StartTracking();
+                }
+            }
+        }
+
+        [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
+        [ExcludeFromCodeCoverage]
+        private void FixupCustomerDiscount(CustomerDiscount previousValue, bool skipKeys = false)
+        {
+            if (IsDeserializing)
+            {
+                return;
+            }
+
+            if (CustomerDiscount != null)
+            {
+                CustomerDiscountId = CustomerDiscount.Id;
+            }
+            else if (!skipKeys)
+            {
+                CustomerDiscountId = null;
+            }
+
+            if (ChangeTracker.ChangeTrackingEnabled)
+            {
+                if (ChangeTracker.OriginalValues.ContainsKey("CustomerDiscount")
+                    && (ChangeTracker.OriginalValues["CustomerDiscount"] == CustomerDiscount))
+                {
+                    ChangeTracker.OriginalValues.Remove("CustomerDiscount");
+                }
+                else
+                {
+                    ChangeTracker.RecordOriginalValue("CustomerDiscount", previousValue);
+                }
+                if (CustomerDiscount != null && !CustomerDiscount.ChangeTracker.ChangeTrackingEnabled)
+                {
+                    CustomerDiscount.StartTracking();
                 }
             }
         }

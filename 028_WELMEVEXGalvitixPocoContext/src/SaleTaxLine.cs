@@ -188,6 +188,24 @@ namespace WELMEVEX.Galvitix.PocoContext
             }
         }
     
+        private Nullable<Guid> _TaxId;
+        [DataMember(EmitDefaultValue = false)] 
+        [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
+        [ExcludeFromCodeCoverage]
+        public Nullable<Guid> TaxId
+        {
+            get { return _TaxId; }
+    
+            set
+            {
+                if (_TaxId != value)
+                {
+                    _TaxId = value;
+                    OnPropertyChanged("TaxId");
+                }
+            }
+        }
+    
         private string _TaxationNumber;
         [DataMember(EmitDefaultValue = false)] 
         [StringLengthValidator(0, 255, MessageTemplateResourceType = typeof(Properties.Resources), MessageTemplateResourceName = "ErrorSaleTaxLineTaxationNumberLength_")]
