@@ -173,7 +173,7 @@ namespace WELMEVEX.SDK.Update
                 throw new Exception("ListingFileNotFoundError");
             }
 
-            using (XmlReader loSDKFiles = XmlReader.Create(lcFileListing))
+            using (XmlReader loSDKFiles = XmlReader.Create(File.OpenRead(lcFileListing), new XmlReaderSettings { CloseInput = true }))
             {
                 while (loSDKFiles.Read())
                 {
