@@ -10,7 +10,7 @@ using WelmevexCore = WELMEVEX.Core;
 /// Provides a mechanism to create business rule that applies to a single property of a Poco being validated by the specified type.
 /// </summary>
 /// <typeparam name="TPoco">Type of Poco being validated by base class.</typeparam>
-public abstract class PropertyBusinessRuleBase<TPoco> : BusinessRuleBase<TPoco> where TPoco : class, WelmevexCore.Poco.IPoco
+public abstract class PropertyBusinessRuleBase<TPoco> : BusinessRuleBase<TPoco>, WELMEVEX.Core.Validation.Rules.Contract.IPropertyBusinessRule<TPoco> where TPoco : class, WelmevexCore.Poco.IPoco
 {
     /// <summary>
     /// Initializes a new instance of the PropertyBusinessRuleBase class.

@@ -68,9 +68,11 @@ namespace WELMEVEX
         /// <returns>The member name.</returns>
         public static string GetMemberName(this LambdaExpression source)
         {
-            if (source.Body.NodeType == ExpressionType.MemberAccess)
+            // A value type read as object sits in a Convert node, as in GetMemberNameAndType.
+            var body = source.Body.NodeType == ExpressionType.Convert ? ((UnaryExpression)source.Body).Operand : source.Body;
+            if (body.NodeType == ExpressionType.MemberAccess)
             {
-                return GetMemberName(source.Body as MemberExpression).TrimEnd('.');
+                return GetMemberName(body as MemberExpression).TrimEnd('.');
             }
 
             return null;
