@@ -157,13 +157,34 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void WithoutEntityRightsTheUpdaterRefusesTheWrite()
+        public void AWriteIsRefusedWithoutEntityRightsOrWhenTheStoredRowIsGone()
         {
-            Customer customer = new Customer { Number = "C-1" };
+            Customer added = new Customer { Number = "C-1" };
+            Customer gone = new Customer { Number = "C-2" };
+            gone.MarkAsModified();
 
-            var fault = Assert.Throws<FaultException<BusinessRuleFault>>(() => new Updater<Customer>(null).CoreUpdate("Customers", customer));
+            var rights = Assert.Throws<FaultException<BusinessRuleFault>>(() => new Updater<Customer>(null).CoreUpdate("Customers", added));
 
-            Assert.Equal("CUD operations not allowed for the type Customer", fault.Detail.Message);
+            Assert.Equal("CUD operations not allowed for the type Customer", rights.Detail.Message);
+            using (new TransactionScope())
+            {
+                // Earlier reads of this transaction found no stored row for either.
+                var cache = new Dictionary<string, object>();
+                foreach (Customer customer in new[] { added, gone })
+                {
+                    QueryParameters<Customer> read = new QueryParameters<Customer>();
+                    read.AddWhere(data => data.Id == customer.Id);
+                    cache[read.ToKey()] = new List<Customer>();
+                }
+                WELMEVEX.Core.Business.PocoExtensions.resultCaches[Transaction.Current.TransactionInformation.LocalIdentifier] = cache;
+                CustomerBusiness business = new CustomerBusiness(Container);
+
+                business.CheckIfDeleted(added);
+                var deleted = Assert.Throws<FaultException<OptimisticConcurrencyFault>>(() => business.CheckIfDeleted(gone));
+
+                Assert.Equal("Customer", deleted.Detail.Source);
+                Assert.True(deleted.Detail.SilentConcurrency);
+            }
         }
 
         [Fact]
