@@ -130,43 +130,20 @@ namespace Backend.Tests
         [Fact]
         public void TriggeringABusyJobAnswersItsStateAndQueuesNoOtherRun()
         {
-            using (TestFolder folder = new TestFolder())
+            using (SyncServiceTests.StartedService service = new SyncServiceTests.StartedService("", "<CronSyncClients>0 0 12 1/1 * ? 2099</CronSyncClients>"))
             {
-                string bin = Path.GetDirectoryName(new Uri(typeof(SyncRulesTests).Assembly.CodeBase).LocalPath);
-                foreach (string file in Directory.GetFiles(bin).Where(f => f.EndsWith(".dll") || f.EndsWith(".exe") || f.EndsWith(".config")))
-                    File.Copy(file, Path.Combine(folder.Path, Path.GetFileName(file)));
-                string platform = Directory.CreateDirectory(Path.Combine(folder.Path, "platform")).FullName;
-                int platformPort = SyncServiceTests.FreePort(), servicePort = SyncServiceTests.FreePort();
-                File.WriteAllText(Path.Combine(folder.Path, "HttpServer.config"), "<HttpServerConfiguration><ProgressionLiveUrl>http://127.0.0.1:" + platformPort
-                    + "</ProgressionLiveUrl><HttpServerListeningPort>" + servicePort + "</HttpServerListeningPort><Username>sync</Username><Password>secret</Password></HttpServerConfiguration>");
-                File.WriteAllText(Path.Combine(folder.Path, "AccountingService.config"), "<AccountingServiceConfig><ZalbeRelServerConnection>127.0.0.1:8000</ZalbeRelServerConnection>"
-                    + "<CronSyncClients>0 0 12 1/1 * ? 2099</CronSyncClients></AccountingServiceConfig>");
+                string received = Path.Combine(service.Platform, "received.log");
+                SyncServiceTests.WaitFor(received, "/getQueryParams/Client");
+                JobStateService states = new JobStateService(new JobStateDAO(service.Folder));
+                SyncServiceTests.WaitFor(Path.Combine(service.Folder, JobStateDAO.FILE_NAME), "\"LastEnd\"");
+                states.MarkBegin("syncClients");
 
-                System.Diagnostics.Process stand = SyncServiceTests.Start("mono", "SyncPlatform.exe " + platformPort + " " + platform, folder.Path);
-                string lockFile = Path.Combine(folder.Path, "service.lock");
-                SyncServiceTests.Start("sh", "-c \"mono-service -l:" + lockFile + " -d:" + folder.Path + " ZalberelWindowsService.exe > service.out 2>&1\"", folder.Path).WaitForExit();
-                try
-                {
-                    string received = Path.Combine(platform, "received.log");
-                    SyncServiceTests.WaitFor(received, "/getQueryParams/Client");
-                    JobStateService states = new JobStateService(new JobStateDAO(folder.Path));
-                    SyncServiceTests.WaitFor(Path.Combine(folder.Path, JobStateDAO.FILE_NAME), "\"LastEnd\"");
-                    states.MarkBegin("syncClients");
+                string body = SyncServiceTests.Body(SyncServiceTests.Send("POST", service.Url + "/local/triggerJob?name=syncClients"));
+                Thread.Sleep(2000);
 
-                    string body = SyncServiceTests.Body(SyncServiceTests.Send("POST", "http://127.0.0.1:" + servicePort + "/local/triggerJob?name=syncClients"));
-                    Thread.Sleep(2000);
-
-                    Assert.Contains("\"CurrentStatus\":\"RUNNING\"", body);
-                    Assert.Equal(JobState.Status.RUNNING, states.DAO.Get("syncClients").CurrentStatus);
-                    Assert.Single(Regex.Matches(File.ReadAllText(received), "/getQueryParams/Client").Cast<Match>());
-                }
-                finally
-                {
-                    if (File.Exists(lockFile))
-                        SyncServiceTests.Start("kill", File.ReadAllText(lockFile).Trim(), folder.Path).WaitForExit();
-                    if (!stand.HasExited)
-                        stand.Kill();
-                }
+                Assert.Contains("\"CurrentStatus\":\"RUNNING\"", body);
+                Assert.Equal(JobState.Status.RUNNING, states.DAO.Get("syncClients").CurrentStatus);
+                Assert.Single(Regex.Matches(File.ReadAllText(received), "/getQueryParams/Client").Cast<Match>());
             }
         }
     }

@@ -15,7 +15,7 @@ namespace Backend.Tests
     /// </summary>
     public class SyncServiceTests
     {
-        internal static int FreePort()
+        private static int FreePort()
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -24,7 +24,7 @@ namespace Backend.Tests
             return port;
         }
 
-        internal static Process Start(string file, string arguments, string folder)
+        private static Process Start(string file, string arguments, string folder)
         {
             ProcessStartInfo info = new ProcessStartInfo(file, arguments) { WorkingDirectory = folder, UseShellExecute = false };
             info.EnvironmentVariables["MONO_IOMAP"] = "all";
@@ -59,56 +59,78 @@ namespace Backend.Tests
             throw new TimeoutException(text + " never reached " + file);
         }
 
-        [Fact]
-        public void TheStartedServiceAnswersItsRoutesPushesAndRunsItsJobsAgainstThePlatform()
+        /// <summary>
+        /// ZalberelWindowsService.exe started under mono-service from a copy of the test's bin folder,
+        /// with the platform's stand-in (its data in <see cref="Platform"/>); both are stopped on dispose.
+        /// </summary>
+        internal sealed class StartedService : IDisposable
         {
-            using (TestFolder folder = new TestFolder())
+            private readonly TestFolder folder = new TestFolder();
+            private readonly Process platformProcess;
+            private readonly string lockFile;
+
+            public string Folder { get { return folder.Path; } }
+            public string Platform { get; private set; }
+            public string Url { get; private set; }
+
+            public StartedService(string httpSettings, string accountingSettings, string invoicesToCreate = null)
             {
                 string bin = Path.GetDirectoryName(new Uri(typeof(SyncServiceTests).Assembly.CodeBase).LocalPath);
                 foreach (string file in Directory.GetFiles(bin).Where(f => f.EndsWith(".dll") || f.EndsWith(".exe") || f.EndsWith(".config")))
-                    File.Copy(file, Path.Combine(folder.Path, Path.GetFileName(file)));
-                string platform = Directory.CreateDirectory(Path.Combine(folder.Path, "platform")).FullName;
-                File.WriteAllText(Path.Combine(platform, "invoicesToCreate.json"), "[{\"Sale\":{\"Number\":\"S-1\"},\"TxId\":7,\"TxCode\":\"T-7\"}]");
+                    File.Copy(file, Path.Combine(Folder, Path.GetFileName(file)));
+                Platform = Directory.CreateDirectory(Path.Combine(Folder, "platform")).FullName;
+                if (invoicesToCreate != null)
+                    File.WriteAllText(Path.Combine(Platform, "invoicesToCreate.json"), invoicesToCreate);
                 int platformPort = FreePort(), servicePort = FreePort();
-                File.WriteAllText(Path.Combine(folder.Path, "HttpServer.config"), "<HttpServerConfiguration><ProgressionLiveUrl>http://127.0.0.1:" + platformPort
+                Url = "http://127.0.0.1:" + servicePort;
+                File.WriteAllText(Path.Combine(Folder, "HttpServer.config"), "<HttpServerConfiguration><ProgressionLiveUrl>http://127.0.0.1:" + platformPort
                     + "</ProgressionLiveUrl><HttpServerListeningPort>" + servicePort + "</HttpServerListeningPort><Username>sync</Username><Password>secret</Password>"
-                    + "<DisableIPLookup>false</DisableIPLookup></HttpServerConfiguration>");
-                File.WriteAllText(Path.Combine(folder.Path, "AccountingService.config"), "<AccountingServiceConfig><ZalbeRelServerConnection>127.0.0.1:8000</ZalbeRelServerConnection>"
-                    + "<ZalbeRelUsername>admin</ZalbeRelUsername><ZalbeRelPassword>pass</ZalbeRelPassword><ZalbeRelEnterprise>Demo</ZalbeRelEnterprise>"
-                    + "<CronSyncClients>0 0 12 1/1 * ? *</CronSyncClients><CronSyncProducts>0 0 12 1/1 * ? *</CronSyncProducts><CronCreateInvoices>0 0 * 1/1 * ? *</CronCreateInvoices></AccountingServiceConfig>");
+                    + httpSettings + "</HttpServerConfiguration>");
+                File.WriteAllText(Path.Combine(Folder, "AccountingService.config"), "<AccountingServiceConfig><ZalbeRelServerConnection>127.0.0.1:8000</ZalbeRelServerConnection>"
+                    + accountingSettings + "</AccountingServiceConfig>");
 
-                Process stand = Start("mono", "SyncPlatform.exe " + platformPort + " " + platform, folder.Path);
-                string lockFile = Path.Combine(folder.Path, "service.lock");
-                Start("sh", "-c \"mono-service -l:" + lockFile + " -d:" + folder.Path + " ZalberelWindowsService.exe > service.out 2>&1\"", folder.Path).WaitForExit();
-                try
-                {
-                    string received = Path.Combine(platform, "received.log");
-                    string log = WaitFor(received, "/updateMeta/lastSyncInvoiceCreation");
-                    Assert.Contains("\"path\":\"/HEARTBEAT\",\"user\":\"sync\",\"password\":\"secret\"", log);
-                    Assert.Contains("\"path\":\"/UPDATE\"", log);
-                    Assert.Contains("\"path\":\"/getQueryParams/Client\"", log);
-                    Assert.Contains("\"path\":\"/updateCreatedInvoices\"", log);
-                    Assert.Contains("\\\"TxCode\\\":\\\"T-7\\\"", log);
-                    Assert.Contains("LoginFailedException", log);
-                    WaitFor(Path.Combine(folder.Path, "jobStates.json"), "T-7 : ");
+                platformProcess = Start("mono", "SyncPlatform.exe " + platformPort + " " + Platform, Folder);
+                lockFile = Path.Combine(Folder, "service.lock");
+                Start("sh", "-c \"mono-service -l:" + lockFile + " -d:" + Folder + " ZalberelWindowsService.exe > service.out 2>&1\"", Folder).WaitForExit();
+            }
 
-                    string url = "http://127.0.0.1:" + servicePort;
-                    HttpWebResponse states = Send("GET", url + "/local/jobStates");
-                    Assert.Equal(HttpStatusCode.OK, states.StatusCode);
-                    Assert.Contains("\"createInvoices\"", Body(states));
-                    Assert.Equal(HttpStatusCode.NotFound, Send("GET", url + "/unknown").StatusCode);
-                    Assert.Equal(HttpStatusCode.NotFound, Send("POST", url + "/local/triggerJob?name=unknown").StatusCode);
-                    HttpWebResponse echo = Send("GET", url + "/echo?echo=hi&id=1");
-                    Assert.Equal(HttpStatusCode.InternalServerError, echo.StatusCode);
-                    Assert.Contains("LoginFailedException", Body(echo));
-                }
-                finally
-                {
-                    if (File.Exists(lockFile))
-                        Start("kill", File.ReadAllText(lockFile).Trim(), folder.Path).WaitForExit();
-                    if (!stand.HasExited)
-                        stand.Kill();
-                }
+            public void Dispose()
+            {
+                if (File.Exists(lockFile))
+                    Start("kill", File.ReadAllText(lockFile).Trim(), Folder).WaitForExit();
+                if (!platformProcess.HasExited)
+                    platformProcess.Kill();
+                folder.Dispose();
+            }
+        }
+
+        [Fact]
+        public void TheStartedServiceAnswersItsRoutesPushesAndRunsItsJobsAgainstThePlatform()
+        {
+            using (StartedService service = new StartedService("<DisableIPLookup>false</DisableIPLookup>",
+                "<ZalbeRelUsername>admin</ZalbeRelUsername><ZalbeRelPassword>pass</ZalbeRelPassword><ZalbeRelEnterprise>Demo</ZalbeRelEnterprise>"
+                + "<CronSyncClients>0 0 12 1/1 * ? *</CronSyncClients><CronSyncProducts>0 0 12 1/1 * ? *</CronSyncProducts><CronCreateInvoices>0 0 * 1/1 * ? *</CronCreateInvoices>",
+                "[{\"Sale\":{\"Number\":\"S-1\"},\"TxId\":7,\"TxCode\":\"T-7\"}]"))
+            {
+                string received = Path.Combine(service.Platform, "received.log");
+                string log = WaitFor(received, "/updateMeta/lastSyncInvoiceCreation");
+                Assert.Contains("\"path\":\"/HEARTBEAT\",\"user\":\"sync\",\"password\":\"secret\"", log);
+                Assert.Contains("\"path\":\"/UPDATE\"", log);
+                Assert.Contains("\"path\":\"/getQueryParams/Client\"", log);
+                Assert.Contains("\"path\":\"/updateCreatedInvoices\"", log);
+                Assert.Contains("\\\"TxCode\\\":\\\"T-7\\\"", log);
+                Assert.Contains("LoginFailedException", log);
+                WaitFor(Path.Combine(service.Folder, "jobStates.json"), "T-7 : ");
+
+                string url = service.Url;
+                HttpWebResponse states = Send("GET", url + "/local/jobStates");
+                Assert.Equal(HttpStatusCode.OK, states.StatusCode);
+                Assert.Contains("\"createInvoices\"", Body(states));
+                Assert.Equal(HttpStatusCode.NotFound, Send("GET", url + "/unknown").StatusCode);
+                Assert.Equal(HttpStatusCode.NotFound, Send("POST", url + "/local/triggerJob?name=unknown").StatusCode);
+                HttpWebResponse echo = Send("GET", url + "/echo?echo=hi&id=1");
+                Assert.Equal(HttpStatusCode.InternalServerError, echo.StatusCode);
+                Assert.Contains("LoginFailedException", Body(echo));
             }
         }
     }
