@@ -217,8 +217,7 @@ namespace ZalberelWebService
 				{
 					if (!HttpServerConfig.DisableIPLookup)
 					{
-						Uri uri = new Uri(HttpServerConfig.ProgressionLiveUrl);
-						int port = uri.Port;
+						int port = HttpServerConfig.HttpServerListeningPort;
 
 						// Pushes an update with the external address only when the public IP is
 						// new or has changed.
@@ -239,7 +238,7 @@ namespace ZalberelWebService
 
 					long now = DateTimeUtils.CurrentTimeMillis();
 					// The first call always sends a heartbeat; later ones send when more than
-					// HEARTBEAT_DELAY ms have passed since the previous refresh.
+					// HEARTBEAT_DELAY ms have passed since the previous heartbeat.
 					if (lastHeartbeat == 0 || lastHeartbeat + HEARTBEAT_DELAY < now)
 					{
 						DataToPush dataToPushHeartbeat = new DataToPush(
@@ -249,10 +248,8 @@ namespace ZalberelWebService
 							moduleVersionNumber
 						);
 						dataToPushes.Add(dataToPushHeartbeat);
+						lastHeartbeat = now;
 					}
-					// Updated on every refresh, not only after a heartbeat, so steady refreshes
-					// under an hour apart keep pushing it back.
-					lastHeartbeat = now;
 				}
 			}
 			catch (Exception e)

@@ -31,9 +31,7 @@ namespace InstallActions
         {
             AutoStartRegistryManager.Instance.RegisterInStartup(path);
 
-            // The launched path is built from the parent of the given path, while the startup
-            // entry uses the given path itself.
-            string currentDir = Path.GetDirectoryName(path);
+            string currentDir = path;
             string serviceLocation = (currentDir + "\\" + "ProgressionServiceControl.exe").Replace("\\\\","\\");
             CreateWindowsEventLog(EventLogEntryType.Information, "Starting : " + serviceLocation);
             // Pauses five seconds before launching; a failed launch is swallowed so the install

@@ -62,10 +62,10 @@ namespace PelriRex
                             if (Service.GetServiceStatus(ZalberelService.ACOMBA_WELMEVEX_SERVICE_NAME) != ServiceControllerStatus.Running)
                             {
                                 LOG.Info("Service `" + ZalberelService.ACOMBA_WELMEVEX_SERVICE_NAME + "` not running");
-                                if (Service.GetServiceStatus(ZalberelService.ACOMBA_WELMEVEX_SERVICE_NAME) != ServiceControllerStatus.StartPending)
+                                if (Service.GetServiceStatus(ZalberelService.ACOMBA_WELMEVEX_SERVICE_NAME) == ServiceControllerStatus.StartPending)
                                 {
                                     ServiceController svcController = new ServiceController(ZalberelService.ACOMBA_WELMEVEX_SERVICE_NAME);
-                                    svcController.WaitForStatus(ServiceControllerStatus.Running, new TimeSpan(10000L));
+                                    svcController.WaitForStatus(ServiceControllerStatus.Running, TimeSpan.FromMilliseconds(10000));
                                 }
                                 else
                                 {

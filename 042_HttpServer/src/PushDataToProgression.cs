@@ -137,7 +137,7 @@ namespace HttpServer
         {
             try
             {               
-                int intervalSeconds = 60;
+                int intervalSeconds = DEFAULT_INTERVAL_SECONDES;
                 if (!httpServerConfig.DisableIPLookup)
                 {
                     intervalSeconds = 60;

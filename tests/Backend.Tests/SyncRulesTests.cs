@@ -106,7 +106,7 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void TheHeartbeatGoesOnTheFirstRefreshThenOnlyAfterAnHourWithoutRefresh()
+        public void TheHeartbeatGoesOnTheFirstRefreshThenAnHourAfterTheLastHeartbeatWhateverTheRefreshesBetween()
         {
             ZalberelService service = (ZalberelService)FormatterServices.GetUninitializedObject(typeof(ZalberelService));
             typeof(HttpServerService).GetProperty("HttpServerConfig", BindingFlags.NonPublic | BindingFlags.Instance)
@@ -118,12 +118,12 @@ namespace Backend.Tests
                 Call(service, "OnRefreshDataToPushHandler", pushes);
                 return pushes.Select(p => p.Action).ToArray();
             };
+            Action<long> pass = ms => lastHeartbeat.SetValue(service, (long)lastHeartbeat.GetValue(service) - ms);
 
             Assert.Equal(new[] { Utilities.Action.HEARTBEAT }, refresh());
+            pass(3590000);
             Assert.Empty(refresh());
-            lastHeartbeat.SetValue(service, DateTimeUtils.CurrentTimeMillis() - 3590000);
-            Assert.Empty(refresh());
-            lastHeartbeat.SetValue(service, DateTimeUtils.CurrentTimeMillis() - 3610000);
+            pass(20000);
             Assert.Equal(new[] { Utilities.Action.HEARTBEAT }, refresh());
         }
 

@@ -115,7 +115,7 @@ namespace Backend.Tests
                 string received = Path.Combine(service.Platform, "received.log");
                 string log = WaitFor(received, "/updateMeta/lastSyncInvoiceCreation");
                 Assert.Contains("\"path\":\"/HEARTBEAT\",\"user\":\"sync\",\"password\":\"secret\"", log);
-                Assert.Contains("\"path\":\"/UPDATE\"", log);
+                Assert.Matches("\"path\":\"/UPDATE\".*\"body\":\"value=http:.*:" + new Uri(service.Url).Port + "\"", log);
                 Assert.Contains("\"path\":\"/getQueryParams/Client\"", log);
                 Assert.Contains("\"path\":\"/updateCreatedInvoices\"", log);
                 Assert.Contains("\\\"TxCode\\\":\\\"T-7\\\"", log);

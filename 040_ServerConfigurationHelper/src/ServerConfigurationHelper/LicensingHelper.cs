@@ -42,10 +42,6 @@ namespace ServerConfigurationHelper
         private static ServerConfiguration servers;
 
         private static string ciu = null;
-        /// <summary>
-        /// Setting CIU writes the whole configuration at once but does not refresh the cached ciu,
-        /// so the getter keeps returning the first value read.
-        /// </summary>
         public static string CIU
         {
             get
@@ -58,6 +54,7 @@ namespace ServerConfigurationHelper
             set
             {
                 Servers.CIU = value;
+                ciu = value;
                 ConfigurationHelper.SaveServers(Servers);
             }
         }
