@@ -162,9 +162,7 @@ namespace WELMEVEX.Core.Business
                     var itemsList = itemsListProperty.GetValue(item, null);
                     if (itemsList != null)
                     {
-                        // The branches read inverted to the name: a type without IPoco is taken as
-                        // one entity, one with it as a collection.
-                        if (itemsListProperty.PropertyType.GetInterface("IPoco") == null)
+                        if (itemsListProperty.PropertyType.GetInterface("IPoco") != null)
                         {
                             DeleteRecursive((IPoco)itemsList);
                         }

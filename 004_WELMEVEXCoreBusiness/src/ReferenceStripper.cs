@@ -75,10 +75,10 @@ namespace WELMEVEX.Core.Business
                     var value = navigationProperty.GetValue(itemToStrip, null);
                     if (value != null)
                     {
-                        // A property type without IPoco is treated as a single value and cast
-                        // directly; a type that has it goes through the IEnumerable branch, and
+                        // A property type with IPoco is treated as a single value and cast
+                        // directly; a type without it goes through the IEnumerable branch, and
                         // anything that is not enumerable there is ignored.
-                        if (navigationProperty.PropertyType.GetInterface("IPoco") == null)
+                        if (navigationProperty.PropertyType.GetInterface("IPoco") != null)
                         {
                             this.Strip((IPoco)value, create);
                         }
@@ -190,7 +190,7 @@ namespace WELMEVEX.Core.Business
                     var value = navigationProperty.GetValue(strippedItem, null);
                     if (value != null)
                     {
-                        if (navigationProperty.PropertyType.GetInterface("IPoco") == null)
+                        if (navigationProperty.PropertyType.GetInterface("IPoco") != null)
                         {
                             this.UnStrip((IPoco)value);
                         }

@@ -191,7 +191,7 @@ namespace WELMEVEX.Core.Business
                         var value = properties[i].GetValue(obj, null);
                         if (value != null)
                         {
-                            if (properties[i].PropertyType.GetInterface("IPoco") == null)
+                            if (properties[i].PropertyType.GetInterface("IPoco") != null)
                             {
                                 Remove((IPoco)value);
                             }

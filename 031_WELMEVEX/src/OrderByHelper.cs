@@ -37,9 +37,7 @@ namespace WELMEVEX
             if (firstOrdering)
             {
                 firstOrdering = false;
-                // Only the exact string "ASC" sorts ascending; any other value, including "asc" or
-                // null, sorts descending.
-                if (direction == "ASC")
+                if (direction != "D")
                 {
                     // The lambda must be exactly Expression<Func<TPoco, TOrderType>>; otherwise
                     // the cast yields null and the OrderBy call throws.
@@ -52,7 +50,7 @@ namespace WELMEVEX
             }
             else
             {
-                if (direction == "ASC")
+                if (direction != "D")
                 {
                     // The query passed in must be the result of an earlier call on this same
                     // instance, because ThenBy requires an ordered query.

@@ -93,5 +93,25 @@ namespace Backend.Tests
             Assert.Equal(new[] { lines[0], lines[1] }, found.ToArray());
             Assert.Equal(new[] { "Contact.Phones" }, back.IncludeString);
         }
+
+        [Fact]
+        public void AReadIsSortedAscendingOrDescendingByItsOrderBys()
+        {
+            Line[] lines =
+            {
+                new Line { Number = "C-2", Quantity = 1 },
+                new Line { Number = "C-1", Quantity = 1 },
+                new Line { Number = "C-1", Quantity = 2 }
+            };
+            QueryParameters<Line> ascending = new QueryParameters<Line>();
+            ascending.AddOrderBy(x => x.Number);
+            ascending.AddOrderBy(x => x.Quantity);
+            QueryParameters<Line> descending = new QueryParameters<Line>();
+            descending.AddOrderByDescending(x => x.Number);
+            descending.AddOrderByDescending(x => x.Quantity);
+
+            Assert.Equal(new[] { lines[1], lines[2], lines[0] }, lines.AsQueryable().ApplyQueryParameter(ascending).ToArray());
+            Assert.Equal(new[] { lines[0], lines[2], lines[1] }, lines.AsQueryable().ApplyQueryParameter(descending).ToArray());
+        }
     }
 }
