@@ -88,7 +88,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Helper
             var hashed = MD5.Create().ComputeHash(pw);
             var strBuilder = new StringBuilder();
             for (var i = 0; i < hashed.Length; i++)
-                strBuilder.Append(hashed[i].ToString("x"));
+                strBuilder.Append(hashed[i].ToString("x2"));
             return Encoding.Default.GetBytes(strBuilder.ToString());
 
         }

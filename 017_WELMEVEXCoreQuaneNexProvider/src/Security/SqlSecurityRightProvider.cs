@@ -310,7 +310,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Security
                                 if (features.ContainsKey(masterRight.Key))
                                 {
                                     // Only check Active for reports if the feature is licensed
-                                    missingRights.Add(new Right(SecurityTypes.DataSources, masterRight.Key, masterRight.Category, masterRight.Module, masterRight.FID, false, true, false, false, masterRight.Id));
+                                    missingRights.Add(new Right(masterRight.Type, masterRight.Key, masterRight.Category, masterRight.Module, masterRight.FID, false, true, false, false, masterRight.Id));
                                 }
                             }
                             else if (masterRight.Type == SecurityTypes.Module)

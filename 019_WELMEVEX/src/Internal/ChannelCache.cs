@@ -48,9 +48,8 @@ class ChannelCache{private readonly object lockObject = new object();
                 {
                     if (channelOfT != null)
                     {
-                        // A channel in any state other than Opened is dropped and replaced; a
-                        // faulted one is left as it is rather than aborted.
-                        if (channelOfT.State != CommunicationState.Faulted)
+                        // A channel in any state other than Opened is dropped and replaced.
+                        if (channelOfT.State == CommunicationState.Faulted)
                             channelOfT.Abort();
 
                         var removed = _channelCache.TryRemove(typeof(T), out var removedCommunicationObject);

@@ -6,8 +6,6 @@ namespace WELMEVEX.Core.Validation.Validators
 {
     public class AlphaNumrericValidatorAttribute : ValidatorAttribute
     {
-        private readonly ValueConditionType valueCondition;
-
         /// <summary>
         /// Constructs an <see cref="AlphaNumrericValidatorAttribute"/> which validates alpha numeric value 
         /// </summary>
@@ -23,12 +21,12 @@ namespace WELMEVEX.Core.Validation.Validators
         /// <param name="valueCondition">A Value Condition as specified by the enumaration <see cref="ValueConditionType"/>.</param>
         public AlphaNumrericValidatorAttribute(ValueConditionType valueCondition)
         {
-            this.valueCondition = valueCondition;
+            ValueCondition = valueCondition;
         }
 
         protected override Validator DoCreateValidator(Type targetType)
         {
-            return new AlphaNumericValidator(valueCondition);
+            return new AlphaNumericValidator(ValueCondition);
         }
 
         /// <summary>

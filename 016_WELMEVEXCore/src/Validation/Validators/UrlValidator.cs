@@ -58,8 +58,6 @@ namespace WELMEVEX.Core.Validation.Validators
                 if (string.IsNullOrEmpty(urlToValidate)) return;
             }
 
-            // Format checks and error logging happen only under Required.
-            if (valueCondition == ValueConditionType.Required)
             {
                 try
                 {

@@ -118,8 +118,8 @@ namespace WELMEVEX.SDK.API
         }
 
         /// <summary>
-        /// IService here is the type parameter, not a contract type. The path comes only from the
-        /// interface name with its first character dropped: IARService gives "/ARService.svc".
+        /// IService here is the type parameter, not a contract type. The address is the host path plus
+        /// the interface name with its first character dropped: IARService gives _hostPath + "/ARService.svc".
         /// </summary>
         IService CreateService<IService>()
         {
@@ -130,7 +130,7 @@ namespace WELMEVEX.SDK.API
             if (serviceSuffix == "Service" || serviceSuffix == "QueryService")
                 serviceSuffix = "Simple" + serviceSuffix;
 
-            string serviceUri = "/" + serviceSuffix + ".svc";
+            var serviceUri = new EndpointAddress(_hostPath + "/" + serviceSuffix + ".svc");
             return proxy.Create<IService>(serviceUri);
         }
 

@@ -29,8 +29,7 @@ namespace WELMEVEX.CompanyBase.Common.Shared.ImportErrorUtil
             long? startingLine = null, 
             bool displayFatalPrefix = false)
         {
-            // Records when the error was created; GetMessageError stamps the line with the time of
-            // formatting instead.
+            // Records when the error was created; GetMessageError stamps the line with it.
             Date = DateTime.Now;
             Exception = exception;
             ErrorSource = errorSource;
@@ -87,7 +86,7 @@ namespace WELMEVEX.CompanyBase.Common.Shared.ImportErrorUtil
         {
             // "T" is the long time pattern of the current culture, so the timestamp format follows
             // the user's locale.
-            string messageError = DateTime.Now.ToString("T") + " - ";
+            string messageError = Date.ToString("T") + " - ";
             if (_prefixFatal)
             {
                 messageError += PrefixFatal;
