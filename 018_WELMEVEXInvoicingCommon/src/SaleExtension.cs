@@ -247,7 +247,7 @@ namespace WELMEVEX.Invoicing.Common
         }
 
         /// <summary>
-        /// A non-zero deposit always gives Partial. With no deposit, any receipt with an amount but
+        /// A non-zero deposit always gives Partial. With no deposit, no receipt with an amount but
         /// no payment mode gives Cash. Otherwise a receipt count other than exactly one gives
         /// Partial, and exactly one gives Receivable. The Cash check must come before the count
         /// check, or a single cash receipt would fall through to Receivable.
@@ -260,12 +260,12 @@ namespace WELMEVEX.Invoicing.Common
             }
             else
             {
-                if (item.SaleReceipts.Any(c => c.PaymentModeId == null && c.Amount != 0))
+                if (!item.SaleReceipts.Any(c => c.PaymentModeId == null && c.Amount != 0))
                 {
                     return PaymentType.Cash;
                 }
 
-                // This covers both zero receipts and several receipts.
+                // This covers several receipts.
                 if(item.SaleReceipts.Count != 1)
                 {
                     return PaymentType.Partial;

@@ -2,7 +2,9 @@ using System;
 using System.Linq;
 using WELMEVEX;
 using WELMEVEX.Galvitix.PocoContext;
+using WELMEVEX.Invoicing.Common;
 using WELMEVEX.Invoicing.Common.Shared;
+using WELMEVEX.Invoicing.Common.Shared.Business;
 using Xunit;
 
 namespace Backend.Tests
@@ -60,7 +62,7 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void APeriodicScheduleSplitsTheAmountAndDiscountMonthlyOnTheInvoiceDay()
+        public void APeriodicScheduleSplitsTheAmountAndDiscountMonthlyOnTheInvoiceDayOrEveryTwoWeeks()
         {
             var terms = new PaymentTermsParam
             {
@@ -79,6 +81,25 @@ namespace Backend.Tests
             // February has no 31st; March and April go back to the invoice's day as far as the month allows.
             Assert.Equal(new[] { new DateTime(2026, 2, 28), new DateTime(2026, 3, 31), new DateTime(2026, 4, 30) }, schedule.Select(s => s.DueDate));
             Assert.Equal(schedule.Select(s => s.DueDate), schedule.Select(s => s.DiscountDate));
+
+            terms.PeriodicFrequency = "030_BIWEEKLY";
+            // The first payment is PeriodicFirstPaymentIn two-week periods out, the next ones two weeks apart.
+            Assert.Equal(new[] { new DateTime(2026, 2, 14), new DateTime(2026, 2, 28), new DateTime(2026, 3, 14) },
+                PaymentScheduleUtil.Generate(terms, new DateTime(2026, 1, 31), 100m, 100m).Select(s => s.DueDate));
+        }
+
+        [Fact]
+        public void ASaleIsOnAccountWhileAReceiptHasNoPaymentModeAndPaidOnceItHasOne()
+        {
+            // As SaleActions.Create sends it: one receipt for the whole total, with no payment mode.
+            var sale = new Sale { Total = 50m };
+            var receipt = new SaleReceipt { Amount = 50m };
+            sale.SaleReceipts.Add(receipt);
+
+            Assert.Equal(PaymentType.Receivable, sale.GetPaymentType(sale.DepositReceived.ToDecimal()));
+
+            receipt.PaymentModeId = Guid.NewGuid();
+            Assert.Equal(PaymentType.Cash, sale.GetPaymentType(sale.DepositReceived.ToDecimal()));
         }
 
         [Fact]

@@ -27,6 +27,7 @@ namespace Backend.Tests
             Assert.EndsWith(" 00/100", AmountToLetterHelper.NombreLettre(7m));
             Assert.StartsWith("************ ************ ", AmountToLetterHelper.NombreLettre(1000000000000m));
             Assert.Contains("twenty", AmountToLetterHelper.NombreLettre(21m, true).ToLowerInvariant());
+            Assert.Contains("vingt", AmountToLetterHelper.NombreLettre(21m).ToLowerInvariant());
         }
 
         [Fact]

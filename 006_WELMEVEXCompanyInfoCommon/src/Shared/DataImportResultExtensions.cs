@@ -83,8 +83,7 @@ namespace WELMEVEX.CompanyInfo.Common.Shared
 
                 if (item != null)
                 {
-                    // The type passed is the DataImportItem wrapper, not the entity type.
-                    importResult.AddValidationError(item.RowIndex, e.ErrorMessage, item.GetType());
+                    importResult.AddValidationError(item.RowIndex, e.ErrorMessage, typeof(TPoco));
                 }
             }
 

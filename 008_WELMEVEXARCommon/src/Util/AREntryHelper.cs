@@ -74,9 +74,9 @@ namespace WELMEVEX.AR.Common.Util
                                             lastPaymentDate == null ? transaction.Date.AddMonths(firstPayment * 1) : ((DateTime)lastPaymentDate).AddMonths(1)).Value;
                             break;
                         case "030_BIWEEKLY":
-                            // The first bi-weekly payment is firstPayment weeks out, not two-week
-                            // periods. Later payments are 14 days apart.
-                            fDueDate = () => lastPaymentDate == null ? transaction.Date.AddDays(firstPayment * 7) : ((DateTime)lastPaymentDate).AddDays(14);
+                            // The first bi-weekly payment is firstPayment two-week periods out.
+                            // Later payments are 14 days apart.
+                            fDueDate = () => lastPaymentDate == null ? transaction.Date.AddDays(firstPayment * 14) : ((DateTime)lastPaymentDate).AddDays(14);
                             break;
                         case "020_WEEKLY":
                             fDueDate = () => lastPaymentDate == null ? transaction.Date.AddDays(firstPayment * 7) : ((DateTime)lastPaymentDate).AddDays(7);

@@ -70,9 +70,9 @@ namespace WELMEVEX.Invoicing.Common.Shared
                             break;
 
                         case "030_BIWEEKLY":
-                            // The first biweekly payment is counted in weeks (7 * i). Only later
-                            // payments step by 14 days.
-                            calculateNextDueDate = () => lastPaymentDate == null ? date.AddDays(7 * i) : lastPaymentDate.Value.AddDays(14);
+                            // The first biweekly payment is counted in two-week periods (14 * i).
+                            // Later payments step by 14 days.
+                            calculateNextDueDate = () => lastPaymentDate == null ? date.AddDays(14 * i) : lastPaymentDate.Value.AddDays(14);
                             break;
 
                         case "020_WEEKLY":

@@ -458,10 +458,10 @@ namespace WELMEVEX.Accounting.Common.Helper
 			}
 
 			truncatedNumber = Math.Truncate(truncatedNumber / 1000000);
-			strRet = SommeMX(truncatedNumber, strRet, "UN MILLION", " MILLIONS");
+			strRet = SommeMX(truncatedNumber, "UN MILLION", " MILLIONS", strRet);
 
 			truncatedNumber = Math.Truncate(truncatedNumber / 1000);
-			strRet = SommeMX(truncatedNumber, strRet, "UN MILLIARD", " MILLIARDS");
+			strRet = SommeMX(truncatedNumber, "UN MILLIARD", " MILLIARDS", strRet);
 
 			strRet = string.IsNullOrEmpty(strRet) ? "ZERO" : strRet;
 			return strRet;

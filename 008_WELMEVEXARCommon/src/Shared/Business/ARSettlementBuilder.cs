@@ -182,11 +182,11 @@ namespace WELMEVEX.AR.Common.Shared.Business
                 decimal originationAmountPrePayment = 0;
                 // A Saved receipt takes its remaining value from UsedAmount and ExchangeRate
                 // rather than from earlier lines. Example: Amount 100.00, UsedAmount 26.00, rate
-                // 1.3 gives 100.00 - 20.00 = 80.00. If the receipt is neither in receiptsById nor
+                // 1.3 gives (100.00 - 26.00) / 1.3 = 56.92. If the receipt is neither in receiptsById nor
                 // on the line, receipt is null here and this throws.
                 if(receipt.State == ObjectState.Saved) // If this is during a migration, we always want to use the original amounts, coming from the used amount.
                 {
-                    originationAmountPrePayment = (receipt.Amount - receipt.UsedAmount/(decimal)receipt.ExchangeRate).RoundAmount();
+                    originationAmountPrePayment = ((receipt.Amount - receipt.UsedAmount)/(decimal)receipt.ExchangeRate).RoundAmount();
                 }
                 else
                 {

@@ -116,8 +116,8 @@ namespace WELMEVEX.Invoicing.Common.Shared.Util {
         private static void RecalculateTax(SaleLine sl, IEnumerable<SaleTaxLine> taxGroupTaxLines, double exchangeRate)
         {
             // Tax is recalculated on the temporary line with two decimal places, passing its
-            // QuantityOrdered, or zero when it is null.
-            foreach (var result in TaxCalculationTool.CalculateTax(sl, sl.QuantityOrdered.GetValueOrDefault(), taxGroupTaxLines, exchangeRate, 2)) {
+            // QuantityCharged, or zero when it is null.
+            foreach (var result in TaxCalculationTool.CalculateTax(sl, sl.QuantityCharged.GetValueOrDefault(), taxGroupTaxLines, exchangeRate, 2)) {
                 var taxCalculatorResult = result;
                 // Looks up the copied tax line by the calculator's SourceId; First throws if no
                 // copied line has that Id, so the copies must carry an Id the calculator reports.

@@ -12,16 +12,16 @@ namespace WELMEVEX.AP.Common.Shared.Extensions
     {
         public static decimal Balance(this APPaymentSchedule schedule)
         {
-            // If either PaidAmount or DiscountedAmount is null, their sum is null and nothing is
-            // subtracted. Example: Amount 100, paid 60, discounted 5 gives 35.
-            return schedule.Amount - ((schedule.PaidAmount + schedule.DiscountedAmount) ?? decimal.Zero);
+            // A null DiscountedAmount counts as zero. Example: Amount 100, paid 60, discounted 5
+            // gives 35.
+            return schedule.Amount - (schedule.PaidAmount + (schedule.DiscountedAmount ?? decimal.Zero));
         }
 
         public static decimal DiscountBalance(this APPaymentSchedule schedule)
         {
-            // The null fallback applies to the difference, so a null on either side yields zero.
-            // The result is floored at zero. Example: 10 - 4 gives 6, and 3 - 5 gives 0.
-            return Math.Max(decimal.Zero, (schedule.DiscountAmount - schedule.DiscountedAmount ?? decimal.Zero));
+            // A null DiscountedAmount counts as zero. The result is floored at zero. Example:
+            // 10 - 4 gives 6, and 3 - 5 gives 0.
+            return Math.Max(decimal.Zero, (schedule.DiscountAmount - (schedule.DiscountedAmount ?? decimal.Zero)));
         }
     }
 }
