@@ -132,7 +132,7 @@ namespace ZalberelWebService.Entities.Acomba
             }
 
             // The receipt is built after taxes because it takes the final Total. The whole amount
-            // is recorded as collected cash, with no payment mode.
+            // is left on account: a receipt with no payment mode.
             SaleReceipt saleReceipt = ZalberelSDKWrapper.Instance.ZalbeRel.GetNew<SaleReceipt>();
             saleReceipt.SaleId = sale.Id;
             saleReceipt.Sale = sale;
