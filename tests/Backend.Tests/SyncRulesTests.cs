@@ -136,8 +136,7 @@ namespace Backend.Tests
                 SyncServiceTests.WaitFor(received, "/getQueryParams/Client");
                 JobStateService states = new JobStateService(new JobStateDAO(service.Folder));
                 // "LastEnd": null stands from the jobs' declaration: wait until the three start-up runs have ended.
-                for (int i = 0; i < 300 && Regex.Matches(File.ReadAllText(Path.Combine(service.Folder, JobStateDAO.FILE_NAME)), "\"LastEnd\": \"").Count < 3; i++)
-                    Thread.Sleep(100);
+                SyncServiceTests.WaitFor(Path.Combine(service.Folder, JobStateDAO.FILE_NAME), "\"LastEnd\": \"", 3);
                 states.MarkBegin("syncClients");
 
                 string body = SyncServiceTests.Body(SyncServiceTests.Send("POST", service.Url + "/local/triggerJob?name=syncClients"));

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Xunit;
 
@@ -47,12 +48,12 @@ namespace Backend.Tests
                 return reader.ReadToEnd();
         }
 
-        internal static string WaitFor(string file, string text)
+        internal static string WaitFor(string file, string text, int times = 1)
         {
             for (int i = 0; i < 300; i++)
             {
                 string content = File.Exists(file) ? File.ReadAllText(file) : "";
-                if (content.Contains(text))
+                if (Regex.Matches(content, Regex.Escape(text)).Count >= times)
                     return content;
                 Thread.Sleep(100);
             }
