@@ -19,9 +19,11 @@ namespace ZalberelWebService.Entities.Acomba
 
             if (obj != null)
             {
-                // Logs in at the start. LogOut is reached only when the save succeeds, so a thrown
-                // exception skips it.
+                // Logs in at the start. LogOut is always reached, even when an exception is
+                // thrown.
                 Login();
+                try
+                {
 
                 Customer createCustomer = (Customer)obj;
 
@@ -45,8 +47,8 @@ namespace ZalberelWebService.Entities.Acomba
                     newphone.TypeId = "PhoneType.Phone";
                     newphone.Number = createCustomer.Contact.Phones[0].Number;
                     newphone.Extension = createCustomer.Contact.Phones[0].Extension;
-                    newphone.Contact = createCustomer.Contact;
-                    newphone.ContactId = createCustomer.Contact.Id;
+                    newphone.Contact = customer.Contact;
+                    newphone.ContactId = customer.Contact.Id;
 
                     customer.Contact.Phones.Add(newphone);
                 }
@@ -57,7 +59,7 @@ namespace ZalberelWebService.Entities.Acomba
                     customer.Contact.Addresses[0].StreetAddress = createCustomer.Contact.Addresses[0].StreetAddress;
                     // The country is resolved by ISO code. When no match is found, it is left
                     // unchanged.
-                    Country country = (Country)this.CountryActions.SelectByNumber(createCustomer.Contact.Addresses[0].Country.ISOCode);
+                    Country country = createCustomer.Contact.Addresses[0].Country == null ? null : (Country)this.CountryActions.SelectByNumber(createCustomer.Contact.Addresses[0].Country.ISOCode);
                     if (country != null)
                     {
                         customer.Contact.Addresses[0].Country = country;
@@ -121,8 +123,11 @@ namespace ZalberelWebService.Entities.Acomba
                 customer.CreditLineId = creditline.Id;
 
                 ZalberelSDKWrapper.Instance.ZalbeRel.ARService.SaveCustomer(customer);
-
-                LogOut();
+                }
+                finally
+                {
+                    LogOut();
+                }
             }
             return customer;
         }  
