@@ -35,6 +35,8 @@ namespace ZalberelWebService.Entities.Acomba
         public IPoco Create(IPoco saleInfo, CreateSaleRequest request)
         {
             Login();
+            try
+            {
 
             // The incoming sale is used only as a source of values. A new sale is built from
             // GetNew so that it carries its own Id and default child objects.
@@ -157,8 +159,12 @@ namespace ZalberelWebService.Entities.Acomba
             sale = ZalberelSDKWrapper.Instance.ZalbeRel.InvoicingService.CreateSale(
                 sale, serialNumbers);
 
-            LogOut();
             return sale;
+            }
+            finally
+            {
+                LogOut();
+            }
         }
 
         /// <summary>
