@@ -197,9 +197,8 @@ namespace ZalberelWebService
 			{
 				if (IsConfigOk())
 				{
-					// zalbeRel is dereferenced without a null check; InitializeSDK must have
-					// succeeded before this runs.
-					if (!zalbeRel.IsLoggedIn)
+					// Reading ZalbeRel creates the SDK object first if it does not exist yet.
+					if (!ZalbeRel.IsLoggedIn)
 					{
 
 						zalbeRel.Login(
