@@ -77,7 +77,7 @@ namespace WELMEVEX.Core.Business
 
                         // An int may target an Int64 property as a widening; Nullable property
                         // types accept their underlying value type through IsAssignableFrom.
-                        if (properyType.IsAssignableFrom(valueType) || (properyType == typeof(Int64) && valueType == typeof(int)))
+                        if (properyType.IsAssignableFrom(valueType) || ((Nullable.GetUnderlyingType(properyType) ?? properyType) == typeof(Int64) && valueType == typeof(int)))
                         {
                             conditions.Add(new WhereCondition(memberName, value, isDifferent));
                         }
