@@ -86,8 +86,11 @@ namespace WELMEVEX.Core.Business
 
             var validItems2 = new ConcurrentBag<TPoco>();
 
-            IBulkValidator<TPoco> bulkValidator2 = new BusinessRuleValidator<TPoco>(business.GetBusinessRules(OperationType.Create));
-            bulkValidator2.PerformValidation(validItems, validItems2, returnErrors);
+            if (business != null)
+            {
+                IBulkValidator<TPoco> bulkValidator2 = new BusinessRuleValidator<TPoco>(business.GetBusinessRules(OperationType.Create));
+                bulkValidator2.PerformValidation(validItems, validItems2, returnErrors);
+            }
 
             BulkCreateByBusinessWhithoutValidation(validItems2, business);
 
