@@ -8,6 +8,7 @@ namespace WELMEVEX.Core.Business
 {
     public static class ConcurrentUpdateHelper
     {
+        [ThreadStatic]
         private static List<Guid> _updatedObjects;
 
         /// <summary>
@@ -273,8 +274,8 @@ namespace WELMEVEX.Core.Business
         /// <param name="hasCollided">Returns true if a valid collision exists</param>
         public static void CheckCollisions<T>(T item, T original, T fromDB, Type[] updateTypes, ref bool hasCollided) where T : IPoco
         {
-            // The visited-id list is a static field shared by all callers and reset on every call.
-            // Two checks running at once on different threads would share it.
+            // The visited-id list is a per-thread static field and is reset on every call.
+            // Checks running at once on different threads each use their own list.
             _updatedObjects = new List<Guid>();
 
             CheckCollisionsForEntity(item, original, fromDB, updateTypes, ref hasCollided);
@@ -439,8 +440,8 @@ namespace WELMEVEX.Core.Business
         /// <param name="isModified">Returns true if an actual modification exists</param>
         public static void Integrate<T>(T item, T original, T fromDB, Type[] updateTypes, ref bool isModified) where T : IPoco
         {
-            // Resets the same shared visited-id list used by collision checking, so Integrate and
-            // CheckCollisions must not run at the same time.
+            // Resets the calling thread's visited-id list, which collision checking on this thread
+            // also uses.
             _updatedObjects = new List<Guid>();
 
             IntegrateEntity(item, original, fromDB, updateTypes, ref isModified);
