@@ -69,7 +69,7 @@ namespace WELMEVEX.Core.Business
             var tableName = typeof(TPoco).Name;
 
             //TimeStamp
-            var queryUpdate = @"TimeStamp = ";
+            var queryUpdate = @"TimeStamp = @p__linq__TimeStamp";
             // Stored as UTC ticks, which count 100-nanosecond units from midnight on 1 January of
             // year 1.
             var ts = DateTime.Now;
@@ -90,9 +90,9 @@ namespace WELMEVEX.Core.Business
             var and = string.Empty;
             foreach (var whereCondition in whereConditions.conditions)
             {
-                // Named by the condition's position, so the first condition is @p__linq__0.
+                // Named by the condition's position, so the first condition is @p__where__0.
                 var prefix = GetWhereConditionParameterName(whereConditions, whereCondition);
-                var different = whereCondition.IsDifferent ? "!" : string.Empty;
+                var different = whereCondition.IsDifferent ? "NOT " : string.Empty;
                 // A null value yields "Key is null" with no parameter. GetSqlParameters skips a
                 // parameter for it in the same way, so the two must stay in step.
                 var isNull = whereCondition.Value == null ? " is null" : " = ";
@@ -172,7 +172,7 @@ namespace WELMEVEX.Core.Business
         private string GetWhereConditionParameterName<TPoco>(BaseWhereClause<TPoco> whereConditions, WhereCondition whereCondition) where TPoco : class
         {
             // IndexOf finds the first equal element, so two equal conditions get the same name.
-            return $"@p__linq__{whereConditions.conditions.IndexOf(whereCondition)}";
+            return $"@p__where__{whereConditions.conditions.IndexOf(whereCondition)}";
         }
 
         private List<object> GetSqlParameters<TPoco>(SqlInstructionList<TPoco> instructionList, BaseWhereClause<TPoco> whereConditions, long? ts = null) where TPoco : class
@@ -181,7 +181,7 @@ namespace WELMEVEX.Core.Business
 
             // Bound only when a timestamp is supplied. The insert path and its re-read omit it.
             if (ts != null)
-                parameters.Add(new SqlParameter("@p__linq__0", ts)); //valeur du timestamp
+                parameters.Add(new SqlParameter("@p__linq__TimeStamp", ts)); //valeur du timestamp
 
             foreach (var instruction in instructionList.Instructions)
             {
