@@ -22,11 +22,6 @@ namespace WELMEVEX.Core.Business
         where TPoco : class, IPoco, new()
     {
         private ICoQueryBusiness<TPoco> coQueryBusiness;
-        /// <summary>
-        /// This field is static, so one instance is shared by all instances that use the same
-        /// TPoco. FindFromId changes its Where clause on every call.
-        /// </summary>
-        static QueryParameters<TPoco> queryResult;
 
         readonly int maxAnyConditionCountOfIn = 13; //https://msdn.microsoft.com/en-us/library/bhey3z1e.aspx
 
@@ -144,13 +139,12 @@ namespace WELMEVEX.Core.Business
         /// <returns>A Poco.</returns>
         public virtual TPoco FindFromId(Guid Id)
         {
-            if (queryResult == null)
-                queryResult = GetBasicQueryParameters();
+            QueryParameters<TPoco> idQuery = GetBasicQueryParameters();
 
-            // SetWhere is applied to the shared static parameters, so concurrent calls for the
-            // same TPoco change the same object.
-            queryResult.SetWhere(item => item.Id == Id);
-            return Read(queryResult).SingleOrDefault();
+            // SetWhere is applied to parameters built for this call only, so concurrent calls
+            // for the same TPoco do not share them.
+            idQuery.SetWhere(item => item.Id == Id);
+            return Read(idQuery).SingleOrDefault();
         }
 
         public IEnumerable<TPoco> Read(QueryParameters<TPoco> queryParameters)
