@@ -64,7 +64,7 @@ namespace WELMEVEX.Core.Business
             ParameterExpression parameter = Expression.Parameter(typeof(TPoco), "x");
             // The constant takes the value of the record under test, so the filter reads as x.Prop
             // == value; a null value compares to null.
-            BinaryExpression binaryExpression = Expression.Equal(Expression.MakeMemberAccess(parameter, propertyInfo), Expression.Constant(GetPropertyValue(data)));
+            BinaryExpression binaryExpression = Expression.Equal(Expression.MakeMemberAccess(parameter, propertyInfo), Expression.Constant(GetPropertyValue(data), ((PropertyInfo)propertyInfo).PropertyType));
             return Expression.Lambda<Func<TPoco, bool>>(binaryExpression, new[] { parameter });
         }
 
