@@ -174,10 +174,11 @@ namespace WELMEVEX.Security.SecurityTokenService.Client
                         factory.Abort();
                     }
 
-                    // Local state is reset even when the server logout fails. The cached tokens
-                    // are kept.
+                    // Local state is reset even when the server logout fails. The issued token
+                    // is kept; the full-claims token is cleared.
                     SessionId = null;
                     claimsPrincipal = null;
+                    securityTokenWithFullClaims = null;
                     IsLoggedIn = false;
                 }
             }
