@@ -47,6 +47,7 @@ namespace WELMEVEX.CompanyInfo.Common.Shared.DataImporter
         private void SetCultureName(WELMEVEX.Galvitix.PocoContext.Contact record, DataRow dataRow, string dataValue)
         {
             var cultureValue = GetCultureName(dataRow);
+            record.LanguageId = cultureValue;
         }
     }
 }
