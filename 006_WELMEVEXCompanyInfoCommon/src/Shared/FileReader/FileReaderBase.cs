@@ -176,7 +176,14 @@ namespace WELMEVEX.CompanyInfo.Common.Shared.FileReader
 		public string DateFormat
 		{
 			get => _dateFormat;
-			set => _dateFormat = value;
+			set
+			{
+				if (_dateFormat != value)
+				{
+					_dateFormat = value;
+					ResetCache();
+				}
+			}
 		}
 
 
