@@ -188,7 +188,7 @@ namespace WELMEVEX.CompanyInfo.Common.Shared
                 // Each installment is rounded up, so the running total can outgrow the total.
                 // Capping by what remains makes the last installment absorb the difference. For
                 // example a total of 100 over 3 payments gives 33.34, 33.34 and 33.32.
-                amount = Math.Min(remainingAmount, amount);
+                amount = noPayment == numberOfPayments - 1 ? remainingAmount : (total < 0 ? Math.Max(remainingAmount, amount) : Math.Min(remainingAmount, amount));
                 // The discount is capped against the remaining discount the same way, so the
                 // installment discounts always add up to the overall discount.
                 discountAmount = Math.Min(remainingDiscountAmount, discountAmount);
@@ -257,8 +257,6 @@ namespace WELMEVEX.CompanyInfo.Common.Shared
                 result.Add(payment);
             }
 
-            result = result.OrderBy(e => e.DueDate).ToList();
-
             // Even payments split 100 percent equally across the lines. Otherwise each line's
             // Percent is used.
             var paymentsPercents = paymentTerms.CalendarEvenPayments
@@ -287,6 +285,7 @@ namespace WELMEVEX.CompanyInfo.Common.Shared
             // absolute total and discounts to the overall discount.
             result.Last().Amount = remainingAmount;
             result.Last().DiscountAmount = remainingDiscount;
+            result = result.OrderBy(e => e.DueDate).ToList();
             return result;
         }
 
