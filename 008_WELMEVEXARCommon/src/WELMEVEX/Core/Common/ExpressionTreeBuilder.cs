@@ -23,15 +23,16 @@ namespace WELMEVEX.Core.Common
         }
 
         /// <summary>
-        /// The result keeps only expr1's parameters, so expr2 must be built on the same parameter
-        /// instance. Otherwise its body refers to a parameter the lambda never binds.
+        /// The result keeps only expr1's parameters, so expr2's parameter is rebound to expr1's
+        /// parameter instance before the bodies are combined.
         /// </summary>
         public static Expression<Func<T, bool>> Or<T>(
             this Expression<Func<T, bool>> expr1,
             Expression<Func<T, bool>> expr2)
         {
+            var body2 = new ParameterRebinder(expr2.Parameters[0], expr1.Parameters[0]).Visit(expr2.Body);
             return Expression.Lambda<Func<T, bool>>(
-                Expression.OrElse(left: expr1.Body, right: expr2.Body),
+                Expression.OrElse(left: expr1.Body, right: body2),
                 expr1.Parameters);
         }
 
@@ -39,10 +40,28 @@ namespace WELMEVEX.Core.Common
             this Expression<Func<T, bool>> expr1,
             Expression<Func<T, bool>> expr2)
         {
-            // Same rule as Or: expr2 must share expr1's parameter instance.
+            // Same rule as Or: expr2's parameter is rebound to expr1's parameter instance.
+            var body2 = new ParameterRebinder(expr2.Parameters[0], expr1.Parameters[0]).Visit(expr2.Body);
             return Expression.Lambda<Func<T, bool>>(
-                Expression.AndAlso(left: expr1.Body, right: expr2.Body),
+                Expression.AndAlso(left: expr1.Body, right: body2),
                 expr1.Parameters);
+        }
+
+        private sealed class ParameterRebinder : ExpressionVisitor
+        {
+            private readonly ParameterExpression _from;
+            private readonly ParameterExpression _to;
+
+            public ParameterRebinder(ParameterExpression from, ParameterExpression to)
+            {
+                _from = from;
+                _to = to;
+            }
+
+            protected override Expression VisitParameter(ParameterExpression node)
+            {
+                return node == _from ? _to : base.VisitParameter(node);
+            }
         }
     }
 }
