@@ -28,7 +28,7 @@ namespace WELMEVEX.Core.Poco
     public static class IPocoExtension
     {
         static IPluralizationService _service = new EnglishPluralizationService();
-        static readonly IDictionary<string, string[]> Rulesets = new Dictionary<string, string[]>();
+        static readonly IDictionary<string, string[]> Rulesets = new ConcurrentDictionary<string, string[]>();
 
         static readonly DataContractSerializer serializer = new DataContractSerializer(typeof(PocoMetadataContainer));
         static readonly ConcurrentDictionary<Type, PropertyInfo[]> _propertiesComplex = new ConcurrentDictionary<Type, PropertyInfo[]>();
@@ -201,7 +201,7 @@ namespace WELMEVEX.Core.Poco
                 {
                     rulesets.Add(validationAttribute.Ruleset);
                 }
-                Rulesets.Add(GetEntitySetName<TPoco>(), rulesets.ToArray());
+                Rulesets[GetEntitySetName<TPoco>()] = rulesets.ToArray();
                 return rulesets.ToArray();
             }
             return Rulesets[GetEntitySetName<TPoco>()];
@@ -253,10 +253,13 @@ namespace WELMEVEX.Core.Poco
         {
             PropertyInfo[] properties;
             Type type = poco.GetType();
-            if (!_propertiesScalar.TryGetValue(type, out properties))
+            lock (_propertiesScalar)
             {
-                properties = type.GetProperties().Where(PropertyIsScalar()).ToArray();
-                _propertiesScalar.Add(type, properties);
+                if (!_propertiesScalar.TryGetValue(type, out properties))
+                {
+                    properties = type.GetProperties().Where(PropertyIsScalar()).ToArray();
+                    _propertiesScalar.Add(type, properties);
+                }
             }
             return properties;
         }
