@@ -140,7 +140,7 @@ namespace WELMEVEX
         {
             // New and Deleted are never downgraded to Modified, so an unsaved or pending-delete
             // record keeps its state through later edits; only other states become Modified.
-            if (this.State != Core.Poco.ObjectState.New && this.State != Core.Poco.ObjectState.Deleted)
+            if (!IsDeserializing && this.State != Core.Poco.ObjectState.New && this.State != Core.Poco.ObjectState.Deleted)
                 State = Core.Poco.ObjectState.Modified;
 
             if (PropertyChanged != null)
