@@ -64,7 +64,8 @@ namespace WELMEVEX
         {
             // in case there are additional prerequisites before the base address
             // ensure all is concated correctly!
-            int suffixPos = uri.IndexOf(".svc") + 4;
+            int suffixPos = uri.IndexOf(".svc");
+            suffixPos = suffixPos < 0 ? uri.Length : suffixPos + 4;
 
             if (behavior.HttpsGetEnabled)
             {
