@@ -84,9 +84,9 @@ namespace WELMEVEX
 
 		public bool HasPostReadActions
 		{
-			// This throws when PostReadActions is null, which is the case after the parameterless
-			// constructor.
-			get { return this.PostReadActions.Count > 0; }
+			// PostReadActions is null after the parameterless
+			// constructor, and a null list counts as having no actions.
+			get { return this.PostReadActions != null && this.PostReadActions.Count > 0; }
 		}
 
 		private static readonly ExpressionSerializer expSerializer = new ExpressionSerializer();
