@@ -29,6 +29,8 @@ namespace WELMEVEX
         private Claim welmevexUnrestrictedClaim;
         private static Claim welmevexUnitTestUnrestrictedClaim;
 
+        private static CoreIdentification unitTestInstance;
+
         /// <summary>
         /// Retrieves a context instance filled with informations.
         /// </summary>
@@ -38,7 +40,7 @@ namespace WELMEVEX
             {
                 if (IsRunningTest)
                 {
-                    return new CoreIdentification();
+                    return unitTestInstance ?? (unitTestInstance = new CoreIdentification());
                 }
                 
                 if (WcfOperationContext.Current != null)
