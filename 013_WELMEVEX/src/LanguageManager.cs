@@ -285,10 +285,10 @@ namespace WELMEVEX
             {
                 // Compares currentUICultureName without upper-casing it, so it relies on the value
                 // having already passed through ValidateUICultureName.
-                var index = (dataCultureNames.IndexOf(currentUICultureName));
+                var index = (uICultureNames.IndexOf(CurrentUICultureName));
                 // in case uICultureNames only contains a language not supported by data language names list
                 if (index == -1)
-                    index = uICultureNames.Select(x => x.Substring(0, 2)).ToList().IndexOf(currentUICultureName.Substring(0, 2).ToUpper());
+                    index = uICultureNames.Select(x => x.Substring(0, 2)).ToList().IndexOf(CurrentUICultureName.Substring(0, 2).ToUpper());
                 return index;
             }
         }
@@ -377,9 +377,9 @@ namespace WELMEVEX
         {
             get
             {
-                // Throws if the index points past the list, for example -1 when the claim or
-                // default matches no data culture.
-                return dataCultureNames[CurrentDataLanguageIndex];
+                // An index of -1, when the claim or default matches no data culture, gives the
+                // first data culture.
+                return dataCultureNames[Math.Max(CurrentDataLanguageIndex, 0)];
             }
             set
             {
@@ -463,8 +463,8 @@ namespace WELMEVEX
                 language = UserContext.CurrentPrincipal.Identity.GetClaim("WELMEVEX/L") ?? defaultLanguage;
             }
             catch { }
-            // If GetLanguageIndex returns -1, the indexing on the next line throws.
-            currentUILanguageIndex = language != null ? GetLanguageIndex(language) : 0;
+            // If GetLanguageIndex returns -1, the first data culture is used.
+            currentUILanguageIndex = language != null ? Math.Max(GetLanguageIndex(language), 0) : 0;
             Thread.CurrentThread.CurrentCulture = new CultureInfo(dataCultureNames[(int)currentUILanguageIndex]);
             SysEnumBase.ClearString(); //IMPORTANT dans le cas d'affichage de champs enum ex: la table des services pour la page agenda des dossiers etablissement
         }
