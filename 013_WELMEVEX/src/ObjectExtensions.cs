@@ -128,7 +128,7 @@ namespace WELMEVEX
                             // Only fields the resolved instance left null or at their type's
                             // default get the source value, so values set during resolution are
                             // kept.
-                            if (!(targetObject == null || targetObject == GetDefault(targetObject)))
+                            if (!((object)targetObject == null || object.Equals(targetObject, GetDefault(targetObject))))
                                 continue;
                             
                             fieldInfo.SetValue(clone, sourceObject);
