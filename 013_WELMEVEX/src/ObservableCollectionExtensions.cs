@@ -30,7 +30,10 @@ namespace WELMEVEX
                 collection.Move(collection.IndexOf(sorted[i]), i);
 
             if (changedHandler != null)
+            {
                 collection.CollectionChanged += changedHandler;
+                changedHandler(collection, new System.Collections.Specialized.NotifyCollectionChangedEventArgs(System.Collections.Specialized.NotifyCollectionChangedAction.Reset));
+            }
         }
 
         public static void Sort<T, TKey>(
@@ -51,7 +54,10 @@ namespace WELMEVEX
                 collection.Move(collection.IndexOf(sorted[i]), i);
 
             if (changedHandler != null)
+            {
                 collection.CollectionChanged += changedHandler;
+                changedHandler(collection, new System.Collections.Specialized.NotifyCollectionChangedEventArgs(System.Collections.Specialized.NotifyCollectionChangedAction.Reset));
+            }
         }
 
         private static System.Collections.Specialized.NotifyCollectionChangedEventHandler FindCollectionChangedHandler<T>(
