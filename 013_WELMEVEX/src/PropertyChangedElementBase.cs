@@ -38,7 +38,7 @@ namespace WELMEVEX
             var propertyName = getterExpression.GetMemberName();
             if (properties.ContainsKey(propertyName))
             {
-                if (properties[propertyName] != (object)value)
+                if (!Equals(properties[propertyName], value))
                 {
                     properties[propertyName] = value;
                     isChanged = true;
@@ -69,7 +69,13 @@ namespace WELMEVEX
         /// Backing store for every property set through SetValue; it is not a DataMember, so its
         /// contents are not serialized.
         /// </summary>
-        private readonly IDictionary<string, object> properties = new Dictionary<string, object>();
+        private IDictionary<string, object> properties = new Dictionary<string, object>();
+
+        [OnDeserializing]
+        private void OnDeserializingInitialize(StreamingContext context)
+        {
+            properties = new Dictionary<string, object>();
+        }
 
         #endregion Declarations
     }
