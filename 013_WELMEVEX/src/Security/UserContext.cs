@@ -93,7 +93,7 @@ namespace WELMEVEX.Security
             {
                 // True only when at least one identity carries at least one claim. A principal
                 // with no identities counts as not logged in.
-                return CurrentPrincipal.Identities.Count > 0
+                return CurrentPrincipal != null && CurrentPrincipal.Identities.Count > 0
                     ? CurrentPrincipal.Identities.Any(x => x.Claims.Any())
                     : false;
             }
