@@ -32,7 +32,7 @@ namespace WELMEVEX.Core.Validation
         /// <returns>the moduls 10 check number based on baseNumbre</returns>
         public static int Modulus10CalculCheckNumber(string baseNumber)
         {
-            var modSum = ModulusSum(baseNumber);
+            var modSum = ModulusSum(baseNumber + "0");
             var checkNum = 10 - modSum % 10;
             checkNum = checkNum == 10 ? 0 : checkNum;
             return checkNum;
@@ -40,10 +40,10 @@ namespace WELMEVEX.Core.Validation
 
         private static int ModulusSum(string text)
         {  
-            return text.Where((c, i) => i % 2 == 0)
+            return text.Where((c, i) => (text.Length - 1 - i) % 2 == 0)
                         .Select(c => int.Parse(c.ToString()))
                         .Sum()
-                    + text.Where((c, i) => i % 2 != 0)
+                    + text.Where((c, i) => (text.Length - 1 - i) % 2 != 0)
                         .Select(c =>
                                 {
                                     var result = int.Parse(c.ToString()) * 2;
