@@ -52,7 +52,7 @@ namespace WELMEVEX.Core.Validation.Validators
 
             //validated when required, or when optional and a value is given
             if (_valueCondition == ValueConditionType.Required ||
-                (_valueCondition == ValueConditionType.NullOrEmpty && accountNumberToValidate != null))
+                (_valueCondition == ValueConditionType.NullOrEmpty && !string.IsNullOrEmpty(accountNumberToValidate)))
             {
                 if (accountNumberToValidate == null
                     || !Regex.IsMatch(accountNumberToValidate,ValidationRegexAlphaNum, RegexOptions.IgnoreCase) 
