@@ -119,9 +119,9 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Helper
             LoadProviders();
             var roleId = Guid.Empty;
             if (Roles.Provider is SqlRoleProvider)
-                roleId = _providers["RoleSqlMembershipValidationProvider"].GetRoleId(rolename);
+                roleId = (_providers != null ? _providers["RoleSqlMembershipValidationProvider"] : _provider).GetRoleId(rolename);
             else
-                roleId = _providers["RoleSqlMembershipValidationProvider"].GetRoleId(rolename);
+                roleId = (_providers != null ? _providers["RoleSqlMembershipValidationProvider"] : _provider).GetRoleId(rolename);
 
             if (roleId == Guid.Empty && manageNotFound)
                 throw new Exception(Resource.RoleNotFound);
