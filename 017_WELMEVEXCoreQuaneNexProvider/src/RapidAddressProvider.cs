@@ -62,6 +62,8 @@ namespace WELMEVEX.Core.QuaneNex.Provider {
             var param1 = command.Parameters.AddWithValue("@objectName", objectName);
             var param2 = command.Parameters.AddWithValue("@typeObject", typeObject);
             var result = Convert.ToInt32(command.ExecuteScalar());
+            command.Dispose();
+            connection.Close();
             return result > 0;
         }
 
