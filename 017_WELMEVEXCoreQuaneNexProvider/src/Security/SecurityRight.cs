@@ -238,6 +238,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Security
         {
             if(!FeaturesManager.FeaturesList.ContainsKey(c_AuditFeatureId))
                 return true;
+            Initialize();
             if(!_IsAuditingEnabled)
                 return true;
             return Provider.SaveAuditRights(auditRight);
