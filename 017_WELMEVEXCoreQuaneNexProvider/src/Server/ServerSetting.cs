@@ -16,7 +16,9 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Server
     {
         private static Exception _exception;
 
-        private static bool _initialized;
+        private static volatile bool _initialized;
+
+        private static readonly object _syncRoot = new object();
 
         private static ServerSettingCollection _providers;
 
@@ -67,49 +69,62 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Server
                 throw _exception;
             }
 
-            // This check has no lock, unlike the mail settings helper, so concurrent first callers
-            // may each run the setup and the last assignment wins.
+            // The first check has no lock; the setup itself runs under a lock and checks again,
+            // so only one caller performs it.
             if (_initialized)
             {
                 return;
             }
 
-            try
+            lock (_syncRoot)
             {
-                var section = (WelmevexSettingProviderConfiguration)ConfigurationManager.GetSection(WelmevexSettingProviderConfiguration.SectionName);
-
-                // When the configuration section is missing, Providers stays null and only the SQL
-                // provider is available.
-                if (section == null)
+                if (_exception != null)
                 {
-                    _provider = new SqlServerSettingProvider();
+                    throw _exception;
                 }
-                else
+
+                if (_initialized)
                 {
-                    _providers = new ServerSettingCollection();
+                    return;
+                }
 
-                    ProvidersHelper.InstantiateProviders(
-                        section.Providers, _providers, typeof(ServerSettingProvider));
-                    _providers.SetReadOnly();
+                try
+                {
+                    var section = (WelmevexSettingProviderConfiguration)ConfigurationManager.GetSection(WelmevexSettingProviderConfiguration.SectionName);
 
-                    // A missing or unknown default name gives null here, which leads to the SQL
-                    // provider fallback.
-                    _provider = _providers[section.Default];
-
-                    if (_provider == null)
+                    // When the configuration section is missing, Providers stays null and only the SQL
+                    // provider is available.
+                    if (section == null)
                     {
-
-                        //찾는 공급자가 없으면 기본 공급자를 만듭니다.
                         _provider = new SqlServerSettingProvider();
                     }
+                    else
+                    {
+                        _providers = new ServerSettingCollection();
+
+                        ProvidersHelper.InstantiateProviders(
+                            section.Providers, _providers, typeof(ServerSettingProvider));
+                        _providers.SetReadOnly();
+
+                        // A missing or unknown default name gives null here, which leads to the SQL
+                        // provider fallback.
+                        _provider = _providers[section.Default];
+
+                        if (_provider == null)
+                        {
+
+                            //찾는 공급자가 없으면 기본 공급자를 만듭니다.
+                            _provider = new SqlServerSettingProvider();
+                        }
+                    }
+                    // Set only after success, so a failed attempt is recorded in _exception instead.
+                    _initialized = true;
                 }
-                // Set only after success, so a failed attempt is recorded in _exception instead.
-                _initialized = true;
-            }
-            catch (Exception ex)
-            {
-                _exception = ex;
-                throw;
+                catch (Exception ex)
+                {
+                    _exception = ex;
+                    throw;
+                }
             }
         }
 
