@@ -163,15 +163,16 @@ namespace WELMEVEX.Invoicing.Common
 
         /// <summary>
         /// The result is null when the flag was never set. It also stays null after
-        /// SetHaveInvoicedLines(null), because Convert.ToBoolean(null) returns false only for a
-        /// reference null. Here the stored value is a boxed null, so the call gives false.
+        /// SetHaveInvoicedLines(null), because a stored null is returned as null and is not
+        /// passed to Convert.ToBoolean.
         /// </summary>
         public static bool? GetHaveInvoicedLines(this Sale item)
         {
             bool? result = null;
             if (((System.Collections.Generic.Dictionary<string, object>)(item.ExtendedColumns)).ContainsKey(SaleExtension.SETHaveInvoicedLinesKEY))
             {
-                result = System.Convert.ToBoolean(((System.Collections.Generic.Dictionary<string, object>)(item.ExtendedColumns))[SaleExtension.SETHaveInvoicedLinesKEY]);
+                object storedValue = ((System.Collections.Generic.Dictionary<string, object>)(item.ExtendedColumns))[SaleExtension.SETHaveInvoicedLinesKEY];
+                result = storedValue == null ? (bool?)null : System.Convert.ToBoolean(storedValue);
             }
             return result;
         }
