@@ -275,7 +275,8 @@ namespace WELMEVEX.Invoicing.Common.Shared.Business
                     dist.Amount = ((dist.Value * subTotalExcludingTaxInBase) / 100).RoundCurrency();
                     sum += dist.Amount.Value;
                 }
-                var lastDist = item.SaleDistributions.OrderBy(x => x.Sequence).Last();
+                var lastDist = item.SaleDistributions.OrderBy(x => x.Sequence).LastOrDefault();
+                if (lastDist == null) return;
                 sum = sum - lastDist.Amount.Value;
                 // The last distribution in sequence absorbs the rounding remainder, so the amounts
                 // add up exactly to the base. For example, three distributions of 33.33 on 100.00
