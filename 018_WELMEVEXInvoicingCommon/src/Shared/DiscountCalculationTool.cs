@@ -168,8 +168,12 @@ namespace WELMEVEX.Invoicing.Common.Shared
                 throw new ArgumentOutOfRangeException();
             }
 
-            // Divides by priceBeforeDiscount with no guard, so a zero base price throws
-            // DivideByZeroException.
+            // A zero base price returns the added discount rather than dividing by zero.
+            if (priceBeforeDiscount == 0)
+            {
+                return addedDiscount;
+            }
+
             decimal discountRate = (price - GetAmountDiscountFromPercentDiscount(price, addedDiscount)) / priceBeforeDiscount;
 
             return ((1 - discountRate) * 100);
