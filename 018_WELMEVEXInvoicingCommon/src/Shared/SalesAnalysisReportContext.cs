@@ -391,7 +391,7 @@ namespace WELMEVEX.Invoicing.Common.Shared
     /// <summary>
     /// Type de tri pour le rapport de Produits facturés
     /// </summary>
-    public class ProductsInvoicedSortedByTypes : WELMEVEX.Core.Poco.SysEnumBase<ProfitAnalysisProfitByTypes>
+    public class ProductsInvoicedSortedByTypes : WELMEVEX.Core.Poco.SysEnumBase<ProductsInvoicedSortedByTypes>
     {
         /// <summary>
         /// Client
@@ -406,7 +406,7 @@ namespace WELMEVEX.Invoicing.Common.Shared
 	/// <summary>
     /// Type de rapport pour le rapport de Produits facturés
     /// </summary>
-    public class ProductsInvoicedReportTypes : WELMEVEX.Core.Poco.SysEnumBase<ProfitAnalysisReportTypeTypes>
+    public class ProductsInvoicedReportTypes : WELMEVEX.Core.Poco.SysEnumBase<ProductsInvoicedReportTypes>
     {
         /// <summary>
         /// Par produit
