@@ -55,7 +55,7 @@ namespace WELMEVEX.Invoicing.Common.Shared
             var baseCurrencyTotalsDifference = wantedBaseCurrencyTotal - saleLine.BaseCurrencyTotal.ToDecimal();
 
             // While all tax lines are not processed
-            while (totalsDifference != decimal.Zero || baseCurrencyTotalsDifference != decimal.Zero)
+            while ((totalsDifference != decimal.Zero || baseCurrencyTotalsDifference != decimal.Zero) && saleLine.SaleAmountTaxLines.Any())
             {
                 // Iterate tax lines one by one because difference from first object can change others ajusted value
                 foreach (var saleAmountTaxLine in saleLine.SaleAmountTaxLines)
@@ -63,7 +63,7 @@ namespace WELMEVEX.Invoicing.Common.Shared
                     if (totalsDifference != decimal.Zero)
                     {
                         // Get the sides the difference can apply on
-                        var adjustableAmount = totalsDifference < decimal.Zero ? -0.01m : 0.01m;
+                        var adjustableAmount = totalsDifference < decimal.Zero ? Math.Max(totalsDifference.Value, -0.01m) : Math.Min(totalsDifference.Value, 0.01m);
 
                         // Apply the difference
                         saleAmountTaxLine.Amount += adjustableAmount;
@@ -77,7 +77,7 @@ namespace WELMEVEX.Invoicing.Common.Shared
                     if (baseCurrencyTotalsDifference != decimal.Zero)
                     {
                         // Get the sides the difference can apply on
-                        var adjustableAmount = baseCurrencyTotalsDifference < decimal.Zero ? -0.01m : 0.01m;
+                        var adjustableAmount = baseCurrencyTotalsDifference < decimal.Zero ? Math.Max(baseCurrencyTotalsDifference, -0.01m) : Math.Min(baseCurrencyTotalsDifference, 0.01m);
 
                         // Apply the difference
                         saleAmountTaxLine.BaseCurrencyAmount += adjustableAmount;
