@@ -64,11 +64,11 @@ namespace WELMEVEX.SDK.API
         }
 
         /// <summary>
-        /// Releases the proxy when the caller never called Dispose.
+        /// Runs when the caller never called Dispose; managed objects are not touched here.
         /// </summary>
         ~ZalbeRel()
         {
-            this.Dispose();
+            this.Dispose(false);
         }
 
         /// <summary>
@@ -461,10 +461,16 @@ namespace WELMEVEX.SDK.API
         /// </summary>
         public void Dispose()
         {
-            if (proxy != null)
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        void Dispose(bool disposing)
+        {
+            if (disposing && _proxy != null)
             {
-                proxy.Dispose();
-                proxy = null;
+                _proxy.Dispose();
+                _proxy = null;
             }
         }
         
