@@ -124,9 +124,8 @@ namespace WELMEVEX.CRM.Common
                 var children = doc.Elements().ToList();
                 for (int iInfo = 0; iInfo < children.Count(); iInfo++)
                 {
-                    // Add throws on a repeated element name. So calling one setter twice, or two
-                    // setters that write the same key, makes every later getter on this item fail.
-                    item.Add(children[iInfo].Name.ToString(), children[iInfo].Value);
+                    // A repeated element name keeps the value of the last fragment appended.
+                    item[children[iInfo].Name.ToString()] = children[iInfo].Value;
                 }
 
                 return item;
