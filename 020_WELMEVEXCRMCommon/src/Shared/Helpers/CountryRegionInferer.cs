@@ -45,7 +45,7 @@ namespace WELMEVEX.CRM.Common.Shared.Helpers
             if (containedAddress != null)
             {
                 if (containedAddress.CountryId.HasValue)
-                    countryISOCode = _countryList.FirstOrDefault(cn => cn.Id == containedAddress.CountryId).ISOCode;
+                    countryISOCode = _countryList.FirstOrDefault(cn => cn.Id == containedAddress.CountryId)?.ISOCode ?? string.Empty;
                 // A non-null but blank ZipCode is treated the same as a missing one by the
                 // IsNullOrWhiteSpace checks below.
                 zipCode = containedAddress.ZipCode;
