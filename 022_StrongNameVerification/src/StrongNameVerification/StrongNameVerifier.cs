@@ -6,6 +6,7 @@ namespace StrongNameVerification
     internal class StrongNameVerifier
     {
         [DllImport("mscoree.dll", EntryPoint = "StrongNameSignatureVerificationEx", CharSet = CharSet.Unicode)]
+        [return: MarshalAs(UnmanagedType.U1)]
         internal static extern bool StrongNameSignatureVerificationEx(String filePath, [MarshalAs(UnmanagedType.U1)] bool forceVerification, [MarshalAs(UnmanagedType.U1)] ref bool wasVerified);
 
         /// <summary>
