@@ -21,7 +21,7 @@ namespace AutoStartProgressionServiceControl
 
 			// Collapses a doubled separator, as when GetDirectoryName returns a root like "C:\"
 			// and the appended name begins with another backslash.
-			path = path.Replace(@"\\", @"\");
+			path = path.Replace(@"\\ProgressionServiceControl.exe", @"\ProgressionServiceControl.exe");
 			Console.WriteLine("Starting : " + path);
 			try
 			{
