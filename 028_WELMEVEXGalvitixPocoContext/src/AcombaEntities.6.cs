@@ -210,8 +210,8 @@ where TEntity : class
 		}
 
 		/// <summary>
-		/// Seven-argument form. Tuple&lt;T1..T7&gt; still holds the key for the caching overloads
-		/// without nesting.
+		/// Seven-argument form. The caching overloads nest the seventh argument in its own tuple
+		/// to fill Tuple's eighth slot.
 		/// </summary>
 		public TResult QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>> expression)
 where TEntity : class
@@ -238,13 +238,13 @@ where TEntity : class
 		}
 
 		/// <summary>
-		/// Seven-argument result cache. The name plus seven arguments exactly fill Tuple's
-		/// eight-slot form.
+		/// Seven-argument result cache. The name plus seven arguments fill Tuple's eight-slot
+		/// form, with the last argument nested in its own tuple.
 		/// </summary>
 		public TResult QueryWithCaching<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>> expression)
 where TEntity : class
 		{
-			var key = new Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
+			var key = new Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, Tuple<TArg7>>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, new Tuple<TArg7>(arg7));
 
 			object res;
 			if (!PocoContainer.TryGetValue(key, out res))
@@ -261,7 +261,7 @@ where TEntity : class
 		public TResult QueryWithCaching7<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>> expression)
 where TEntity : class
 		{
-			var key = new Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
+			var key = new Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, Tuple<TArg7>>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, new Tuple<TArg7>(arg7));
 
 			object res;
 			if (!PocoContainer.TryGetValue(key, out res))
