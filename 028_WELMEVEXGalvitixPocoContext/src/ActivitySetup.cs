@@ -781,8 +781,8 @@ public ValidationResults Validate()
         [global::System.CodeDom.Compiler.GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0"), global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
 public string SearchQuery
         {
-            // The query fetches both default references with inner joins in the same query.
-            get { return "Select e from ActivitySetup e join fetch e.DefaultActivity join fetch e.DefaultActivitySegment Where true"; }
+            // The query fetches both default references with outer joins in the same query.
+            get { return "Select e from ActivitySetup e left join fetch e.DefaultActivity left join fetch e.DefaultActivitySegment Where true"; }
         }
 
 
