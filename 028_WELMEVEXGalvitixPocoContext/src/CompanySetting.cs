@@ -359,6 +359,6 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         [GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
         [ExcludeFromCodeCoverage]
-        public string SearchQuery => "SELECT Distinct COMPANY_SETTING.Id AS \"_KeyId\" , COMPANY_SETTING.Id AS \"Id\" , COMPANY_SETTING.TimeStamp AS \"TimeStamp\" , COMPANY_SETTING.Module AS \"Module\" , COMPANY_SETTING.Name AS \"Name\" , COMPANY_SETTING.Value AS \"Value\"  FROM COMPANY_SETTING~SearchField:Module||Name||Value";
+        public string SearchQuery => "SELECT Distinct COMPANY_SETTING.Id AS \"_KeyId\" , COMPANY_SETTING.Id AS \"Id\" , COMPANY_SETTING.TIME_STAMP AS \"TimeStamp\" , COMPANY_SETTING.Module AS \"Module\" , COMPANY_SETTING.Name AS \"Name\" , COMPANY_SETTING.Value AS \"Value\"  FROM COMPANY_SETTING~SearchField:Module||Name||Value";
     }
 }
