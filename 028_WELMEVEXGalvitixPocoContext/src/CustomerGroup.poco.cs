@@ -179,7 +179,7 @@ using WELMEVEX.Core.Poco;
                 if (_number != value)
                 {
                     _number = value;
-                    OnPropertyChanged("Number_");
+                    OnPropertyChanged("Number");
                 }
             }
         }
