@@ -10,11 +10,12 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
     {
         private static IEnumerable<PriceRuleLog> CreatePriceRuleLogs(IEnumerable<PriceRuleList> priceRuleLists)
         {
-            // A null list is dropped before its PriceRuleLog is read, but a null PriceRuleLog is
-            // still yielded, so callers may receive null entries from this method.
+            // A null list is dropped before its PriceRuleLog is read, and a null PriceRuleLog is
+            // dropped as well, so callers receive no null entries from this method.
             return priceRuleLists
                 .Where(priceRuleList => priceRuleList != null)
-                .Select(priceRuleList => priceRuleList.PriceRuleLog);
+                .Select(priceRuleList => priceRuleList.PriceRuleLog)
+                .Where(priceRuleLog => priceRuleLog != null);
         }
         private static IEnumerable<PriceRuleList> CreatePriceRuleLists(IEnumerable<PriceListLog> priceListLogs)
         {
