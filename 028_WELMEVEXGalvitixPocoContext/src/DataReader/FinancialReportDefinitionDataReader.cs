@@ -64,8 +64,8 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader {
                 (object)data.Description_2 ?? DBNull.Value,
                 (object)data.Description_3 ?? DBNull.Value,
                 (object)data.Description_4 ?? DBNull.Value,
-                (object)data.AccountMappingId ?? DBNull.Value,
-                (object)data.AccountColumnSetId ?? DBNull.Value
+                (object)data.AccountColumnSetId ?? DBNull.Value,
+                (object)data.AccountMappingId ?? DBNull.Value
             });
         }
     }
