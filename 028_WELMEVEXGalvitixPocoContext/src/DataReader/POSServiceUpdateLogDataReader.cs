@@ -8,9 +8,9 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
     /// </summary>
     public class POSServiceUpdateLogDataReader : BaseDataReader, IBAFDataReader
     {
-        public int FieldCount => 4;
+        public override int FieldCount => 4;
 
-        public string GetName(int i)
+        public override string GetName(int i)
         {
             return i switch
             {
@@ -22,7 +22,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
             };
         }
 
-        public void AddPoco(IPoco poco)
+        public override void AddPoco(IPoco poco)
         {
             // A direct cast, so passing any other IPoco type throws InvalidCastException instead
             // of being skipped.
