@@ -18,7 +18,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
         /// <summary>
         /// Must match the eight names in GetName and the eight values in each row.
         /// </summary>
-        public int FieldCount
+        public override int FieldCount
         {
             get
             {
@@ -28,7 +28,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
         /// <summary>
         /// Indexes 0 to 7 give column names. Any other index returns an empty string.
         /// </summary>
-        public string GetName(int i)
+        public override string GetName(int i)
         {
             switch ((i))
             {
@@ -56,7 +56,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
         /// <summary>
         /// Throws InvalidCastException if the record is not a ProductLabel.
         /// </summary>
-        public void AddPoco(IPoco poco)
+        public override void AddPoco(IPoco poco)
         {
             ProductLabel poProductLabel = (ProductLabel)poco;
             // No member is turned into DBNull.Value here, so every value is written as it comes.
