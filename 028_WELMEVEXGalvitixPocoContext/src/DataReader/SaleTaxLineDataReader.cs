@@ -20,10 +20,10 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
         /// Must equal the number of names in GetName and of values added per row; changing one
         /// without the others misaligns every later column.
         /// </summary>
-        public int FieldCount
+        public override int FieldCount
         { get { return 19; } }
 
-        public string GetName(int i)
+        public override string GetName(int i)
         {
             switch (i)
             {
