@@ -16,7 +16,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         public static void InitializeService(DataServiceConfiguration config)
         {
             config.SetEntitySetAccessRule("DailyReportSettlements", EntitySetRights.AllRead);
-            config.SetServiceOperationAccessRule("DailyReportSettlements", ServiceOperationRights.AllRead);
+            config.SetServiceOperationAccessRule("*", ServiceOperationRights.AllRead);
             // Caps responses at OData protocol V2.
             config.DataServiceBehavior.MaxProtocolVersion = DataServiceProtocolVersion.V2;
             config.UseVerboseErrors = true;
