@@ -130,14 +130,14 @@ namespace Edm_EntityMappingGeneratedViews
             sb.Append("        [UnionAllT1].[MOPERDTE] AS [MOPERDTE],");
             sb.Append("        [UnionAllT1].[PUR_UNIT_PERCENT] AS [PUR_UNIT_PERCENT],");
             sb.Append("        [UnionAllT1].[MOPERSEUIL_AFTER_PRICE_GRID] AS [MOPERSEUIL_AFTER_PRICE_GRID],");
-            // These columns are read from UnionAllT1, but the inner union only projects MMSHEET
-            // through W_ARIX. MREPPRODREL is also projected a second time under the same alias.
+            // These columns are read from UnionAllT1, whose inner union projects them from both
+            // MOP and MOPA.
             sb.Append("        [UnionAllT1].[MIPOPERSEUIL_AFTER_PRICE_GRID] AS [MIPOPERSEUIL_AFTER_PRICE_GRID],");
             sb.Append("        [UnionAllT1].[MFROMFIN] AS [MFROMFIN],");
             sb.Append("        [UnionAllT1].[MTIPNUM] AS [MTIPNUM],");
             sb.Append("        [UnionAllT1].[MIPDTE] AS [MIPDTE],");
             sb.Append("        [UnionAllT1].[MRECORD] AS [MRECORD],");
-            sb.Append("        [UnionAllT1].[MREPPRODREL] AS [MREPPRODREL]");
+            sb.Append("        [UnionAllT1].[MINVSALPUROPER] AS [MINVSALPUROPER]");
             sb.Append("        FROM  (SELECT");
             sb.Append("            [Extent1].[MMSHEET] AS [MMSHEET],");
             sb.Append("            [Extent1].[B_MMSHEET] AS [B_MMSHEET],");
@@ -148,7 +148,12 @@ namespace Edm_EntityMappingGeneratedViews
             sb.Append("            [Extent1].[MOPERSEUIL_AFTER_PRICE_GRID] AS [MOPERSEUIL_AFTER_PRICE_GRID],");
             sb.Append("            [Extent1].[MINVSALPUROPER] AS [MINVSALPUROPER],");
             sb.Append("            [Extent1].[MVTFATHER] AS [MVTFATHER],");
-            sb.Append("            [Extent1].[W_ARIX] AS [W_ARIX]");
+            sb.Append("            [Extent1].[W_ARIX] AS [W_ARIX],");
+            sb.Append("            [Extent1].[MIPOPERSEUIL_AFTER_PRICE_GRID] AS [MIPOPERSEUIL_AFTER_PRICE_GRID],");
+            sb.Append("            [Extent1].[MFROMFIN] AS [MFROMFIN],");
+            sb.Append("            [Extent1].[MTIPNUM] AS [MTIPNUM],");
+            sb.Append("            [Extent1].[MIPDTE] AS [MIPDTE],");
+            sb.Append("            [Extent1].[MRECORD] AS [MRECORD]");
             sb.Append("            FROM [dbo].[MOP] AS [Extent1]");
             sb.Append("            UNION ALL");
             sb.Append("            SELECT");
@@ -161,7 +166,12 @@ namespace Edm_EntityMappingGeneratedViews
             sb.Append("            [Extent2].[MOPERSEUIL_AFTER_PRICE_GRID] AS [MOPERSEUIL_AFTER_PRICE_GRID],");
             sb.Append("            [Extent2].[MINVSALPUROPER] AS [MINVSALPUROPER],");
             sb.Append("            [Extent2].[MVTFATHER] AS [MVTFATHER],");
-            sb.Append("            [Extent2].[W_ARIX] AS [W_ARIX]");
+            sb.Append("            [Extent2].[W_ARIX] AS [W_ARIX],");
+            sb.Append("            [Extent2].[MIPOPERSEUIL_AFTER_PRICE_GRID] AS [MIPOPERSEUIL_AFTER_PRICE_GRID],");
+            sb.Append("            [Extent2].[MFROMFIN] AS [MFROMFIN],");
+            sb.Append("            [Extent2].[MTIPNUM] AS [MTIPNUM],");
+            sb.Append("            [Extent2].[MIPDTE] AS [MIPDTE],");
+            sb.Append("            [Extent2].[MRECORD] AS [MRECORD]");
             sb.Append("            FROM [dbo].[MOPA] AS [Extent2]");
             sb.Append("        )  AS [UnionAllT1]");
             sb.Append("        LEFT OUTER JOIN (SELECT");
