@@ -54,7 +54,7 @@ namespace Edm_EntityMappingGeneratedViews
             // values to the wrong members.
             cachedStringBuilder.Append("e.ProcessOwnerStatus](T1.Row_Number, T1.ProcessOwnerStatusId, T1.Code, T1.");
             cachedStringBuilder.Append("Name, T1.Consultation, T1.ProHibition1, T1.ProHibition2, T1.ProHibition3, ");
-            cachedStringBuilder.Append("T1.ProHibition4, T1.ProHibition5, T1.ProHibition6, T1.ProHibition7, T1.Prok");
+            cachedStringBuilder.Append("T1.ProHibition4, T1.ProHibition5, T1.ProHibition6, T1.ProHibition7, T1.ProH");
             cachedStringBuilder.Append("ibition8, T1.ProHibition9, T1.ProHibition10, T1.ProOwnerProjectNew, T1.ProO");
             cachedStringBuilder.Append("wnerStp, T1.ProProjectNew, T1.SubjectNew, T1.Orders, T1.ReceiptOgari, T1.Sp");
             cachedStringBuilder.Append("ecificationSheet, T1.ReceiptInnerRegularly, T1.OthersAdditionalSheet, T1.Re");
@@ -143,13 +143,13 @@ namespace Edm_EntityMappingGeneratedViews
             // The constructor arguments run in order Id, ReportName, Ready, Completed, User_Id,
             // and that order has to follow the ReportTaask type's members.
             cachedStringBuilder.Append("    SELECT\r\n        [CodeFirstDatabase.ReportTaask](T.Id, T.ReportName, T.Ready, T.Completed ");
-            cachedStringBuilder.Append("WHERE T.Completed = 1, T.User_Id)\r\n        FROM ( -- Resolving possible store expressions\r");
+            cachedStringBuilder.Append(", T.User_Id)\r\n        FROM ( -- Resolving possible store expressions\r");
             // The inner select repeats the same column list as the outer constructor, so a column
             // added to one list has to be added to the other.
             cachedStringBuilder.Append("\n            SELECT -- Constructing ReportTask\r\n                T.Id,");
-            cachedStringBuilder.Append(" T.ReportName, T.Ready, T.Completed WHERE T.Completed = 1, T.User_Id\r\n   ");
+            cachedStringBuilder.Append(" T.ReportName, T.Ready, T.Completed, T.User_Id\r\n   ");
             cachedStringBuilder.Append("         FROM ( -- Resolving possible store expressions (not supported)\r\n");
-            cachedStringBuilder.Append("                    FROM [CodeFirstDatabase.ReportTaask] AS T)\r\n       ");
+            cachedStringBuilder.Append("                    SELECT VALUE T FROM [CodeFirstDatabase.ReportTaask] AS T) AS T\r\n       ");
             // Completed is matched to 1 here. A row whose Completed is anything else, null
             // included, never appears in this view.
             cachedStringBuilder.Append("     WHERE T.Completed = CAST(1 AS Scalar)\r\n            ) AS T");
@@ -229,11 +229,11 @@ namespace Edm_EntityMappingGeneratedViews
             // CountTask value is used, and 0 if that is also null or 0. For example, CountPro 0
             // with CountTask 5 gives 5, and CountPro 3 gives 3 whatever CountTask holds.
             cachedStringBuilder.Append("           T1.Row_Number,\r\n                    IIF(IsNull(CountPro.CountP");
-            // CountProjectNew tests CountPro.CountProjectNewOpen but returns
-            // CountTask.CountProjectNew when that is zero, so its outcome depends on the Open
-            // column of CountPro rather than its own.
-            cachedStringBuilder.Append("rojectNewOpen, 0) = 0, IIf(IsNull(CountTask.CountProjectNew, 0) = 0, 0, Co");
-            cachedStringBuilder.Append("untTask.CountProjectNew), CountPro.CountProjectNewOpen) AS CountProjectNew,");
+            // CountProjectNew tests CountPro.CountProjectNew and returns
+            // CountTask.CountProjectNew when that is zero, so its outcome depends on its own
+            // column of CountPro.
+            cachedStringBuilder.Append("rojectNew, 0) = 0, IIf(IsNull(CountTask.CountProjectNew, 0) = 0, 0, Co");
+            cachedStringBuilder.Append("untTask.CountProjectNew), CountPro.CountProjectNew) AS CountProjectNew,");
             // String literals joined with + inside one Append are combined into a single string
             // before the call, so this has the same effect as separate Append calls.
             cachedStringBuilder.Append("\r\n                    IIf(IsNull(CountPro.CountProjectNewOpen, 0) = 0" +
@@ -249,8 +249,8 @@ namespace Edm_EntityMappingGeneratedViews
                     " = 0, 0, CountTask.CountUpdate), CountPro.CountUpdate) AS CountUpdate,\r\n              " +
                     "      IIf(IsNull(CountPro.CountUpdateOpen, 0) = 0, IIf(IsNull(CountTask.CountUpdateOpen" +
                     ", 0) = 0, 0, CountTask.CountUpdateOpen), CountPro.CountUpdateOpen) AS CountUpdateOpen,   " +
-                    "             \r\n                    -1 AS CountSumTask,                               " +
-                    "    \r\n                    -1 AS CountSumTaskOpen,                                     " +
+                    "             \r\n                    IsNull(CountTask.CountSumTask, 0) AS CountSumTask,                               " +
+                    "    \r\n                    IsNull(CountTask.CountSumTaskOpen, 0) AS CountSumTaskOpen,                                     " +
                     "  \r\n                    T1.ProOwnerStatusId,                \r\n                    T1.Code" +
                     ",                   \r\n                    T1.Name,                           \r\n                  " +
                     "  T4.LastHibonUpdatedDate AS HibonLastDateStatusUpdate\r\n                FROM OPENROWSET\r\n    " +
@@ -441,7 +441,7 @@ namespace Edm_EntityMappingGeneratedViews
                     " (qued.JsonRecordID LIKE \'%\"ProcessID\"%\' AND qued.JsonRecordId LIKE \'%\"SubjectType\"%\') T" +
                     "HEN substring(qued.JsonRecordId, patindex(\'%ProcessID\"%\', qued.JsonRecordID) + 13, case " +
                     "when charindex(\'}\', JsonRecordID, patindex(\'%ProcessID\"%\',qued.JsonRecordID))-(patindex(" +
-                    "\'%ProcessID\"%\', qued.JsonRecordID)+14) < 1 THEN 0 WHEN charindex(\'}\', JsonRecordID, patt" +
+                    "\'%ProcessID\"%\', qued.JsonRecordID)+14) < 1 THEN 0 WHEN charindex(\'}\', JsonRecordID, pat" +
                     "index(\'%ProcessID\"%\',qued.JsonRecordID))-(patindex(\'%ProcessID\"%\', qued.JsonRecordID)+14" +
                     ") >= 1 THEN charindex(\'}\', JsonRecordID, patindex(\'%ProcessID\"%\',qued.JsonRecordID))-(pati" +
                     "ndex(\'%ProcessID\"%\', qued.JsonRecordID)+14) -1 End) END  AS ProjectCreator\r\n              " +
@@ -520,7 +520,7 @@ namespace Edm_EntityMappingGeneratedViews
                     "              , ser.SerialNumber\r\n                                                        " +
                     "                      , projectActualUsers.RepCount\r\n                                     " +
                     "                               , CASE When projectActualUsers.SubjectStatusID <>           " +
-                    "  4 AND projectActualUsers.SubjectStatusID <> 10 then \'\'\r\n                                " +
+                    "  4 AND projectActualUsers.SubjectStatusID <> 10 AND projectActualUsers.JsonRecordWithLink NOT LIKE \'%\"_irpu_Projekt\"%\' then \'\'\r\n                                " +
                     "                                                                  WHEN (projectActualUsers" +
                     ".SubjectStatusID = 4 OR projectActualUsers.SubjectStatusID = 10) AND (projectActualUsers.JsonR" +
                     "ecordWithLink LIKE \'%\"_irpu_LandingPageName\"%\')\r\n                                " +
