@@ -36,7 +36,7 @@ namespace Edm_EntityMappingGeneratedViews
             // set name in the model exactly, or this view is not paired with its set.
             return new KeyValuePair<string, string>(@"AppTbcnld",
                                                 @"SELECT VALUE -- Constructing EntityType[SyracuseEntities.AppTbcnld]
-CreateRef([SyracuseEntities].[AppTbcnld], row([1 AS _from0.TOKEN_SEQ, nvl(_from0.[ID], 0) AS ID, nvl(_from0.[TIMESTAMP__], 0) AS TIMESTAMP__]))
+CreateRef([SyracuseEntities].[AppTbcnld], row(_from0.[TOKEN_SEQ] AS TOKEN_SEQ, nvl(_from0.[ID], 0) AS ID, nvl(_from0.[TIMESTAMP__], 0) AS TIMESTAMP__))
   FROM [dbo].[AppTbcnld] AS [_from0]");
         }
         KeyValuePair<string, string> GetPart6View07()
