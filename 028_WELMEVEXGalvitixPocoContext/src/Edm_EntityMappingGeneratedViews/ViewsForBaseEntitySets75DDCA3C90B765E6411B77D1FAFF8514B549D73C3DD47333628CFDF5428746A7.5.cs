@@ -27,7 +27,7 @@ namespace Edm_EntityMappingGeneratedViews
             // limit. If the appended text is longer than 2110 characters, the builder grows and
             // still returns the full string.
             System.Text.StringBuilder viewText = new System.Text.StringBuilder(2110);
-            viewText.Append(@"CodeType1_1
+            viewText.Append(@"SELECT VALUE -- Constructing EntityRef(s)
 
 
 SELECT 
@@ -437,7 +437,7 @@ INNER JOIN [Ctn00000].[GRL_CID] AS [Extent2] ON ([Extent1].[CompNo] = [Extent2].
         }
         private System.Collections.Generic.KeyValuePair<string, string> cdd08e5c521610f4a3b14e2599789c232()
         {
-            return new System.Collections.Generic.KeyValuePair<string, string>("WELMEVEX.Galvitix.Poco.Models.ViewUPD_Opertn", @"lect 
+            return new System.Collections.Generic.KeyValuePair<string, string>("WELMEVEX.Galvitix.Poco.Models.ViewUPD_Opertn", @"select 
 upd.Id, 
 upd.CompNo, 
 upd.DocId, 
