@@ -22,7 +22,7 @@ namespace Edm_EntityMappingGeneratedViews
             global::System.Text.StringBuilder viewGenerator = new global::System.Text.StringBuilder(3278);
             viewGenerator.Append("            ");
             viewGenerator.Append("            SELECT VALUE -- Constructing SqlAccessPrivilege(CodeFirstDatabase.AcSecctober.SqlAccessPrivilege)\r\n   " +
-                    "         [CodeFirstDatabase.AcSecction");
+                    "         [CodeFirstDatabase.AcSecct");
             // This fragment continues a type name started at the end of the previous Append with
             // no separator. Moving, trimming or reordering either piece changes the name that ends
             // up in the view text.
@@ -53,7 +53,7 @@ namespace Edm_EntityMappingGeneratedViews
                     "            FROM [");
             viewGenerator.Append("                SELECT VALUE -- Constructing SqlAccessPrivilege(CodeFirst" +
                     "Database.AcSecctober.SqlAccessPrivilege)\r\n                     [CodeFirstDatabase.Ac" +
-                    "Secction");
+                    "Secct");
             viewGenerator.Append("ober.SqlAccessPrivilege](CASE \r\n                    ");
             viewGenerator.Append("           WHEN ([Extent1].[DeleteUserId] IS NULL) THEN CAST(NULL AS varch" +
                     "ar(max)) -- end WHEN\r\n                        WHEN ([Extent1].[DeleteTimestamp] ");
@@ -69,8 +69,6 @@ namespace Edm_EntityMappingGeneratedViews
                     "tamp]) AS [P1]\r\n                            FROM [dbo].[SqlAccessPrivilege] AS [Exten" +
                     "t1])");
             viewGenerator.Append("        ");
-            viewGenerator.Append("AS [GroupBy1]\r\nGROUP BY [K1]\r\n");
-            viewGenerator.Append("AS [GroupBy1]\r\nGROUP BY [K1]\r\n");
             // The key string names the set this view is registered under. It must match that name
             // exactly, or the view is attached to a different set or to none.
             return new global::System.Collections.Generic.KeyValuePair<string, string>("CodeFirstDatabase.AcSecction.SqlAccessPrivilege", viewGenerator.ToString());
@@ -128,8 +126,6 @@ namespace Edm_EntityMappingGeneratedViews
                     "eleteTimestamp]) AS [P1]\r\n                                    FROM [dbo].[SqlAccessT" +
                     "ype] AS [Extent1])");
             viewGenerator.Append("    ");
-            viewGenerator.Append("AS [GroupBy1]\r\nGROUP BY [K1]\r\n");
-            viewGenerator.Append("AS [GroupBy1]\r\nGROUP BY [K1]\r\n");
             // The key string must equal the registered set name exactly, because it decides which
             // set the view text is attached to.
             return new global::System.Collections.Generic.KeyValuePair<string, string>("CodeFirstDatabase.AcSecction.SqlAccessType", viewGenerator.ToString());
@@ -190,9 +186,6 @@ namespace Edm_EntityMappingGeneratedViews
                     "Apridge]) AS [P1]\r\n                                FROM [dbo].[ReportsTo] AS [Extent" +
                     "1])");
             viewGenerator.Append("    ");
-            viewGenerator.Append("[P1].[Reference].[IsApridge]\r\n            ");
-            viewGenerator.Append("AS [GroupBy1]\r\nGROUP BY [K1], \r\n    [K2], \r\n    [K3], \r\n    [K4], \r\n    [K5], \r\n    [K" +
-                    "6]");
             return new global::System.Collections.Generic.KeyValuePair<string, string>("CodeFirstDatabase.AcSystem.ReportsTo", viewGenerator.ToString());
         }
 
@@ -211,9 +204,9 @@ namespace Edm_EntityMappingGeneratedViews
             // DateTime, and the key is a uniqueidentifier under UPCAST.
             return new global::System.Collections.Generic.KeyValuePair<string, string>("CodeFirstDatabase.AcSystem.AcSessions", "            SELECT VALUE " +
                     "[CodeFirstDatabase.AcSystem.AcSessions](" +
-                    "new CodeFirstDatabase.AcSystem.AcSessions(UPCAST(CAST(Extent1.AcSessionsId AS uniqu" +
-                    "eidentifier), CodeFirstDatabase.AcSystem.AcSessionsKey), new global::System.Dateti" +
-                    "me(CAST(Extent1.SessionDate AS DateTime)), Extent1.Description, CAST(Extent1.Creat" +
+                    "UPCAST(CAST(Extent1.AcSessionsId AS uniqu" +
+                    "eidentifier), CodeFirstDatabase.AcSystem.AcSessionsKey), " +
+                    "CAST(Extent1.SessionDate AS DateTime), Extent1.Description, CAST(Extent1.Creat" +
                     "eUserId AS varchar(50)), CAST(Extent1.UpdateUserId AS varchar(50)), CAST(NULL AS v" +
                     "archar(50)), CAST(NULL AS datetime), Extent1.CreateTimestamp, Extent1.UpdateTimest" +
                     "amp, CAST(NULL AS datetime), CAST(NULL AS nvarchar(max)), false, CAST(Extent1.DateE" +
@@ -271,9 +264,6 @@ namespace Edm_EntityMappingGeneratedViews
                     "1].[DeleteTimestamp]) AS [P1]\r\n                                FROM [dbo].[PrtReport]" +
                     " AS [Extent1])");
             viewGenerator.Append("    ");
-            viewGenerator.Append("[P1].[Reference].[PrtAmaj]\r\n            ");
-            viewGenerator.Append("AS [GroupBy1]\r\nGROUP BY [K1], \r\n    [K2], \r\n    [K3], \r\n    [K4], \r\n    [K" +
-                    "5], \r\n    [K6], \r\n    [K7], \r\n    [K8]");
             return new global::System.Collections.Generic.KeyValuePair<string, string>("CodeFirstDatabase.AcSystem.PrtReport", viewGenerator.ToString());
         }
 
@@ -294,7 +284,7 @@ namespace Edm_EntityMappingGeneratedViews
                     "[CodeFirstDatabase.CreatedBy](" +
                     "new CodeFirstDatabase.CreatedBy(UPCAST(CAST(Extent1.BarCodeId AS uniqueidentifi" +
                     "er), CodeFirstDatabase.CreatedByKey), Extent1.PrtCode, (CAST(Extent1.Quantity AS " +
-                    "decimal(18,0))).MemberwiseClone(), CAST(Extent1.CreateUserId AS varchar(50)), CAST" +
+                    "decimal(18,0))), CAST(Extent1.CreateUserId AS varchar(50)), CAST" +
                     "(Extent1.UpdateUserId AS varchar(50)), CAST(NULL AS varchar(50)), CAST(NULL AS dat" +
                     "etime), Extent1.CreateTimestamp, Extent1.UpdateTimestamp, CAST(NULL AS datetime))");
         }
