@@ -769,9 +769,9 @@ namespace Edm_EntityMappingGeneratedViews
                 builder.Append("\r\n");
                 // Extent17 and Extent18 are paired only where no CustomerPriceLists row links that
                 // customer to that price list. The subquery therefore holds every price list a
-                // customer is not yet assigned to. It is joined ON 1 = 1 and narrowed later by the
-                // EXISTS on Extent13.C2.
-                builder.Append("                        WHERE ([Extent17].[icCustomerID] = [MobileSync_CustomerPriceLists].[icCustomerID]) AND ([Extent18].[icPriceListID] = [MobileSync_CustomerPriceLists].[icPriceListID])))) ) AS [Extent16] ) AS [Extent13] ON 1 = 1");
+                // customer is not yet assigned to. It is joined on the customer id, so each
+                // customer row sees only its own unassigned price lists.
+                builder.Append("                        WHERE ([Extent17].[icCustomerID] = [MobileSync_CustomerPriceLists].[icCustomerID]) AND ([Extent18].[icPriceListID] = [MobileSync_CustomerPriceLists].[icPriceListID])))) ) AS [Extent16] ) AS [Extent13] ON [Extent14].[icCustomerID] = [Extent13].[icCustomerID1]");
                 builder.Append("\r\n");
                 builder.Append("        LEFT OUTER JOIN  (SELECT [Extent19].[icAddressID] AS [icAddressID], [Extent19].[icCustomerID] AS [icCustomerID], [Extent19].[icEmployeeID] AS [icEmployeeID], [Extent19].[sName] AS [sName], [Extent19].[sStreet] AS [sStreet], [Extent19].[sCity] AS [sCity], [Extent19].[sState] AS [sState], [Extent19].[sZIP] AS [sZIP], [Extent19].[sCountry] AS [sCountry], [Extent19].[sPhone] AS [sPhone], [Extent19].[sFax] AS [sFax], [Extent19].[sLattitude] AS [sLattitude], [Extent19].[sLongitude] AS [sLongitude], [Extent19].[bVerified] AS [bVerified], [Extent19].[sComment] AS [sComment], [Extent19].[bIsProspect] AS [bIsProspect], [Extent19].[sURI] AS [sURI], [Extent19].[sCurrentLocInt] AS [sCurrentLocInt], [Extent19].[sCurrentLocApp] AS [sCurrentLocApp], [Extent19].[iLocAccount] AS [iLocAccount], [Extent19].[iLocCode] AS [iLocCode], [Extent19].[iLocManual] AS [iLocManual], [Extent19].[sSocialMedia] AS [sSocialMedia], 1 AS [C2]");
                 builder.Append("\r\n");
@@ -798,7 +798,7 @@ namespace Edm_EntityMappingGeneratedViews
                 builder.Append("\r\n");
                 builder.Append("            FROM [CustomMobileCore].[Customers] AS [Extent22]");
                 builder.Append("\r\n");
-                builder.Append("            WHERE ([Extent14].[icCustomerID] = [Extent22].[icCustomerID]) AND ([Extent13].[C2] = [Extent22].[icCustomerID]))) OR ( EXISTS (SELECT");
+                builder.Append("            WHERE ([Extent14].[icCustomerID] = [Extent22].[icCustomerID]) AND ([Extent13].[icCustomerID1] = [Extent22].[icCustomerID]))) OR ( EXISTS (SELECT");
                 builder.Append("\r\n");
                 builder.Append("            1 AS [C1]");
                 builder.Append("\r\n");
