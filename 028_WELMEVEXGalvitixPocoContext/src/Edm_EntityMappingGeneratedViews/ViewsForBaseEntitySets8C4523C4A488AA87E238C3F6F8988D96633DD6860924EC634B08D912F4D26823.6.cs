@@ -303,16 +303,16 @@ namespace Edm_EntityMappingGeneratedViews
         private KeyValuePair<string, string> cb5d99fd6c27d81772e5be6ea835e1901()
         {
             // This view keys the price structure on CSTNUM plus intesptype. The INTESPECE view for
-            // the same type uses CSTNUM alone, so the two produce keys of different length.
+            // the same type uses the same two columns, so both produce keys of the same length.
             return new KeyValuePair<string, string>("[CodeSynchro.FK_CodeSynchroContAss_CST_CodeSynchro_INTESPECE_INTESPECECOMMANDE_INT_CodeSynchro]", "SELECT VALUE -- Constructing CodeSynchro\r\n\t[CodeSynchro](\'AcombaAPP.AxCommandPriceStructure\'" +
                     ", [Extent1].[CSTNUM], [Extent1].[intesptype])\r\nFROM  [dbo].[INTESPECECOMMANDE" +
                     "] AS [Extent1]");
         }
         private KeyValuePair<string, string> c051783ab8fcb5c9a30bf723766f523d5()
         {
-            // This key is CSTNUM only. Compare the two-part key built from INTESPECECOMMANDE.
+            // This key is CSTNUM plus intesptype, matching the two-part key built from INTESPECECOMMANDE.
             return new KeyValuePair<string, string>("[CodeSynchro.FK_CodeSynchroIntEsp_INT_CodeSynchro_INTESPECE_CST_CodeSynchro]", "SELECT VALUE -- Constructing CodeSynchro\r\n\t[CodeSynchro](\'AcombaAPP.AxCommandPriceStruct" +
-                    "ure\', [Extent1].[CSTNUM])\r\nFROM  [dbo].[INTESPECE] AS [Extent1]");
+                    "ure\', [Extent1].[CSTNUM], [Extent1].[intesptype])\r\nFROM  [dbo].[INTESPECE] AS [Extent1]");
         }
         private KeyValuePair<string, string> c78ef4565757b07d2829999d37afa00d6()
         {
