@@ -15,7 +15,7 @@ global::System.Data.Mapping.EntityViewContainer
     private System.Collections.Generic.KeyValuePair<string,string> GetViewForEdmsPermissionSets_In_Model() {
         // The capacity is only a starting size; the builder grows if the text is longer.
         global::System.Text.StringBuilder queryBuilder = new System.Text.StringBuilder(3499);
-        queryBuilder.Append("SELECT VALUE -- Constructing EdmsPermissionSets");
+        queryBuilder.Append("SELECT VALUE -- Constructing EdmsPermissionSets\r\n");
         // Constructor arguments are matched to the type's properties by position, so their order
         // must follow the type's constructor, not the inner SELECT list.
         queryBuilder.Append("[WELMEVEX.Acomba.PocoContext.EdmsPermissionSets](T1.PermissionSetID, T1.PermissionSetIconFilePath," +
@@ -23,10 +23,10 @@ global::System.Data.Mapping.EntityViewContainer
         queryBuilder.Append("FROM (");
         queryBuilder.Append(" SELECT");
         queryBuilder.Append(" T.PermissionSetID, ");
-        queryBuilder.Append("[T.PermissionSetIconFilePath], ");
-        queryBuilder.Append("[T.PermissionSetIconIndex], ");
-        queryBuilder.Append("[T.PermissionSetName], ");
-        queryBuilder.Append("[T.IconSource]");
+        queryBuilder.Append("T.PermissionSetIconFilePath, ");
+        queryBuilder.Append("T.PermissionSetIconIndex, ");
+        queryBuilder.Append("T.PermissionSetName, ");
+        queryBuilder.Append("T.IconSource");
         queryBuilder.Append(" FROM ModelContainer.EdmsPermissionSets as T");
         // The T1 alias must match the prefix used in the constructor arguments above.
         queryBuilder.Append(") as T1");
@@ -41,7 +41,7 @@ global::System.Data.Mapping.EntityViewContainer
     /// </summary>
     private System.Collections.Generic.KeyValuePair<string,string> GetViewForEdmsUsers_In_Model() {
         global::System.Text.StringBuilder queryBuilder = new System.Text.StringBuilder(4861);
-        queryBuilder.Append("SELECT VALUE -- Constructing EdmsUsers");
+        queryBuilder.Append("SELECT VALUE -- Constructing EdmsUsers\r\n");
         // Sixteen arguments, one per projected column below; adding a property means adding it in
         // both places.
         queryBuilder.Append("[WELMEVEX.Acomba.PocoContext.EdmsUsers](T2.UserID, T2.FirstName, T2.IsAdministrator, T2.LastName," +
@@ -52,21 +52,21 @@ global::System.Data.Mapping.EntityViewContainer
         queryBuilder.Append("FROM (");
         queryBuilder.Append(" SELECT");
         queryBuilder.Append(" T.UserID, ");
-        queryBuilder.Append("[T.FirstName], ");
-        queryBuilder.Append("[T.IsAdministrator], ");
-        queryBuilder.Append("[T.LastName], ");
-        queryBuilder.Append("[T.DefaultPermissionSet_PermissionSetID], ");
-        queryBuilder.Append("[T.CreationDate], ");
-        queryBuilder.Append("[T.IsActive], ");
-        queryBuilder.Append("[T.UserPhoto], ");
-        queryBuilder.Append("[T.LoginName], ");
-        queryBuilder.Append("[T.IconSource], ");
-        queryBuilder.Append("[T.PrintProcessIDInPreview], ");
-        queryBuilder.Append("[T.PreviewZoomFactor], ");
-        queryBuilder.Append("[T.PreviewFormatStyle], ");
-        queryBuilder.Append("[T.CreatedOnPC], ");
-        queryBuilder.Append("[T.LastConnection], ");
-        queryBuilder.Append("[T.LastConnectionOnPC]");
+        queryBuilder.Append("T.FirstName, ");
+        queryBuilder.Append("T.IsAdministrator, ");
+        queryBuilder.Append("T.LastName, ");
+        queryBuilder.Append("T.DefaultPermissionSet_PermissionSetID, ");
+        queryBuilder.Append("T.CreationDate, ");
+        queryBuilder.Append("T.IsActive, ");
+        queryBuilder.Append("T.UserPhoto, ");
+        queryBuilder.Append("T.LoginName, ");
+        queryBuilder.Append("T.IconSource, ");
+        queryBuilder.Append("T.PrintProcessIDInPreview, ");
+        queryBuilder.Append("T.PreviewZoomFactor, ");
+        queryBuilder.Append("T.PreviewFormatStyle, ");
+        queryBuilder.Append("T.CreatedOnPC, ");
+        queryBuilder.Append("T.LastConnection, ");
+        queryBuilder.Append("T.LastConnectionOnPC");
         queryBuilder.Append(" FROM ModelContainer.EdmsUsers as T");
         // The T2 alias must match the prefix used in the constructor arguments.
         queryBuilder.Append(") as T2");
