@@ -78,7 +78,7 @@ FROM (SELECT TOP (1)
         private KeyValuePair<string, string> c961066cef5011ffdf56319518ab7c5f0()
         {
             return new KeyValuePair<string, string>("Edm_EntityMappingGeneratedViews.ViewsForBaseEntitySets8C4523C4A488AA87E238C3" +
-                    "F6F8988D96633DD6860924EC634B08D912F4D26823.AD_USER", @"    SELECT VALUE -- Constructing CUST_CONTACTS
+                    "F6F8988D96633DD6860924EC634B08D912F4D26823.CUST_CONTACTS", @"    SELECT VALUE -- Constructing CUST_CONTACTS
     [WELMEVEX.Acomba.PocoContext.CUST_CONTACTS](CUST_FK, ACC_NUM, CASE WHEN (T1.C3 IS NULL) THEN '' ELSE CASE WHEN (T1.C4 IS NULL) THEN '' ELSE CASE WHEN (T1.C5 IS NULL) THEN N'' ELSE T1.C6 END END END, CASE WHEN (T1.C7 IS NULL) THEN N'' ELSE CASE WHEN (T1.C8 IS NULL) THEN N'' ELSE CASE WHEN (T1.C9 IS NULL) THEN N'' ELSE T1.C10 END END END, CAST(NULL AS decimal(0,0)), N'', CAST(NULL AS datetime2), CAST(NULL AS datetime2), CAST(NULL AS datetime2), CAST(NULL AS datetime2), CAST(NULL AS datetime2), CAST(NULL AS datetime2), CAST(NULL AS drv_has_a_comm_contact_list), T1.C11, T1.C12, T1.C13, T1.C14, T1.C15, CAST(NULL AS drv_has_a_comm_contact_list), CAST(NULL AS datetime2), CASE WHEN (T1.CONCURRENCY IS NULL) THEN N'' ELSE T1.CONCURRENCY END)
     FROM (SELECT TOP (1) 
     	[Project1].[CUST_FK] AS [CUST_FK], 
