@@ -15,7 +15,7 @@ namespace WELMEVEX.Galvitix.PocoContext
     
         [ExcludeFromCodeCoverage]
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-        public String SearchQuery { get { return "SELECT [ExternalReceipt].[Id] FROM [Acomba].[Account_v] [Account], [zBT].[PaymentMode_v] [PaymentMode], [Acomba].[ExternalReceipt_v] [ExternalReceipt] WHERE (([ExternalReceipt].[Active] = @Active) AND ((@Criteria IS NULL) OR ([Account].[Description] LIKE @Criteria) OR ([ExternalReceipt].[Description] LIKE @Criteria) OR ([PaymentMode].[Description] LIKE @Criteria)))"; } }
+        public String SearchQuery { get { return "SELECT [ExternalReceipt].[Id] FROM [Acomba].[ExternalReceipt_v] [ExternalReceipt] LEFT JOIN [Acomba].[Account_v] [Account] ON [Account].[Id] = [ExternalReceipt].[AccountId] LEFT JOIN [zBT].[PaymentMode_v] [PaymentMode] ON [PaymentMode].[Id] = [ExternalReceipt].[PaymentModeId] WHERE (([ExternalReceipt].[Active] = @Active) AND ((@Criteria IS NULL) OR ([Account].[Description] LIKE @Criteria) OR ([ExternalReceipt].[Description] LIKE @Criteria) OR ([PaymentMode].[Description] LIKE @Criteria)))"; } }
         #endregion
     }
 }
