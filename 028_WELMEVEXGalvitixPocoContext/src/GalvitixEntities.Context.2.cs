@@ -48,7 +48,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                 {
                     if (System.Transactions.Transaction.Current != null)
                     {
-                        entityToTakeCareOf.ChangeTracker.ChangeTrackingEnabled = true;
+                        entityToTakeCareOf.ChangeTracker.ChangeTrackingEnabled = changeTrackingState;
                     }
                     else
                     {
