@@ -940,10 +940,10 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// setter.
 			_id = System.Guid.NewGuid(); 
 			
-            // OnMetadataCreated is looked up by reflection as a public instance method. The
-            // private partial declaration above does not match that search, so the call happens
-            // only when a public method with that name exists.
-            var onMetadataCreated = GetType().GetMethod("OnMetadataCreated", BindingFlags.Instance | BindingFlags.Public);
+            // OnMetadataCreated is looked up by reflection as a public or non-public instance
+            // method. The private partial declaration above matches that search, so the call
+            // happens only when an implementation with that name exists.
+            var onMetadataCreated = GetType().GetMethod("OnMetadataCreated", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             if (onMetadataCreated != null)
             {
                 var ignore = onMetadataCreated.Invoke(this, null);
