@@ -5,7 +5,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Metrics
     /// <summary>
     /// Deposit slip progress: in progress, then transferred, then validated.
     /// </summary>
-    public class DepositSlipState : SysEnumBase<AccountCategory>
+    public class DepositSlipState : SysEnumBase<DepositSlipState>
     {
         public const string InProgress = "100_INPROGRESS";
         public const string Transferred = "200_TRANSFERRED";
