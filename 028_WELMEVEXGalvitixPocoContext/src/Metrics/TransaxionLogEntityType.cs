@@ -3,7 +3,7 @@ namespace WELMEVEX.Galvitix.PocoContext.Metrics
     using WELMEVEX.Core.Poco;
 
     // Type de l’entité source du TransaxionLog.
-    public class TransaxionLogEntityType : SysEnumBase<TaxCalculationMethod>
+    public class TransaxionLogEntityType : SysEnumBase<TransaxionLogEntityType>
     {
         /// <summary>
         /// Entity kind that a transaction log entry refers to.
