@@ -423,7 +423,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			get
 			{
-				return "Id IN (Select Distinct PaymentSchedule_id from $users.PaymentSchedule where replace(replace(replace(Request_User_UserName, N'$DOMAIN_SEPARATOR$',N'$SEPARATOR$'), N'$bs$',N'\'), N'$cs$', N',') like '$REQUESTUSER$')";
+				return "Id IN (Select Distinct PaymentSchedule_id from $users.PaymentSchedule where replace(replace(replace(Request_User_UserName, N'$DOMAIN_SEPARATOR$',N'$SEPARATOR$'), N'$bs$',N'\\'), N'$cs$', N',') like '$REQUESTUSER$')";
 			}
 		}		
 	}
