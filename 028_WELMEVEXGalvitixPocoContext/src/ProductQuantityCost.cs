@@ -906,7 +906,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			if (this.IsServerSide())
 			{
 				var pocoRights = PocoRightsManager.PocoRights;
-				if (this.ChangeTracker.State == ObjectState.Modified)/** restore value **/
+				if (pocoRights != null && this.ChangeTracker.State == ObjectState.Modified)/** restore value **/
 				{
 					if(!pocoRights.CanWrite("LastCost"))
 					{
@@ -924,7 +924,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 						this.Metadata.SpecificAccess.Remove("LastCost"); 
 					}
 				}
-				if (this.ChangeTracker.State == ObjectState.Modified)/** restore value **/
+				if (pocoRights != null && this.ChangeTracker.State == ObjectState.Modified)/** restore value **/
 				{
 					if(!pocoRights.CanWrite("AverageCost"))
 					{
@@ -942,7 +942,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 						this.Metadata.SpecificAccess.Remove("AverageCost"); 
 					}
 				}
-				if (this.ChangeTracker.State == ObjectState.Modified)/** restore value **/
+				if (pocoRights != null && this.ChangeTracker.State == ObjectState.Modified)/** restore value **/
 				{
 					if(!pocoRights.CanWrite("NextCost"))
 					{
