@@ -385,7 +385,7 @@ namespace WELMEVEX.Galvitix.PocoContext {
 			// SQL text joining product, unit conversion and this record's fields with spaces;
 			// ISNULL turns missing values into empty text so one null does not blank the whole
 			// string.
-			get { return "ISNULL(Product.NumberProduced, N'') + ' ' + ISNULL(Product.ExternalProductId, N'') + ' ' + ISNULL(Product.Name, N'') + ' ' + ISNULL(Product.Brand, N'') + ' ' + ISNULL(Product.Description, N'') + ' ' + ISNULL(Product.MarketingDescription, N'') + ' ' + ISNULL(UnitConversion.ExternalUnitConversionId, N'') + ' ' + ISNULL(ProductUnitConversion.Id, N'') + ' ' + ISNULL(ProductUnitConversion.Sequence, N'')"; }
+			get { return "ISNULL(Product.NumberProduced, N'') + ' ' + ISNULL(Product.ExternalProductId, N'') + ' ' + ISNULL(Product.Name, N'') + ' ' + ISNULL(Product.Brand, N'') + ' ' + ISNULL(Product.Description, N'') + ' ' + ISNULL(Product.MarketingDescription, N'') + ' ' + ISNULL(UnitConversion.ExternalUnitConversionId, N'') + ' ' + ISNULL(CAST(ProductUnitConversion.Id AS nvarchar(36)), N'') + ' ' + ISNULL(CAST(ProductUnitConversion.Sequence AS nvarchar(11)), N'')"; }
 		}
 	}
 }
