@@ -22,7 +22,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         {
             get
             {
-                return Metrics.ProductType.Items.FirstOrDefault(CheckDisplayType);
+                return Metrics.SCParameterType.Items.FirstOrDefault(CheckDisplayType);
             }
         }
         
