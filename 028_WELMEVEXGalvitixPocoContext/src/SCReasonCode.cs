@@ -459,7 +459,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
 		[ExcludeFromCodeCoverage]
 		[GeneratedCode("WELMEVEX.Galvitix.PocoContext", "1.0.0.0")]
-		public string SearchQuery => "SELECT s.*, t.Name, cc.Name, fm.Name FROM Items s INNER JOIN SERVICETYPE t ON t.ServiceTypeID = s.ServiceTypeID INNER JOIN ServiceCategory c ON c.ServiceCategoryID = s.ServiceCategoryID INNER JOIN ServiceCompany cc ON cc.ServiceCompanyGalvitixID = s.ServiceCompanyGalvitixID INNER JOIN ClassificationItems cj ON cj.ClassificationID = {0} AND cjd.ItemID = s.ItemId INNER JOIN ServiceFault fm ON fm.ServiceFaultID = s.ServiceFaultID WHERE ((@SearchKey IS NULL) OR ((s.Number LIKE CONCAT('%', @SearchKey, '%')) OR (s.Description LIKE CONCAT('%', @SearchKey, '%'))))";
+		public string SearchQuery => "SELECT s.*, t.Name, cc.Name, fm.Name FROM Items s INNER JOIN SERVICETYPE t ON t.ServiceTypeID = s.ServiceTypeID INNER JOIN ServiceCategory c ON c.ServiceCategoryID = s.ServiceCategoryID INNER JOIN ServiceCompany cc ON cc.ServiceCompanyGalvitixID = s.ServiceCompanyGalvitixID INNER JOIN ClassificationItems cj ON cj.ClassificationID = {0} AND cj.ItemID = s.ItemId INNER JOIN ServiceFault fm ON fm.ServiceFaultID = s.ServiceFaultID WHERE ((@SearchKey IS NULL) OR ((s.Number LIKE CONCAT('%', @SearchKey, '%')) OR (s.Description LIKE CONCAT('%', @SearchKey, '%'))))";
 		#endregion
     }
 	
