@@ -535,7 +535,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		#region ISearchable members
 		public string SearchQuery
 		{
-			get { return "AccumulatorDef"; }
+			get { return "Segment"; }
 		}
 		#endregion
 	}
