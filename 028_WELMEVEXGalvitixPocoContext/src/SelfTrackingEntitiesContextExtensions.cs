@@ -74,6 +74,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
             // save lazy loading setting
             bool autoDetectChangesEnabled = context.ContextOptions.LazyLoadingEnabled;
+            bool applied = false;
 
             try
             {
@@ -134,18 +135,24 @@ namespace WELMEVEX.Galvitix.PocoContext
                         relationship.AssocationEndMember[1].Name,
                         relationship.OperationState);
                 }
+
+                applied = true;
             }
             finally
             {
                 // we update the object state on the graph object itself
                 // if the caller needs to know about it
-                if (entity.ChangeTracker.State == ObjectState.Added ||
-                    entity.ChangeTracker.State == ObjectState.Modified)
+                if (applied &&
+                    (entity.ChangeTracker.State == ObjectState.Added ||
+                    entity.ChangeTracker.State == ObjectState.Modified))
                 {
                     entity.TimeStamp = DateTime.Now.Ticks;
                 }
 
-                entity.AcceptChanges();
+                if (applied)
+                {
+                    entity.AcceptChanges();
+                }
 
                 // turn back on lazy loading
                 context.ContextOptions.LazyLoadingEnabled = autoDetectChangesEnabled;
