@@ -638,7 +638,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         [GeneratedCode("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
         public string SearchQuery
         {
-            get { return "select Id, ((convert(nvarchar(36),Value) + CHAR(13) + convert(nvarchar(36),Description_0) + CHAR(13) + convert(nvarchar(36),Description_1) + CHAR(13) + convert(nvarchar(36),Description_2) + CHAR(13) + convert(nvarchar(36),Description_3) + CHAR(13) + convert(nvarchar(36),Description_4)) COLLATE DATABASE_DEFAULT) [Content] from [SpecificationItem]"; }
+            get { return "select Id, ((convert(nvarchar(255),Value) + CHAR(13) + ISNULL(convert(nvarchar(255),Description_0), '') + CHAR(13) + ISNULL(convert(nvarchar(255),Description_1), '') + CHAR(13) + ISNULL(convert(nvarchar(255),Description_2), '') + CHAR(13) + ISNULL(convert(nvarchar(255),Description_3), '') + CHAR(13) + ISNULL(convert(nvarchar(255),Description_4), '')) COLLATE DATABASE_DEFAULT) [Content] from [SpecificationItem]"; }
         }
         #endregion
     }
