@@ -469,7 +469,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         {
             get
             {
-                return "Contains([Price].[Code], SearchParameters) Or [Id] == SearchParameters";
+                return "Contains([SupplierProduct].[Number], SearchParameters) Or [Id] == SearchParameters";
             }
         }
     }
