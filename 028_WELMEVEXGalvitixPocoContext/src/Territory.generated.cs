@@ -463,6 +463,6 @@ namespace WELMEVEX.Galvitix.PocoContext
         /// <exclude/>
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("WELMEVEX.Acomba.PocoContext", "1.0.0.0")]
-        public string SearchQuery => "select Id, cast(UPPER(Description_0 || ' ' || Description_1 || ' ' || Description_2 || ' ' || Description_3 + ' ' || Description_4) as varchar(max)) as _searchWord from Territory";
+        public string SearchQuery => "select Id, cast(UPPER(Description_0 || ' ' || Description_1 || ' ' || Description_2 || ' ' || Description_3 || ' ' || Description_4) as varchar(max)) as _searchWord from Territory";
     }
 }
