@@ -39,13 +39,13 @@ namespace WELMEVEX.Galvitix.PocoContext
 		/// <summary> sys_enum(ownerEntityType) display value</summary>
 		public SysEnumPair DisplayOwnerEntityType
 		{
-			get { return SysEnumBase<TaxCalculationMethod>.Items.FirstOrDefault(x => x.WorkingValue == OwnerEntityType); }
+			get { return SysEnumBase<TransaxionLogEntityType>.Items.FirstOrDefault(x => x.WorkingValue == OwnerEntityType); }
 		}
 
 		/// <summary> sys_enum(parentEntityType) display value</summary>
 		public SysEnumPair DisplayParentEntityType
 		{
-			get { return SysEnumBase<TaxCalculationMethod>.Items.FirstOrDefault(x => x.WorkingValue == ParentEntityType); }
+			get { return SysEnumBase<TransaxionLogEntityType>.Items.FirstOrDefault(x => x.WorkingValue == ParentEntityType); }
 		}
 
 		[SelfValidation]
