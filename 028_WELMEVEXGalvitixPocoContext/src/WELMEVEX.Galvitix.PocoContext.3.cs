@@ -368,7 +368,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             {
                 var rights = PocoRightsManager.PocoRights;
 
-                if (ChangeTracker.State == ObjectState.Modified)
+                if (rights != null && ChangeTracker.State == ObjectState.Modified)
                 {
                     if (!rights.CanWrite("CreditLine.Type"))
                     {
@@ -394,7 +394,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                     }
                 }
 
-                if (ChangeTracker.State == ObjectState.Modified)
+                if (rights != null && ChangeTracker.State == ObjectState.Modified)
                 {
                     if (!rights.CanWrite("CreditLine.Limit"))
                     {
