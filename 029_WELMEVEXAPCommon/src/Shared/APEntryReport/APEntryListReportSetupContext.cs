@@ -266,10 +266,9 @@ namespace WELMEVEX.AP.Common.Shared.APEntryReport
 				{
 					case ERSupplierSorts.SupplierNumber:
 						// One bound is enough; the error is raised only when both are blank or
-						// whitespace. Trim is called before the empty check, so a null
-						// FromInterval or ToInterval throws instead of reporting an error.
-						if(String.IsNullOrEmpty(FromInterval.Trim())
-							&& String.IsNullOrEmpty(ToInterval.Trim()))
+						// whitespace. A null FromInterval or ToInterval counts as blank.
+						if(String.IsNullOrEmpty((FromInterval ?? String.Empty).Trim())
+							&& String.IsNullOrEmpty((ToInterval ?? String.Empty).Trim()))
 						{
 							// The message is attached to ToInterval even though either bound would
 							// satisfy the rule.
@@ -277,8 +276,8 @@ namespace WELMEVEX.AP.Common.Shared.APEntryReport
 						}
 						break;
 					case ERSupplierSorts.SortKey:
-						if(String.IsNullOrEmpty(FromInterval.Trim())
-							&& String.IsNullOrEmpty(ToInterval.Trim()))
+						if(String.IsNullOrEmpty((FromInterval ?? String.Empty).Trim())
+							&& String.IsNullOrEmpty((ToInterval ?? String.Empty).Trim()))
 						{
 							// Same rule as for supplier number, with the sort key message.
 							validationResults.AddNewResult(Resources.A0071M004_SortKeyIntervalNotDefined, this, p => p.ToInterval);
