@@ -87,9 +87,8 @@ namespace WELMEVEX.AP.Common.Shared.AgedTrialBalanceReport
         {
             if (IsUsingInterval)
             {
-                // Trim is called before the empty check, so a null bound throws here rather than
-                // producing a message when intervals are on.
-                if (FromInterval.Trim().IsNullOrEmpty() || ToInterval.Trim().IsNullOrEmpty())
+                // A null, empty or whitespace-only bound produces a message when intervals are on.
+                if (string.IsNullOrWhiteSpace(FromInterval) || string.IsNullOrWhiteSpace(ToInterval))
                 {
                     // The message is chosen by sort mode and attached to ToInterval even when only
                     // FromInterval is blank.
