@@ -60,17 +60,17 @@ namespace WELMEVEX.AP.Common.Shared.UpcomingAPPaymentReport
         [SelfValidation]
         public void SelfValidation(ValidationResults validationResults)
         {
-            // An interval fails only when both bounds are blank; one bound alone passes. Trim is
-            // called before the blank test, so a null bound throws instead of failing validation.
+            // An interval fails only when both bounds are blank; one bound alone passes. A null
+            // bound is treated as blank before Trim is called.
             if (IsUsingInterval)
             {
                 // Sorting is compared by value against the sort constants; any other sorting, such
                 // as currency, skips the interval check.
                 if (this.Sorting == UPRSupplierSorts.SupplierNumber)
                 {
-                    if (this.FromInterval.Trim().IsNullOrEmpty())
+                    if ((this.FromInterval ?? string.Empty).Trim().IsNullOrEmpty())
                     {
-                        if (this.ToInterval.Trim().IsNullOrEmpty())
+                        if ((this.ToInterval ?? string.Empty).Trim().IsNullOrEmpty())
                         {
                             validationResults.AddNewResult(Properties.Resources.A0071M001_IntervalNotDefined, this, p => p.ToInterval);
                             // Returning here stops after the first error, so at most one result is
@@ -81,9 +81,9 @@ namespace WELMEVEX.AP.Common.Shared.UpcomingAPPaymentReport
                 }
                 else if (this.Sorting == UPRSupplierSorts.SortKey)
                 {
-                    if (this.FromInterval.Trim().IsNullOrEmpty())
+                    if ((this.FromInterval ?? string.Empty).Trim().IsNullOrEmpty())
                     {
-                        if (this.ToInterval.Trim().IsNullOrEmpty())
+                        if ((this.ToInterval ?? string.Empty).Trim().IsNullOrEmpty())
                         {
                             validationResults.AddNewResult(Properties.Resources.A0071M004_SortKeyIntervalNotDefined, this, p => p.ToInterval);
                             return;
