@@ -59,7 +59,9 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Common
         {
             string connectionString = this.BaseConnectionString;
 
-            if (!catalogName.IsNullOrEmpty())
+            if (!catalogName.IsNullOrEmpty() && this.BaseConnectionString.IndexOf(DICTIONARY) < 0)
+                connectionString = new System.Data.SqlClient.SqlConnectionStringBuilder(connectionString) { InitialCatalog = catalogName }.ConnectionString;
+            else if (!catalogName.IsNullOrEmpty())
             {
                 int pos = this.BaseConnectionString.IndexOf(DICTIONARY) + DICTIONARY.Length;
 
@@ -72,9 +74,8 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Common
                 // semicolon, or to the end of the string.
                 string catalog = this.BaseConnectionString.Substring(pos, nextEmptyPos);
 
-                // Replace swaps every occurrence of the old catalog text, not just the one in the
-                // catalog setting.
-                connectionString = this.BaseConnectionString.Replace(catalog, catalogName);
+                // Only the catalog setting's value is swapped for the new name.
+                connectionString = this.BaseConnectionString.Remove(pos, catalog.Length).Insert(pos, catalogName);
             }
 
             System.Data.SqlClient.SqlConnectionStringBuilder builder = new System.Data.SqlClient.SqlConnectionStringBuilder(connectionString)
