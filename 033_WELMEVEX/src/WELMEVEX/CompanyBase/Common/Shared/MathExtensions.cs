@@ -75,10 +75,10 @@ namespace WELMEVEX.CompanyBase.Common.Shared
             // Builds 0.05 exactly as a decimal (5 scaled by 10^-2).
             decimal nickel = new decimal(5, 0, 0, false, 2);
             decimal diviser_par_nickel = value / nickel;
-            // Math.Round without a mode uses banker's rounding, so a quotient ending in exactly .5
-            // goes to the even integer. Example: 1.025 / 0.05 = 20.5, which rounds to 20 and gives
-            // 1.00, not 1.05.
-            decimal arrondi = Math.Round(diviser_par_nickel);
+            // Midpoint values round away from zero, so a quotient ending in exactly .5
+            // goes to the next integer. Example: 1.025 / 0.05 = 20.5, which rounds to 21 and gives
+            // 1.05.
+            decimal arrondi = Math.Round(diviser_par_nickel, MidpointRounding.AwayFromZero);
             return arrondi * nickel;
         }
     }
