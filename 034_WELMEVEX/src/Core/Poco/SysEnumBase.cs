@@ -56,7 +56,10 @@ namespace WELMEVEX.Core.Poco
         {
             // Call this after the current culture changes, so that Items rebuilds its lists with
             // the new display texts.
-            PairsCache.Clear();
+            lock (PairsCache)
+            {
+                PairsCache.Clear();
+            }
         }
     }
 
@@ -76,8 +79,10 @@ namespace WELMEVEX.Core.Poco
             {
                 var type = typeof(T);
 
-                // The check and the add are not atomic on a plain Dictionary. Two threads filling
-                // the same type at once can make Add throw on the duplicate key.
+                // The check and the add are not atomic on a plain Dictionary, so both run under a
+                // lock on the cache.
+                lock (PairsCache)
+                {
                 if (!PairsCache.ContainsKey(type.Name))
                 {
                     // Every public static string field becomes an item, including inherited ones
@@ -96,6 +101,7 @@ namespace WELMEVEX.Core.Poco
                 }
 
                 return PairsCache[type.Name];
+                }
             }
         }
 
