@@ -86,11 +86,15 @@ namespace WELMEVEX
                 node.Type == typeof (Int64?) || node.Type == typeof (byte?) || node.Type == typeof (decimal?) ||
                 node.Type == typeof (float?) || node.Type == typeof (short?) || node.Type == typeof (char?)))
             {
-                queryKey.Append(node.Value);
+                if (node.Value is DateTime)
+                    queryKey.Append(((DateTime)node.Value).ToString("o"));
+                else
+                    queryKey.Append(node.Value);
             }
-            else if (node.Type.GetInterface("IList") != null)
+            else if (node.Type.GetInterface("IList") != null ||
+                (node.Type.GetInterface("IEnumerable") != null && node.Type.GetInterface("IQueryable") == null))
             {
-                // A list constant could change without the key changing, so caching is refused.
+                // A collection constant could change without the key changing, so caching is refused.
                 invalidParam = true;
             }
 
