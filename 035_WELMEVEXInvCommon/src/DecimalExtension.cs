@@ -27,7 +27,7 @@ namespace WELMEVEX.Inv.Common
             else
             {
                 // The text starts with "0.", so index i of a digit means i - 1 decimal places.
-                var fractionalAsString = fractionalPart.ToString().ToArray();
+                var fractionalAsString = Math.Abs(fractionalPart).ToString().ToArray();
                 for (var i = fractionalAsString.Length - 1; i >= 0; i--)
                 {
                     if (fractionalAsString[i] != '0')
