@@ -30,10 +30,11 @@ namespace WELMEVEX.Inv.Common.Util
                     amount = taxable * (decimal)taxCalculation.TaxRate.Rate / 100;
 
                     // A minimum or maximum of zero means there is no limit. The minimum is applied
-                    // first, then the maximum, so the maximum wins when the two conflict.
-                    if (minAmount != 0m && amount < minAmount)
+                    // first, then the maximum, so the maximum wins when the two conflict. On a
+                    // negative taxable amount the minimum takes the sign of the base.
+                    if (minAmount != 0m && System.Math.Abs(amount) < minAmount)
                     {
-                        amount = minAmount;
+                        amount = (taxable < 0) ? -minAmount : minAmount;
                     }
 
                     if (maxAmount != 0m)
