@@ -71,9 +71,9 @@ namespace WELMEVEX.Inv.Common.Util
 
                 // A limit of zero means there is no limit. The minimum is applied before the
                 // maximum.
-                if (minAmount != 0m && amount < minAmount)
+                if (minAmount != 0m && Math.Abs(amount) < minAmount)
                 {
-                    amount = minAmount;
+                    amount = (taxableAmount < 0) ? -minAmount : minAmount;
                 }
 
                 if (maxAmount != 0m)
