@@ -44,6 +44,7 @@ namespace WELMEVEX.Security.COM
                     params1.Flags = CspProviderFlags.UseMachineKeyStore;
                     params1.ProviderName = "Microsoft Strong Cryptographic Provider";
                     rsa = new RSACryptoServiceProvider(params1);
+                    rsa.PersistKeyInCsp = false;
                 }
                 return rsa;
             }
