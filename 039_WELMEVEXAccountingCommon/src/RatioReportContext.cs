@@ -20,9 +20,10 @@ namespace WELMEVEX.Accounting.Common
 	}
 	
 	/// <summary>
-	/// This class carries no DataContract attribute, so its members are not serialized the way the
+	/// This class carries the DataContract attribute, so its members are serialized the way the
 	/// DataContract classes' members are.
 	/// </summary>
+	[DataContract]
 	public class RatioReportResult : ReportResultBase, IReportResult
 	{
 		[DataMember]
