@@ -23,7 +23,15 @@ namespace ServerConfigurationHelper
         /// </summary>
         public static ServerConfiguration GetServers()
         {
-            string configPath = GetConfigPath();
+            string configPath;
+            try
+            {
+                configPath = GetConfigPath();
+            }
+            catch (Exception)
+            {
+                configPath = null;
+            }
             if (File.Exists(configPath))
             {
                 // Reading the file with FileShare.ReadWrite lets the load succeed even while
