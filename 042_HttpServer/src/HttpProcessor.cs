@@ -122,24 +122,24 @@ namespace HttpServer
             http_method = tokens[0].ToUpper();
             http_full_url = NetworkUtils.DecodeUrlString(tokens[1]);
             http_protocol_versionstring = tokens[2];
-            http_url_without_params = NetworkUtils.DecodeUrlString(http_full_url.Split(new char[] { '?' })[0]);
+            http_url_without_params = NetworkUtils.DecodeUrlString(tokens[1].Split(new char[] { '?' })[0]);
 
-            if (!(http_full_url.Split(new char[]{'?'}).Length < 2))
+            if (!(tokens[1].Split(new char[]{'?'}).Length < 2))
             {
-                string stringParams = http_full_url.Split(new char[] { '?' })[1];
+                string stringParams = tokens[1].Split(new char[] { '?' })[1];
                 string[] queryParams = stringParams.Split(new char[] { '&' });
                 if (queryParams != null)
                 {
                     foreach (string queryParam in queryParams)
                     {
-                        string[] values = queryParam.Split(new char[] {'='});
+                        string[] values = queryParam.Split(new char[] {'='}, 2);
                         string paramName = string.Empty;
                         string paramValue = string.Empty;
 
                         if (values != null)
                         {
-                            if (values.Length > 0) paramName = values[0];
-                            if (values.Length > 1) paramValue = values[1];
+                            if (values.Length > 0) paramName = NetworkUtils.DecodeUrlString(values[0]);
+                            if (values.Length > 1) paramValue = NetworkUtils.DecodeUrlString(values[1]);
                         }
 
                         http_params.Add(paramName, paramValue);
