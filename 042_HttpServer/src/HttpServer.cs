@@ -62,7 +62,7 @@ namespace HttpServer
                     LOG.Error("Error listening ...", exception);
                     if (socketEx != null && socketEx.ErrorCode == SOCKET_EXCEPTION_PORT_ALREADY_IN_USE)
                     {
-                        throw new Exception("Port number is already used. Change Http Server configuration to allow it to listen to another port.", exception);
+                        LOG.Error("Port number is already used. Change Http Server configuration to allow it to listen to another port.", exception);
                     }
                 }
             }
