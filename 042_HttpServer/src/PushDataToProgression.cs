@@ -46,20 +46,24 @@ namespace HttpServer
         }
 
         private Timer _timer;
+        private readonly object _sendLock = new object();
         private void OnTimedEvent(Object source, ElapsedEventArgs eventArg)
         {
             try
             {
-                if (DoesStackRequestToSend)
+                lock (_sendLock)
                 {
-                    DataToPushes.RemoveAll(x => x.DataSent);
+                    if (DoesStackRequestToSend)
+                    {
+                        DataToPushes.RemoveAll(x => x.DataSent);
+                    }
+                    else
+                    {
+                        DataToPushes.Clear();
+                    }
+                    RefreshDataToPush();
+                    SendData();
                 }
-                else
-                {
-                    DataToPushes.Clear();
-                }
-                RefreshDataToPush();
-                SendData();
             }
             catch (Exception exception)
             {
@@ -88,22 +92,33 @@ namespace HttpServer
                         request.ContentType = @"application/x-www-form-urlencoded";
 
                         Stream requestStream = null;
-                        if (dataToPush != null)
+                        WebResponse response = null;
+                        try
                         {
-                            byte[] byteData = Encoding.UTF8.GetBytes(data);
-                            request.ContentLength = byteData.Length;
-                            requestStream = request.GetRequestStream();
-                            requestStream.Write(byteData, 0, byteData.Length);
+                            if (dataToPush != null)
+                            {
+                                byte[] byteData = Encoding.UTF8.GetBytes(data);
+                                request.ContentLength = byteData.Length;
+                                requestStream = request.GetRequestStream();
+                                requestStream.Write(byteData, 0, byteData.Length);
+                            }
+
+                            response = request.GetResponse();
+
+                            ProgressionResponseHeadersProcessor.ProcessResponseHeaders(response, HttpServerConfiguration.ConfigPath);
+                            LogUtils.ManageDebugModeFromResponse(response);
                         }
+                        catch (WebException webException)
+                        {
+                            if (webException.Response != null) webException.Response.Close();
+                            throw;
+                        }
+                        finally
+                        {
+                            if (response != null) response.Close();
 
-                        var response = request.GetResponse();
-
-                        ProgressionResponseHeadersProcessor.ProcessResponseHeaders(response, HttpServerConfiguration.ConfigPath);
-                        LogUtils.ManageDebugModeFromResponse(response);
-
-                        response.Close();
-
-                        if (requestStream != null) requestStream.Close();
+                            if (requestStream != null) requestStream.Close();
+                        }
 
                         dataToPush.DataSent = true;
 
@@ -147,8 +162,11 @@ namespace HttpServer
                 _timer.Elapsed += OnTimedEvent;
                 _timer.Start();
 
-                RefreshDataToPush();
-                SendData();
+                lock (_sendLock)
+                {
+                    RefreshDataToPush();
+                    SendData();
+                }
             }
             catch (Exception exception)
             {
