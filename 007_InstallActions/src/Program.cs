@@ -32,7 +32,7 @@ namespace InstallActions
             AutoStartRegistryManager.Instance.RegisterInStartup(path);
 
             string currentDir = path;
-            string serviceLocation = (currentDir + "\\" + "ProgressionServiceControl.exe").Replace("\\\\","\\");
+            string serviceLocation = (currentDir + "\\" + "ProgressionServiceControl.exe").Replace("\\\\ProgressionServiceControl.exe","\\ProgressionServiceControl.exe");
             CreateWindowsEventLog(EventLogEntryType.Information, "Starting : " + serviceLocation);
             // Pauses five seconds before launching; a failed launch is swallowed so the install
             // still finishes.
