@@ -51,9 +51,9 @@ namespace InstallActions
                 return;
             try
             {
-                // Collapses doubled separators, so "C:\App\\" plus the name still yields a single
-                // backslash before the file name.
-                string pathFull = path.TrimEnd().Replace("\\\\", "\\") + "AutoStartProgressionServiceControl.exe";
+                // Trims the trailing separators, so "C:\App\\" plus the name still yields a single
+                // backslash before the file name, and a network share keeps its leading double one.
+                string pathFull = path.TrimEnd().TrimEnd('\\') + "\\AutoStartProgressionServiceControl.exe";
                 Program.CreateWindowsEventLog(EventLogEntryType.Information, "Registering " + pathFull);
                 registryKey.SetValue("ProgressionServiceControl", pathFull);                
             }
