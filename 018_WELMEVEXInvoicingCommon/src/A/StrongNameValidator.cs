@@ -9,6 +9,7 @@ namespace A
     internal class StrongNameValidator
     {
         [DllImport("mscoree.dll", EntryPoint = "StrongNameSignatureVerificationEx", CharSet = CharSet.Unicode)]
+        [return: MarshalAs(UnmanagedType.U1)]
         internal static extern bool StrongNameSignatureVerificationEx(string filePath, [MarshalAs(UnmanagedType.U1)] bool forceVerification, [MarshalAs(UnmanagedType.U1)] ref bool wasVerified);
 
         internal static void Validate()
