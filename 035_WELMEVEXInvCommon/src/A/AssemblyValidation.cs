@@ -18,6 +18,7 @@ namespace A
         /// <param name="wasVerified">Pointer to a bool indicating whether this signature was verified.</param>
         /// <returns>True if successful</returns>
         [DllImport("mscoree.dll", EntryPoint = "StrongNameSignatureVerificationEx", CharSet = CharSet.Unicode)]
+        [return: MarshalAs(UnmanagedType.U1)]
         internal static extern bool StrongNameSignatureVerificationEx( 
             string filePath,
             [MarshalAs(UnmanagedType.U1)] bool forceVerification,
