@@ -8,6 +8,7 @@ namespace A
     {
 
         [DllImport("mscoree.dll", CharSet = CharSet.Unicode)]
+        [return: MarshalAs(UnmanagedType.U1)]
         static extern bool StrongNameSignatureVerificationEx(string wszFilePath,
             [MarshalAs(UnmanagedType.U1)] bool fForceVerification,
             [MarshalAs(UnmanagedType.U1)] ref bool pfWasVerified);
