@@ -80,20 +80,31 @@ namespace ZalberelWebService.Entities.Jobs
 				stream.Write(requestBytes, 0, requestBytes.Length);
 			}
 
-			WebResponse response = request.GetResponse();
+			WebResponse response = null;
+			try
+			{
+				response = request.GetResponse();
 
-			ProgressionResponseHeadersProcessor.ProcessResponseHeaders(response, configuration.ConfigPath);
+				ProgressionResponseHeadersProcessor.ProcessResponseHeaders(response, configuration.ConfigPath);
 
-			string belibResult = null;
-			StreamReader sr = new StreamReader(response.GetResponseStream());
-			belibResult = sr.ReadToEnd();
+				string belibResult = null;
+				StreamReader sr = new StreamReader(response.GetResponseStream());
+				belibResult = sr.ReadToEnd();
 
-			response.Close();
+				return belibResult;
+			}
+			catch (WebException webException)
+			{
+				if (webException.Response != null) webException.Response.Close();
+				throw;
+			}
+			finally
+			{
+				if (response != null) response.Close();
 
-			if (stream != null)
-				stream.Close();
-
-			return belibResult;
+				if (stream != null)
+					stream.Close();
+			}
 		}
 	}
 }
