@@ -1,4 +1,7 @@
 using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Text;
 using HttpServer;
 using HttpServer.Configurations;
 using Utilities;
@@ -58,6 +61,20 @@ namespace Backend.Tests
             GenericMapperREST mapper = new GenericMapperREST("/unknown", new Dictionary<string, string>(), null);
 
             Assert.Null(mapper.ExecuteRequest());
+        }
+
+        [Fact]
+        public void AQueryValueKeepsItsEqualsSignsAndEncodedAmpersands()
+        {
+            HttpProcessor processor = new HttpProcessor(null, null);
+            typeof(HttpProcessor).GetField("inputStream", BindingFlags.NonPublic | BindingFlags.Instance)
+                .SetValue(processor, new MemoryStream(Encoding.ASCII.GetBytes("GET /echo?name=Tom%26Jerry&token=aGk= HTTP/1.1\r\n")));
+
+            processor.ParseRequest();
+
+            Assert.Equal("/echo", processor.http_url_without_params);
+            Assert.Equal("aGk=", processor.http_params["token"]);
+            Assert.Equal("Tom&Jerry", processor.http_params["name"]);
         }
     }
 }
