@@ -8,8 +8,14 @@ namespace WELMEVEX
     [DataContract]
     public class ValidableElementBase : PropertyChangedElementBase, ISupportValidation
     {
-        private readonly IDictionary<string, string> errors = new Dictionary<string, string>();
+        private IDictionary<string, string> errors = new Dictionary<string, string>();
         private bool validateCalled;
+
+        [OnDeserializing]
+        private void OnDeserializingInitializeErrors(StreamingContext context)
+        {
+            errors = new Dictionary<string, string>();
+        }
 
         public bool IsValid
         {
