@@ -1,5 +1,6 @@
 using System.Linq;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
+using WELMEVEX.Core.Validation;
 using WELMEVEX.Security;
 using Xunit;
 
@@ -19,6 +20,15 @@ namespace Backend.Tests
             ValidationResult result = tooShort.Single();
             Assert.Equal("Name", result.Key);
             Assert.StartsWith("The role name is not valid", result.Message);
+        }
+
+        [Fact]
+        public void Modulus10DoublesEverySecondDigitFromTheRight()
+        {
+            Assert.True(ModulusValidation.IsModulus10Valid("1234567812345670"));
+            Assert.True(ModulusValidation.IsModulus10Valid("046454286"));
+            Assert.False(ModulusValidation.IsModulus10Valid("1234567812345678"));
+            Assert.Equal(0, ModulusValidation.Modulus10CalculCheckNumber("123456781234567"));
         }
     }
 }
