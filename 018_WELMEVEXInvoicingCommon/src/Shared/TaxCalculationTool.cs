@@ -191,9 +191,9 @@ namespace WELMEVEX.Invoicing.Common.Shared
                         // because both converters always set these fields.
                         if (taxMinimumAmount != decimal.Zero)
                         {
-                            if (taxCalculation.TaxAmount < taxMinimumAmount)
+                            if (Math.Abs(taxCalculation.TaxAmount) < taxMinimumAmount)
                             {
-                                taxCalculation.TaxAmount = taxMinimumAmount;
+                                taxCalculation.TaxAmount = amount < decimal.Zero ? -taxMinimumAmount : taxMinimumAmount;
                             }
                         }
 
