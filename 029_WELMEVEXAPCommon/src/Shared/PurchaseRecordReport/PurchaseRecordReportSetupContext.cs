@@ -176,13 +176,11 @@ namespace WELMEVEX.AP.Common.Shared.PurchaseRecordReport
             // With no range requested, the From and To values are ignored whatever they hold.
             if (IsUsingInterval)
             {
-                // Trim is called on the value itself, so a null FromInterval throws here instead
-                // of counting as empty; the UI has to send empty strings.
-                if (this.FromInterval.Trim().IsNullOrEmpty())
+                // A null FromInterval counts as blank.
+                if ((this.FromInterval ?? string.Empty).Trim().IsNullOrEmpty())
                 {
-                    // Same on the To end: null throws. Both ends have to be blank before anything
-                    // is reported.
-                    if (this.ToInterval.Trim().IsNullOrEmpty())
+                    // Same on the To end. Both ends have to be blank before anything is reported.
+                    if ((this.ToInterval ?? string.Empty).Trim().IsNullOrEmpty())
                     {
                         // The error is tied to ToInterval so the UI marks the To field.
                         if (Sorting == PRRSupplierSorts.SupplierNumber)
