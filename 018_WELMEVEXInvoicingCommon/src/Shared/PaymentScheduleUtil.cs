@@ -187,11 +187,11 @@ namespace WELMEVEX.Invoicing.Common.Shared
                 // Caps this installment at the unpaid balance, so the last installment takes the
                 // smaller remainder instead of overshooting the amount. Example: 100.00 over 3
                 // gives 33.34, 33.34, 33.32.
-                paymentAmount = Math.Min(amt, paymentAmount);
+                paymentAmount = i == numberOfPayements - 1 ? amt : (amount < 0 ? Math.Max(amt, paymentAmount) : Math.Min(amt, paymentAmount));
                 // Caps this installment's discount at what is left of the total discount, so the
                 // installments never sum to more than baseDiscountedAmount. Example: 0.67 + 0.67 +
                 // 0.67 against a total of 2.00 leaves 0.66 for the last one.
-                paymentDiscountedAmount = Math.Min(discAmt, paymentDiscountedAmount);
+                paymentDiscountedAmount = i == numberOfPayements - 1 ? discAmt : (subTotal < 0 ? Math.Max(discAmt, paymentDiscountedAmount) : Math.Min(discAmt, paymentDiscountedAmount));
 
                 remainingAmount += paymentAmount;
                 remainingCashDiscount += paymentDiscountedAmount;
