@@ -1,10 +1,12 @@
 using System;
 using System.Linq;
 using WELMEVEX;
+using WELMEVEX.CompanyInfo.Common.Shared;
 using WELMEVEX.Galvitix.PocoContext;
 using WELMEVEX.Invoicing.Common;
 using WELMEVEX.Invoicing.Common.Shared;
 using WELMEVEX.Invoicing.Common.Shared.Business;
+using WELMEVEX.Inv.Common.Util;
 using Xunit;
 
 namespace Backend.Tests
@@ -86,6 +88,34 @@ namespace Backend.Tests
             // The first payment is PeriodicFirstPaymentIn two-week periods out, the next ones two weeks apart.
             Assert.Equal(new[] { new DateTime(2026, 2, 14), new DateTime(2026, 2, 28), new DateTime(2026, 3, 14) },
                 PaymentScheduleUtil.Generate(terms, new DateTime(2026, 1, 31), 100m, 100m).Select(s => s.DueDate));
+        }
+
+        [Fact]
+        public void ACreditsPeriodicScheduleSplitsItsNegativeTotalOverTheInstallments()
+        {
+            var terms = new PaymentTermsParam { Type = "040_PERIODIC", PeriodicFrequency = "040_MONTHLY", PeriodicNumberOfPayments = 3, PeriodicFirstPaymentIn = 1 };
+            var date = new DateTime(2026, 1, 15);
+
+            Assert.Equal(new[] { -33.33m, -33.33m, -33.34m }, PaymentScheduleUtil.Generate(terms, date, -100m, -100m).Select(s => s.Amount));
+            Assert.Equal(new[] { -33.33m, -33.33m, -33.34m }, PaymentScheduleHelper.Generate<PaymentSchedule>(terms, date, -100m, -100m, Guid.Empty).Select(s => s.Amount));
+        }
+
+        [Fact]
+        public void ARateTaxMinimumOnACreditTakesTheCreditsSign()
+        {
+            // 5% of -10.00 is -0.50, under the minimum of 1.00.
+            var tax = new SaleTaxLine { Sequence = 1, Number = "ECO" };
+            var line = new SaleLine { SubTotal = -10m, QuantityOrdered = -1m };
+            AmountLine(line, tax, "010_RATE", 5m, 0m, false).TaxMinimumAmount = 1m;
+            Assert.Equal(-1m, TaxCalculationTool.CalculateTax(line, -1m, new[] { tax }, 1).Single().Amount);
+
+            decimal taxable = -10m;
+            var purchaseTax = new PurchaseAmountTaxLine { TaxCalculationMethod = "010_RATE", TaxRate = 5, TaxMinimumAmount = 1m };
+            Assert.Equal(-1m, new PurchaseTaxCalculator().CalculateTaxes(purchaseTax, ref taxable, -1m, 1));
+
+            var group = new TaxGroup();
+            group.TaxGroupLines.Add(new TaxGroupLine { TaxCalculation = new TaxCalculation { Sequence = 1, CalculationMethod = "010_RATE", TaxRate = new TaxRate { Rate = 5, MinimumAmount = 1m } } });
+            Assert.Equal(-1m, ProductTaxCalculator.CalculateTaxes(group, -10m));
         }
 
         [Fact]
