@@ -173,7 +173,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                 if (_isWidthUsed != value)
                 {
                     _isWidthUsed = value;
-                    OnPropertyChanged("IsWidthUsed2");
+                    OnPropertyChanged("IsWidthUsed");
                 }
             }
         }
@@ -203,7 +203,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                 if (_isLengthUsed != value)
                 {
                     _isLengthUsed = value;
-                    OnPropertyChanged("IsLengthUsed2");
+                    OnPropertyChanged("IsLengthUsed");
                 }
             }
         }
@@ -233,7 +233,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                 if (_isThicknessUsed != value)
                 {
                     _isThicknessUsed = value;
-                    OnPropertyChanged("IsThicknessUsed2");
+                    OnPropertyChanged("IsThicknessUsed");
                 }
             }
         }
@@ -263,7 +263,7 @@ namespace WELMEVEX.Galvitix.PocoContext
                 if (_isQuantityUsed != value)
                 {
                     _isQuantityUsed = value;
-                    OnPropertyChanged("IsQuantityUsed2");
+                    OnPropertyChanged("IsQuantityUsed");
                 }
             }
         }
