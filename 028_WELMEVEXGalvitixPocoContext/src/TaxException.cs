@@ -245,7 +245,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 				if (_numberId != value)
 				{
 					_numberId = value;
-					OnPropertyChanged("_TAX3COUNTER");
+					OnPropertyChanged("NumberId");
 				}
 			}
 		}
