@@ -72,7 +72,7 @@ namespace WELMEVEX.Galvitix.PocoContext
               }
             }
             this._ARSettlementLineId = value;
-            OnPropertyChanged("ARSettlementLineId");
+            OnPropertyChanged("Id");
           }
         }
       }
