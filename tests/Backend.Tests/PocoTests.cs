@@ -35,5 +35,18 @@ namespace Backend.Tests
             Assert.Equal(customer.Id, reader.GetValue(reader.GetOrdinal("Id")));
             Assert.False(reader.Read());
         }
+
+        [Fact]
+        public void AFinancialReportDefinitionReaderPutsEachAccountIdUnderItsOwnName()
+        {
+            FinancialReportDefinition definition = new FinancialReportDefinition { AccountMappingId = Guid.NewGuid(), AccountColumnSetId = Guid.NewGuid() };
+            FinancialReportDefinitionDataReader reader = new FinancialReportDefinitionDataReader();
+
+            reader.AddPoco(definition);
+
+            Assert.True(reader.Read());
+            Assert.Equal(definition.AccountMappingId, reader.GetValue(reader.GetOrdinal("AccountMappingId")));
+            Assert.Equal(definition.AccountColumnSetId, reader.GetValue(reader.GetOrdinal("AccountColumnSetId")));
+        }
     }
 }
