@@ -282,7 +282,7 @@ namespace Edm_EntityMappingGeneratedViews
             // matches its parameter type.
             return new global::System.Collections.Generic.KeyValuePair<string, string>("CodeFirstDatabase.CreatedBy", "            SELECT VALUE " +
                     "[CodeFirstDatabase.CreatedBy](" +
-                    "new CodeFirstDatabase.CreatedBy(UPCAST(CAST(Extent1.BarCodeId AS uniqueidentifi" +
+                    "UPCAST(CAST(Extent1.BarCodeId AS uniqueidentifi" +
                     "er), CodeFirstDatabase.CreatedByKey), Extent1.PrtCode, (CAST(Extent1.Quantity AS " +
                     "decimal(18,0))), CAST(Extent1.CreateUserId AS varchar(50)), CAST" +
                     "(Extent1.UpdateUserId AS varchar(50)), CAST(NULL AS varchar(50)), CAST(NULL AS dat" +
@@ -303,7 +303,7 @@ namespace Edm_EntityMappingGeneratedViews
             // casts, so rows from this view have no delete user or delete timestamp.
             return new global::System.Collections.Generic.KeyValuePair<string, string>("CodeFirstDatabase.PrtUserDep", "            SELECT VALUE " +
                     "[CodeFirstDatabase.PrtUserDep](" +
-                    "new CodeFirstDatabase.PrtUserDep(CAST(Extent1.Dep1 AS int), CAST(Extent1.PrtCod" +
+                    "CAST(Extent1.Dep1 AS int), CAST(Extent1.PrtCod" +
                     "edep AS int), CAST(Extent1.Userid AS int), Extent1.PrtDep, CAST(Extent1.CreateUser" +
                     "Id AS varchar(50)), CAST(Extent1.UpdateUserId AS varchar(50)), CAST(NULL AS varcha" +
                     "r(50)), CAST(NULL AS datetime), Extent1.CreateTimestamp, Extent1.UpdateTimestamp, " +
