@@ -3,6 +3,7 @@ using System.Linq;
 using WELMEVEX.Core.Poco;
 using WELMEVEX.Galvitix.PocoContext;
 using WELMEVEX.Galvitix.PocoContext.DataReader;
+using WELMEVEX.Galvitix.PocoContext.Metrics;
 using Xunit;
 
 namespace Backend.Tests
@@ -47,6 +48,17 @@ namespace Backend.Tests
             Assert.True(reader.Read());
             Assert.Equal(definition.AccountMappingId, reader.GetValue(reader.GetOrdinal("AccountMappingId")));
             Assert.Equal(definition.AccountColumnSetId, reader.GetValue(reader.GetOrdinal("AccountColumnSetId")));
+        }
+
+        [Fact]
+        public void EnumClassesListAndShowTheirOwnCodes()
+        {
+            TransaxionLog log = new TransaxionLog { OwnerEntityType = TransaxionLogEntityType.Customer, ParentEntityType = TransaxionLogEntityType.Sale };
+
+            Assert.Equal(TransaxionLogEntityType.Customer, log.DisplayOwnerEntityType.WorkingValue);
+            Assert.Equal(TransaxionLogEntityType.Sale, log.DisplayParentEntityType.WorkingValue);
+            Assert.Contains(TransaxionLogEntityType.Items, pair => pair.WorkingValue == TransaxionLogEntityType.SaleLine);
+            Assert.Contains(DepositSlipState.Items, pair => pair.WorkingValue == DepositSlipState.Validated);
         }
     }
 }
