@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Objects;
+using System.Data.SqlClient;
 using System.Linq;
 using System.ServiceModel;
 using System.Transactions;
@@ -185,6 +187,35 @@ namespace Backend.Tests
                 Assert.Equal("Customer", deleted.Detail.Source);
                 Assert.True(deleted.Detail.SilentConcurrency);
             }
+        }
+
+        public class StoreCommands : IObjectContext
+        {
+            public string Command;
+            public object[] Parameters;
+            public int ExecuteStoreCommand(string commandText, params object[] parameters) { Command = commandText; Parameters = parameters; return 1; }
+            public ObjectResult<T> ExecuteStoreQuery<T>(string commandText, params object[] parameters) => throw new NotSupportedException();
+            public IQueryable<T> CreateQuery<T>() => throw new NotSupportedException();
+            public IQueryable<T> CreateQuery<T>(string queryString, params ObjectParameter[] parameters) => throw new NotSupportedException();
+            public IQueryable<T> CreateQuery<T>(CoreMergeOption option) => throw new NotSupportedException();
+            public void SaveChanges() { }
+            public void Clean() { }
+            public void DeleteObject(object entity) { }
+            public void AddObject(string entitySetName, object entity) { }
+            public void LoadProperty(object entity, string navigationProperty) { }
+            public void LoadProperty(object entity, string navigationProperty, MergeOption mergeOption) { }
+            public void Dispose() { }
+        }
+
+        [Fact]
+        public void AStoreUpdateBindsTheStampTheValueAndTheConditionEachUnderItsOwnName()
+        {
+            StoreCommands store = new StoreCommands();
+
+            new DbValueHelper { Context = store }.SetDBValue<Account>(a => a.ChequeNumber, SqlOp.Plus, 1, new BaseWhereClause<Account>(a => a.DepositNumber, 7, true), false);
+
+            Assert.Equal("update Account set TimeStamp = @p__linq__TimeStamp, ChequeNumber = ChequeNumber+@p__linq__0 where NOT DepositNumber = @p__where__0", store.Command);
+            Assert.Equal(new[] { "@p__linq__TimeStamp", "@p__linq__0", "@p__where__0" }, store.Parameters.Cast<SqlParameter>().Select(p => p.ParameterName));
         }
 
         [Fact]

@@ -95,6 +95,23 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void ACacheKeyTellsDatesApartToTheMillisecondAndIsRefusedForAConstantSet()
+        {
+            ParameterExpression x = Expression.Parameter(typeof(Line), "x");
+            Func<Expression, string> keyOf = body =>
+            {
+                QueryParameters<Line> qp = new QueryParameters<Line>();
+                qp.AddWhere(Expression.Lambda<Func<Line, bool>>(body, x));
+                return qp.ToKey();
+            };
+            Func<DateTime, Expression> shippedOn = day => Expression.Equal(Expression.Property(x, "Shipped"), Expression.Constant(day, typeof(DateTime?)));
+            DateTime noon = new DateTime(2024, 5, 1, 12, 0, 0);
+
+            Assert.NotEqual(keyOf(shippedOn(noon)), keyOf(shippedOn(noon.AddMilliseconds(5))));
+            Assert.Null(keyOf(Expression.Call(Expression.Constant(new HashSet<string> { "C-1" }), "Contains", null, Expression.Property(x, "Number"))));
+        }
+
+        [Fact]
         public void AReadIsSortedAscendingOrDescendingByItsOrderBys()
         {
             Line[] lines =
