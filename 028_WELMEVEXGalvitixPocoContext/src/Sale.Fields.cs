@@ -4,8 +4,9 @@ using WELMEVEX.Core.Poco;
 
 namespace WELMEVEX.Galvitix.PocoContext
 {
-    // Backing fields of the Sale properties declared in Sale.2.cs to Sale.6.cs, which read and write
-    // these fields under the names given here; no other part of Sale declared them.
+    // Backing fields of the Sale properties declared in Sale.TotalsAndKeys.cs, Sale.OrderProperties.cs,
+    // Sale.DeliveryAndDepositProperties.cs, Sale.NavigationProperties.cs and Sale.SerializationAndFixups.cs,
+    // which read and write these fields under the names given here; no other part of Sale declared them.
     public partial class Sale
     {
         private string _description;
@@ -101,7 +102,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         private bool c454f5c62152aec7effe457de1652ac9c;
         private bool cf1c5295df91c7fd2d884ae4b5330c4a1;
 
-        // Names of the navigation properties, as the fixup methods of Sale.6.cs record them in the change tracker.
+        // Names of the navigation properties, as the fixup methods of Sale.SerializationAndFixups.cs record them in the change tracker.
         private static class Poco
         {
             internal static class Sale
