@@ -4,9 +4,10 @@ using WELMEVEX.Core.Poco;
 
 namespace WELMEVEX.Galvitix.PocoContext
 {
-    // Backing fields of the SaleLine properties declared in SaleLine.2.cs, SaleLine.4.cs, SaleLine.5.cs and
-    // SaleLine.6.cs, which read and write these fields under the names given here; no other part of SaleLine
-    // declared them. Also the predicates of the Display* properties of SaleLine.cs.
+    // Backing fields of the SaleLine properties declared in SaleLine.PriceAndQuantityProperties.cs,
+    // SaleLine.PurchaseAndLoyaltyProperties.cs, SaleLine.NavigationProperties.cs and SaleLine.SerializationAndFixups.cs,
+    // which read and write these fields under the names given here; no other part of SaleLine declared them.
+    // Also the predicates of the Display* properties of SaleLine.cs.
     public partial class SaleLine
     {
         private string c0ed329d67741cda0b7ff2dd5d973338f;
