@@ -31,8 +31,7 @@ namespace InstallActions
         {
             AutoStartRegistryManager.Instance.RegisterInStartup(path);
 
-            string currentDir = path;
-            string serviceLocation = (currentDir + "\\" + "ProgressionServiceControl.exe").Replace("\\\\ProgressionServiceControl.exe","\\ProgressionServiceControl.exe");
+            string serviceLocation = (path + "\\" + "ProgressionServiceControl.exe").Replace("\\\\ProgressionServiceControl.exe","\\ProgressionServiceControl.exe");
             CreateWindowsEventLog(EventLogEntryType.Information, "Starting : " + serviceLocation);
             // Pauses five seconds before launching; a failed launch is swallowed so the install
             // still finishes.
