@@ -176,8 +176,7 @@ namespace ZalberelWebService.Entities.Acomba
             Login();
             // Reads every contact and then filters in memory, so the cost grows with the total
             // contact count. Returns null when there is no match.
-            Contact result = ZalberelSDKWrapper.Instance.ZalbeRel.Read<Contact>(new QueryParameters<Contact>()).FirstOrDefault(x => x.Id == guid);    
-            return result;
+            return ZalberelSDKWrapper.Instance.ZalbeRel.Read<Contact>(new QueryParameters<Contact>()).FirstOrDefault(x => x.Id == guid);
         }
 
         public List<IPoco> SelectList(Guid guid)

@@ -14,8 +14,7 @@ namespace ZalberelWebService.Entities.Acomba
         /// </summary>
         public IPoco Select(Guid guid)
         {
-            Customer result = ZalberelSDKWrapper.Instance.ZalbeRel.Read<Customer>(CustomerQuery()).FirstOrDefault(x => x.Id == guid);
-            return result;
+            return ZalberelSDKWrapper.Instance.ZalbeRel.Read<Customer>(CustomerQuery()).FirstOrDefault(x => x.Id == guid);
         }
 
         /// <summary>
@@ -23,8 +22,7 @@ namespace ZalberelWebService.Entities.Acomba
         /// </summary>
         public IPoco SelectByNumber(string number)
         {
-            Customer result = ZalberelSDKWrapper.Instance.ZalbeRel.Read<Customer>(CustomerQuery()).FirstOrDefault(x => x.Number == number);
-            return result;
+            return ZalberelSDKWrapper.Instance.ZalbeRel.Read<Customer>(CustomerQuery()).FirstOrDefault(x => x.Number == number);
         }
 
         private static QueryParameters<Customer> CustomerQuery()

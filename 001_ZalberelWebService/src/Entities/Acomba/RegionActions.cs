@@ -38,8 +38,7 @@ namespace ZalberelWebService.Entities.Acomba
         {
             // Empty QueryParameters reads every region, then filters in memory; returns null when
             // no code matches exactly.
-            var s = ZalberelSDKWrapper.Instance.ZalbeRel.Read<Region>(new QueryParameters<Region>()).FirstOrDefault(x=>x.Code == number);
-            return s;
+            return ZalberelSDKWrapper.Instance.ZalbeRel.Read<Region>(new QueryParameters<Region>()).FirstOrDefault(x=>x.Code == number);
         }
     }
 }

@@ -28,15 +28,13 @@ namespace ZalberelWebService.Entities.Acomba
             // The session must be logged in before any read.
             this.Login();
             // Reads every sales rep and filters in memory; returns null when no id matches.
-            SalesRep result = ZalberelSDKWrapper.Instance.ZalbeRel.Read<SalesRep>(new WELMEVEX.QueryParameters<SalesRep>()).FirstOrDefault(x => x.Id == guid);
-            return result;
+            return ZalberelSDKWrapper.Instance.ZalbeRel.Read<SalesRep>(new WELMEVEX.QueryParameters<SalesRep>()).FirstOrDefault(x => x.Id == guid);
         }
 
         public IPoco SelectByNumber(string number)
         {
             this.Login();
-            SalesRep result = ZalberelSDKWrapper.Instance.ZalbeRel.Read<SalesRep>(new WELMEVEX.QueryParameters<SalesRep>()).FirstOrDefault(x => x.Number == number);
-            return result;
+            return ZalberelSDKWrapper.Instance.ZalbeRel.Read<SalesRep>(new WELMEVEX.QueryParameters<SalesRep>()).FirstOrDefault(x => x.Number == number);
         }
 
         public IPoco SelectByFullName(string firstName, string lastName)
