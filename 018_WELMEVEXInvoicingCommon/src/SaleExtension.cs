@@ -243,8 +243,7 @@ namespace WELMEVEX.Invoicing.Common
             {
                 amount = saleReceipt.Amount;
             }
-            decimal deposit = (order.DepositReceived ?? 0) + amount;
-            return deposit;
+            return (order.DepositReceived ?? 0) + amount;
         }
 
         /// <summary>

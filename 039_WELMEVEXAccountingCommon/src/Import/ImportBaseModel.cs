@@ -46,8 +46,7 @@ namespace WELMEVEX.Accounting.Common.Import
             var importErrorReport = new List<string>();
             try
             {
-                IEnumerable<string> importReport = CallImportService(file);
-                return importReport;
+                return CallImportService(file);
             }
             catch (FaultException<BusinessRuleFault> ex)
             {

@@ -151,8 +151,7 @@ namespace WELMEVEX.AP.Common.Shared.PurchaseRecordReport
         {
             // This name must stay the same as the settings UI class it refers to, so renaming this
             // class does not rename the settings link.
-            const string retVal = "PurchaseRecordReportSetupContext";
-            return retVal;
+            return "PurchaseRecordReportSetupContext";
         }
 
         /// <summary>

@@ -353,8 +353,7 @@ namespace WELMEVEX.SDK.API
         public TService CreateServiceProxy<TService>(string serviceName)
         {
             var serviceAddr = new EndpointAddress(string.Format(@"{0}/{1}.svc", _hostPath, serviceName));
-            var service = proxy.Create<TService>(serviceAddr);
-            return service;
+            return proxy.Create<TService>(serviceAddr);
         }
 
         /// <summary>

@@ -85,8 +85,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Common
                 Password = EnterpriseHelper.GetUserPassword(user),
             };
 
-            string systemConnection = builder.ConnectionString;
-            return systemConnection;
+            return builder.ConnectionString;
         }
 
         /// <summary>
