@@ -36,7 +36,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider {
             base.Initialize(name, config);
             // commandTimeout defaults to 30 when absent; the extra arguments are passed through to
             // GetIntValue as they stand.
-            CommandTimeout = ValidationHelper.GetIntValue(config, "commandTimeout", 30, true, 0);
+            CommandTimeout = ValidationHelper.GetIntValue(config, "commandTimeout", DefaultCommandTimeout, true, 0);
             ConnectionString = ConnectionHelper.ConnectionProvider.GetConnectionString();
             // A provider with no connection string cannot run its queries, so setup fails right
             // away instead of on first use.
