@@ -507,11 +507,11 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Security
 
             List<AuditRight> auditRights = new List<AuditRight>();
 
-            SqlConnectionManager sqlConnectionHelper = null;
+            SqlConnectionManager sqlConnectionManager = null;
 
             try
             {
-                using (SqlCommand cmd = GetSqlCommand("spAuditRightList", out SqlParameter returnValue, ref sqlConnectionHelper))
+                using (SqlCommand cmd = GetSqlCommand("spAuditRightList", out SqlParameter returnValue, ref sqlConnectionManager))
                 {
                     cmd.Parameters.AddNewInputParameter("startDate", SqlDbType.DateTime, startDate);
                     cmd.Parameters.AddNewInputParameter("endDate", SqlDbType.DateTime, endDate);
@@ -536,7 +536,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Security
             {
                 // The helper is created inside GetSqlCommand through the ref parameter, so it is
                 // disposed here even when command creation fails partway.
-                sqlConnectionHelper?.Dispose();
+                sqlConnectionManager?.Dispose();
             }
 
             return securityAuditRights;
@@ -548,11 +548,11 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Security
         /// <returns></returns>
         public override bool SaveAuditRights(AuditRight auditRight)
         {
-            SqlConnectionManager sqlConnectionHelper = null;
+            SqlConnectionManager sqlConnectionManager = null;
 
             try
             {
-                using (SqlCommand cmd = GetSqlCommand("spAuditRightLog", out SqlParameter returnValue, ref sqlConnectionHelper))
+                using (SqlCommand cmd = GetSqlCommand("spAuditRightLog", out SqlParameter returnValue, ref sqlConnectionManager))
                 {
                     // The Description value is sent as the procedure's Quantity parameter and
                     // Description_1 as Description. This mapping matches the reader in
@@ -578,7 +578,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Security
             }
             finally
             {
-                sqlConnectionHelper?.Dispose();
+                sqlConnectionManager?.Dispose();
             }          
         }
 
@@ -603,18 +603,18 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Security
         /// </summary>
         /// <param name="storedProcedure">The stored procedure.</param>
         /// <param name="returnValue">The return value.</param>
-        /// <param name="sqlConnectionHelper">The SQL connection helper.</param>
+        /// <param name="sqlConnectionManager">The SQL connection manager.</param>
         /// <returns></returns>
-        private SqlCommand GetSqlCommand(string storedProcedure, out SqlParameter returnValue, ref SqlConnectionManager sqlConnectionHelper)
+        private SqlCommand GetSqlCommand(string storedProcedure, out SqlParameter returnValue, ref SqlConnectionManager sqlConnectionManager)
         {
-            if (sqlConnectionHelper == null)
+            if (sqlConnectionManager == null)
             {
-                // A new helper is created only when the caller passes null, so a caller can reuse
+                // A new manager is opened only when the caller passes null, so a caller can reuse
                 // an existing connection across several commands.
-                sqlConnectionHelper = SqlConnectionHelper.OpenSqlConnectionManager(base.ConnectionString, true);
+                sqlConnectionManager = SqlConnectionHelper.OpenSqlConnectionManager(base.ConnectionString, true);
             }
 
-            SqlCommand cmd = new SqlCommand(storedProcedure, sqlConnectionHelper.SqlConnection);
+            SqlCommand cmd = new SqlCommand(storedProcedure, sqlConnectionManager.SqlConnection);
             cmd.CommandTimeout = CommandTimeout;
             cmd.CommandType = CommandType.StoredProcedure;
 
