@@ -126,7 +126,7 @@ namespace WELMEVEX.Security
 
         public override string ToString()
         {
-            // RoleFunction names are shown in brackets, so a role and an operation with the same
+            // Role names are shown in brackets, so a role and an operation with the same
             // name can be told apart in lists.
             if (this.Type == UserRoleType.Role)
                 return "[" + this.Name + "]";
