@@ -30,8 +30,7 @@ namespace ZalberelWebService.Entities.Acomba
         public IPoco SelectByNumber(string number)
         {
             // Loads every country and filters in memory, with no login of its own.
-            Country result = ZalberelSDKWrapper.Instance.ZalbeRel.Read<Country>(new QueryParameters<Country>()).FirstOrDefault(x => x.ISOCode == number);
-            return result;
+            return ZalberelSDKWrapper.Instance.ZalbeRel.Read<Country>(new QueryParameters<Country>()).FirstOrDefault(x => x.ISOCode == number);
         }
 
         public List<IPoco> SelectList()

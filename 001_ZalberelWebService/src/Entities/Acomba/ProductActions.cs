@@ -28,8 +28,7 @@ namespace ZalberelWebService.Entities.Acomba
             qp.AddInclude("Item2");
             qp.AddInclude("Item3");
             qp.AddInclude("ItemParent");
-            Product result = ZalberelSDKWrapper.Instance.ZalbeRel.Read<Product>(qp).FirstOrDefault(x => x.Id == guid);    
-            return result;
+            return ZalberelSDKWrapper.Instance.ZalbeRel.Read<Product>(qp).FirstOrDefault(x => x.Id == guid);
         }
 
         public List<IPoco> SelectList(Guid guid)
@@ -53,8 +52,7 @@ namespace ZalberelWebService.Entities.Acomba
             // exception, which Select does not.
             qp.AddInclude("TaxException");
             qp.AddInclude("ProductCategory.TaxException");
-            Product result = ZalberelSDKWrapper.Instance.ZalbeRel.Read<Product>(qp).FirstOrDefault(x => x.Number == number);
-            return result;
+            return ZalberelSDKWrapper.Instance.ZalbeRel.Read<Product>(qp).FirstOrDefault(x => x.Number == number);
         }
 
         public List<IPoco> SelectList()

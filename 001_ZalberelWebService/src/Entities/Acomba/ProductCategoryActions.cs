@@ -24,8 +24,7 @@ namespace ZalberelWebService.Entities.Acomba
             // No includes are loaded. All categories are read and filtered by Id in memory, and
             // null is returned when nothing matches.
             QueryParameters<ProductCategory> qp = new QueryParameters<ProductCategory>();
-            ProductCategory result = ZalberelSDKWrapper.Instance.ZalbeRel.Read<ProductCategory>(qp).FirstOrDefault(x => x.Id == guid);    
-            return result;
+            return ZalberelSDKWrapper.Instance.ZalbeRel.Read<ProductCategory>(qp).FirstOrDefault(x => x.Id == guid);
         }
 
         public List<IPoco> SelectList(Guid guid)
@@ -43,8 +42,7 @@ namespace ZalberelWebService.Entities.Acomba
             // Matches on Number after reading all categories. Null is returned when nothing
             // matches.
             QueryParameters<ProductCategory> qp = new QueryParameters<ProductCategory>();
-            ProductCategory result = ZalberelSDKWrapper.Instance.ZalbeRel.Read<ProductCategory>(qp).FirstOrDefault(x => x.Number == number);
-            return result;
+            return ZalberelSDKWrapper.Instance.ZalbeRel.Read<ProductCategory>(qp).FirstOrDefault(x => x.Number == number);
         }
 
         public List<IPoco> SelectList()
