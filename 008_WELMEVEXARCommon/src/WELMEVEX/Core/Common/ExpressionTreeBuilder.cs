@@ -23,45 +23,22 @@ namespace WELMEVEX.Core.Common
         }
 
         /// <summary>
-        /// The result keeps only expr1's parameters, so expr2's parameter is rebound to expr1's
-        /// parameter instance before the bodies are combined.
+        /// The result keeps only expr1's parameters; PredicateBuilder binds expr2 to them before
+        /// the bodies are combined.
         /// </summary>
         public static Expression<Func<T, bool>> Or<T>(
             this Expression<Func<T, bool>> expr1,
             Expression<Func<T, bool>> expr2)
         {
-            var body2 = new ParameterRebinder(expr2.Parameters[0], expr1.Parameters[0]).Visit(expr2.Body);
-            return Expression.Lambda<Func<T, bool>>(
-                Expression.OrElse(left: expr1.Body, right: body2),
-                expr1.Parameters);
+            return PredicateBuilder.Or(expr1, expr2);
         }
 
         public static Expression<Func<T, bool>> And<T>(
             this Expression<Func<T, bool>> expr1,
             Expression<Func<T, bool>> expr2)
         {
-            // Same rule as Or: expr2's parameter is rebound to expr1's parameter instance.
-            var body2 = new ParameterRebinder(expr2.Parameters[0], expr1.Parameters[0]).Visit(expr2.Body);
-            return Expression.Lambda<Func<T, bool>>(
-                Expression.AndAlso(left: expr1.Body, right: body2),
-                expr1.Parameters);
-        }
-
-        private sealed class ParameterRebinder : ExpressionVisitor
-        {
-            private readonly ParameterExpression _from;
-            private readonly ParameterExpression _to;
-
-            public ParameterRebinder(ParameterExpression from, ParameterExpression to)
-            {
-                _from = from;
-                _to = to;
-            }
-
-            protected override Expression VisitParameter(ParameterExpression node)
-            {
-                return node == _from ? _to : base.VisitParameter(node);
-            }
+            // Same rule as Or: PredicateBuilder binds expr2 to expr1's parameter.
+            return PredicateBuilder.And(expr1, expr2);
         }
     }
 }
