@@ -32,7 +32,7 @@ namespace WELMEVEX.Core.Poco
 
         static readonly DataContractSerializer serializer = new DataContractSerializer(typeof(PocoMetadataContainer));
         static readonly ConcurrentDictionary<Type, PropertyInfo[]> _propertiesComplex = new ConcurrentDictionary<Type, PropertyInfo[]>();
-        static readonly Dictionary<Type, PropertyInfo[]> _propertiesScalar = new Dictionary<Type, PropertyInfo[]>();
+        static readonly ConcurrentDictionary<Type, PropertyInfo[]> _propertiesScalar = new ConcurrentDictionary<Type, PropertyInfo[]>();
         static readonly ConcurrentDictionary<Type, Type[]> _typesToUpdate = new ConcurrentDictionary<Type, Type[]>();
         static readonly ConcurrentDictionary<Type, Type[]> _typesToUpdateWithTopLevelType = new ConcurrentDictionary<Type, Type[]>();
 
@@ -251,17 +251,8 @@ namespace WELMEVEX.Core.Poco
         /// <returns></returns>
         public static PropertyInfo[] ScalarProperties(this IPoco poco)
         {
-            PropertyInfo[] properties;
             Type type = poco.GetType();
-            lock (_propertiesScalar)
-            {
-                if (!_propertiesScalar.TryGetValue(type, out properties))
-                {
-                    properties = type.GetProperties().Where(PropertyIsScalar()).ToArray();
-                    _propertiesScalar.Add(type, properties);
-                }
-            }
-            return properties;
+            return _propertiesScalar.GetOrAdd(type, t => type.GetProperties().Where(PropertyIsScalar()).ToArray());
         }
 
         /// <summary>
