@@ -267,8 +267,8 @@ namespace WELMEVEX.AP.Common.Shared.APEntryReport
 					case ERSupplierSorts.SupplierNumber:
 						// One bound is enough; the error is raised only when both are blank or
 						// whitespace. A null FromInterval or ToInterval counts as blank.
-						if(String.IsNullOrEmpty((FromInterval ?? String.Empty).Trim())
-							&& String.IsNullOrEmpty((ToInterval ?? String.Empty).Trim()))
+						if(String.IsNullOrWhiteSpace(FromInterval)
+							&& String.IsNullOrWhiteSpace(ToInterval))
 						{
 							// The message is attached to ToInterval even though either bound would
 							// satisfy the rule.
@@ -276,8 +276,8 @@ namespace WELMEVEX.AP.Common.Shared.APEntryReport
 						}
 						break;
 					case ERSupplierSorts.SortKey:
-						if(String.IsNullOrEmpty((FromInterval ?? String.Empty).Trim())
-							&& String.IsNullOrEmpty((ToInterval ?? String.Empty).Trim()))
+						if(String.IsNullOrWhiteSpace(FromInterval)
+							&& String.IsNullOrWhiteSpace(ToInterval))
 						{
 							// Same rule as for supplier number, with the sort key message.
 							validationResults.AddNewResult(Resources.A0071M004_SortKeyIntervalNotDefined, this, p => p.ToInterval);

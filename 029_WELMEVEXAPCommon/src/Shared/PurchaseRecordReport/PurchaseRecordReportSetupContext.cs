@@ -176,10 +176,10 @@ namespace WELMEVEX.AP.Common.Shared.PurchaseRecordReport
             if (IsUsingInterval)
             {
                 // A null FromInterval counts as blank.
-                if ((this.FromInterval ?? string.Empty).Trim().IsNullOrEmpty())
+                if (string.IsNullOrWhiteSpace(this.FromInterval))
                 {
                     // Same on the To end. Both ends have to be blank before anything is reported.
-                    if ((this.ToInterval ?? string.Empty).Trim().IsNullOrEmpty())
+                    if (string.IsNullOrWhiteSpace(this.ToInterval))
                     {
                         // The error is tied to ToInterval so the UI marks the To field.
                         if (Sorting == PRRSupplierSorts.SupplierNumber)

@@ -61,16 +61,16 @@ namespace WELMEVEX.AP.Common.Shared.UpcomingAPPaymentReport
         public void SelfValidation(ValidationResults validationResults)
         {
             // An interval fails only when both bounds are blank; one bound alone passes. A null
-            // bound is treated as blank before Trim is called.
+            // bound counts as blank.
             if (IsUsingInterval)
             {
                 // Sorting is compared by value against the sort constants; any other sorting, such
                 // as currency, skips the interval check.
                 if (this.Sorting == UPRSupplierSorts.SupplierNumber)
                 {
-                    if ((this.FromInterval ?? string.Empty).Trim().IsNullOrEmpty())
+                    if (string.IsNullOrWhiteSpace(this.FromInterval))
                     {
-                        if ((this.ToInterval ?? string.Empty).Trim().IsNullOrEmpty())
+                        if (string.IsNullOrWhiteSpace(this.ToInterval))
                         {
                             validationResults.AddNewResult(Properties.Resources.A0071M001_IntervalNotDefined, this, p => p.ToInterval);
                             // Returning here stops after the first error, so at most one result is
@@ -81,9 +81,9 @@ namespace WELMEVEX.AP.Common.Shared.UpcomingAPPaymentReport
                 }
                 else if (this.Sorting == UPRSupplierSorts.SortKey)
                 {
-                    if ((this.FromInterval ?? string.Empty).Trim().IsNullOrEmpty())
+                    if (string.IsNullOrWhiteSpace(this.FromInterval))
                     {
-                        if ((this.ToInterval ?? string.Empty).Trim().IsNullOrEmpty())
+                        if (string.IsNullOrWhiteSpace(this.ToInterval))
                         {
                             validationResults.AddNewResult(Properties.Resources.A0071M004_SortKeyIntervalNotDefined, this, p => p.ToInterval);
                             return;
