@@ -12,7 +12,6 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Common
     {
         #region atributos privados
         private EnterpriseHelper helper;
-        private const string DICTIONARY = "Initial Catalog=";
         private string _baseConnectionString = null;
         #endregion
 
@@ -57,33 +56,16 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Common
         /// </summary>
         public string GetConnectionString(SQLUsers user, string catalogName = null)
         {
-            string connectionString = this.BaseConnectionString;
-
-            if (!catalogName.IsNullOrEmpty() && this.BaseConnectionString.IndexOf(DICTIONARY) < 0)
-                connectionString = new System.Data.SqlClient.SqlConnectionStringBuilder(connectionString) { InitialCatalog = catalogName }.ConnectionString;
-            else if (!catalogName.IsNullOrEmpty())
-            {
-                int pos = this.BaseConnectionString.IndexOf(DICTIONARY) + DICTIONARY.Length;
-
-                int nextEmptyPos = this.BaseConnectionString.Substring(pos).IndexOf(";");
-
-                if (nextEmptyPos < 0)
-                    nextEmptyPos = this.BaseConnectionString.Length - pos;
-
-                // The current catalog name runs from after "Initial Catalog=" to the next
-                // semicolon, or to the end of the string.
-                string catalog = this.BaseConnectionString.Substring(pos, nextEmptyPos);
-
-                // Only the catalog setting's value is swapped for the new name.
-                connectionString = this.BaseConnectionString.Remove(pos, catalog.Length).Insert(pos, catalogName);
-            }
-
-            System.Data.SqlClient.SqlConnectionStringBuilder builder = new System.Data.SqlClient.SqlConnectionStringBuilder(connectionString)
+            System.Data.SqlClient.SqlConnectionStringBuilder builder = new System.Data.SqlClient.SqlConnectionStringBuilder(this.BaseConnectionString)
             {
                 IntegratedSecurity = false,
                 UserID = user.ToString(),
                 Password = EnterpriseHelper.GetUserPassword(user),
             };
+
+            // A given catalog replaces the base string's catalog, or is added when it names none.
+            if (!catalogName.IsNullOrEmpty())
+                builder.InitialCatalog = catalogName;
 
             return builder.ConnectionString;
         }
