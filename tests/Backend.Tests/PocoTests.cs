@@ -51,6 +51,27 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void APReadersPutEachForeignKeyUnderItsOwnName()
+        {
+            APPaymentLine line = new APPaymentLine { APEntryId = Guid.NewGuid() };
+            APPaymentSchedule schedule = new APPaymentSchedule { APEntryId = Guid.NewGuid() };
+            APPaymentAccount account = new APPaymentAccount { ControlAccountId = Guid.NewGuid() };
+            ARControlAccount control = new ARControlAccount { ControlAccountId = Guid.NewGuid() };
+
+            Assert.Equal(line.APEntryId, ReadOne(new APPaymentLineDataReader(), line, "APEntryId"));
+            Assert.Equal(schedule.APEntryId, ReadOne(new APPaymentScheduleDataReader(), schedule, "APEntryId"));
+            Assert.Equal(account.ControlAccountId, ReadOne(new APPaymentAccountDataReader(), account, "ControlAccountId"));
+            Assert.Equal(control.ControlAccountId, ReadOne(new ARControlAccountDataReader(), control, "ControlAccountId"));
+        }
+
+        private static object ReadOne(IBAFDataReader reader, IPoco poco, string column)
+        {
+            reader.AddPoco(poco);
+            Assert.True(reader.Read());
+            return reader.GetValue(reader.GetOrdinal(column));
+        }
+
+        [Fact]
         public void EnumClassesListAndShowTheirOwnCodes()
         {
             TransaxionLog log = new TransaxionLog { OwnerEntityType = TransaxionLogEntityType.Customer, ParentEntityType = TransaxionLogEntityType.Sale };

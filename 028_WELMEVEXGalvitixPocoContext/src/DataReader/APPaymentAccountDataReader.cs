@@ -18,10 +18,6 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
         }
 
 
-        /// <summary>
-        /// Index 4 is named AccountId although AddPoco fills it from ControlAccountId; the name is
-        /// what the target column is matched on.
-        /// </summary>
         public string GetName(int i)
         {
             switch (i)
@@ -35,7 +31,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
                 case 3:
                     return "APAccountingSetupId";
                 case 4:
-                    return "AccountId";
+                    return "ControlAccountId";
                 case 5:
                     return "IsActive";
 

@@ -18,10 +18,6 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
         }
 
 
-        /// <summary>
-        /// Index 6 is named AccountId but carries APEntryId from AddPoco, so the target column
-        /// keeps its existing name.
-        /// </summary>
         public string GetName(int i)
         {
             switch (i)
@@ -39,7 +35,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
                 case 5:
                     return "APPaymentId";
                 case 6:
-                    return "AccountId";
+                    return "APEntryId";
 
                 default:
                     return string.Empty;

@@ -18,9 +18,6 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
         }
 
 
-        /// <summary>
-        /// Index 8 is named AccountId while the row supplies APEntryId at that position.
-        /// </summary>
         public string GetName(int i)
         {
             switch (i)
@@ -42,7 +39,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
                 case 7:
                     return "DiscountedAmount";
                 case 8:
-                    return "AccountId";
+                    return "APEntryId";
             
 
                 default:
@@ -67,7 +64,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
                 poco_.DiscountAmount,
                 poco_.PaidAmount,
                 poco_.DiscountedAmount ?? (object)DBNull.Value,
-                poco_.APEntryId //AccountId
+                poco_.APEntryId
             });
         }
 

@@ -17,9 +17,6 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
         }
 
 
-        /// <summary>
-        /// Index 3 is named AccountId while the value comes from ControlAccountId.
-        /// </summary>
         public string GetName(int i)
         {
             switch (i)
@@ -31,7 +28,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
                 case 2:
                     return "ARAccountingSetupId";
                 case 3:
-                    return "AccountId";
+                    return "ControlAccountId";
 
                 default:
                     return string.Empty;
@@ -48,7 +45,7 @@ namespace WELMEVEX.Galvitix.PocoContext.DataReader
                 poco_.Id,
                 poco_.TimeStamp,
                 poco_.ARAccountingSetupId,
-                poco_.ControlAccountId //AccountId
+                poco_.ControlAccountId
             });
         }
 
