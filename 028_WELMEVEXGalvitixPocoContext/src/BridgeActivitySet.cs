@@ -435,7 +435,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		public string SearchQuery
 		{
 			// The single placeholder is bound to the Number value being searched for.
-			get { return "Select Number From Document Where Number = ? Order By Number"; }
+			get { return "Select Number From BridgeActivitySet Where Number = ? Order By Number"; }
 		}
 	}
 }
