@@ -28,7 +28,7 @@ where TEntity : class
 		{
 			// GetOrAdd compiles only on a miss. Under concurrent first calls, Compile may run more
 			// than once, but only one delegate is kept.
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4).AsEnumerable();
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>((context, a1, a2, a3, a4) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4)); })).Invoke(this, arg1, arg2, arg3, arg4).AsEnumerable();
 		}
 
 		/// <summary>
@@ -86,7 +86,7 @@ where TEntity : class
 		public TResult QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5);
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>((context, a1, a2, a3, a4, a5) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5);
 		}
 
 		/// <summary>
@@ -97,7 +97,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiledL5<TArg1, TArg2, TArg3, TArg4, TArg5, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, System.Linq.Expressions.Expression<Func<IQueryable<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5).AsEnumerable();
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>((context, a1, a2, a3, a4, a5) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5).AsEnumerable();
 		}
 
 		/// <summary>
@@ -107,7 +107,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiled5<TArg1, TArg2, TArg3, TArg4, TArg5, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5).AsEnumerable();
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>((context, a1, a2, a3, a4, a5) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5).AsEnumerable();
 		}
 
 		/// <summary>
@@ -153,7 +153,7 @@ where TEntity : class
 		public TResult QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6);
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>((context, a1, a2, a3, a4, a5, a6) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6);
 		}
 
 		/// <summary>
@@ -163,7 +163,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiledL6<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, System.Linq.Expressions.Expression<Func<IQueryable<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6).AsEnumerable();
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>((context, a1, a2, a3, a4, a5, a6) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6).AsEnumerable();
 		}
 
 		/// <summary>
@@ -172,7 +172,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiled6<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6).AsEnumerable();
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>((context, a1, a2, a3, a4, a5, a6) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6).AsEnumerable();
 		}
 
 		/// <summary>
@@ -216,7 +216,7 @@ where TEntity : class
 		public TResult QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>((context, a1, a2, a3, a4, a5, a6, a7) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
 		}
 
 		/// <summary>
@@ -225,7 +225,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiledL7<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, System.Linq.Expressions.Expression<Func<IQueryable<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, IQueryable<TResult>>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7).AsEnumerable();
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, IQueryable<TResult>>((context, a1, a2, a3, a4, a5, a6, a7) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7).AsEnumerable();
 		}
 
 		/// <summary>
@@ -234,7 +234,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiled7<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7).AsEnumerable();
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, IQueryable<TResult>>((context, a1, a2, a3, a4, a5, a6, a7) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7).AsEnumerable();
 		}
 
 		/// <summary>
@@ -278,7 +278,7 @@ where TEntity : class
 		public TResult QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TResult>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8);
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TResult>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TResult>((context, a1, a2, a3, a4, a5, a6, a7, a8) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8);
 		}
 
 		/// <summary>
@@ -287,7 +287,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiledL8<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, System.Linq.Expressions.Expression<Func<IQueryable<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, IQueryable<TResult>>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8).AsEnumerable();
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, IQueryable<TResult>>((context, a1, a2, a3, a4, a5, a6, a7, a8) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8).AsEnumerable();
 		}
 
 		/// <summary>
@@ -296,7 +296,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiled8<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => expression.Compile())).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8).AsEnumerable();
+			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, IQueryable<TResult>>((context, a1, a2, a3, a4, a5, a6, a7, a8) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8).AsEnumerable();
 		}
 
 		/// <summary>

@@ -54,7 +54,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// the factory more than once, but only one delegate is stored. A null queryName
 			// throws, because a concurrent dictionary does not accept null keys.
 			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TResult>)QueryCache.GetOrAdd(queryName,
-				(_) => expression.Compile()
+				(_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TResult>((context, a1, a2, a3, a4, a5, a6, a7, a8, a9) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8, a9)); }
 			))(
 				this,
 				arg1,
@@ -79,7 +79,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// A name used once with one delegate shape fails the cast here if it is later used
 			// with another shape.
 			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName,
-				(_) => expression.Compile()
+				(_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, IQueryable<TResult>>((context, a1, a2, a3, a4, a5, a6, a7, a8, a9) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8, a9)); }
 			))(
 				this,
 				arg1,
@@ -102,7 +102,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			where TEntity : class
 		{
 			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName,
-				(_) => expression.Compile()
+				(_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, IQueryable<TResult>>((context, a1, a2, a3, a4, a5, a6, a7, a8, a9) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8, a9)); }
 			))(
 				this,
 				arg1,
@@ -171,7 +171,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// arguments are passed in declared order, so the expression's parameters must follow
 			// that order.
 			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TResult>)QueryCache.GetOrAdd(queryName,
-				(_) => expression.Compile()
+				(_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TResult>((context, a1, a2, a3, a4, a5, a6, a7, a8, a9, a10) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8, a9, a10)); }
 			))(
 				this,
 				arg1,
@@ -196,7 +196,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// The query is deferred until the sequence is enumerated, and the delegate is keyed
 			// only by name.
 			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName,
-				(_) => expression.Compile()
+				(_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, IQueryable<TResult>>((context, a1, a2, a3, a4, a5, a6, a7, a8, a9, a10) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8, a9, a10)); }
 			))(
 				this,
 				arg1,
@@ -216,7 +216,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			where TEntity : class
 		{
 			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName,
-				(_) => expression.Compile()
+				(_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, IQueryable<TResult>>((context, a1, a2, a3, a4, a5, a6, a7, a8, a9, a10) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8, a9, a10)); }
 			))(
 				this,
 				arg1,
@@ -278,7 +278,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			// One delegate per name, compiled on first use, and it runs against this context.
 			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TResult>)QueryCache.GetOrAdd(queryName,
-				(_) => expression.Compile()
+				(_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TResult>((context, a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11)); }
 			))(
 				this,
 				arg1,
@@ -303,7 +303,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			// Deferred execution: the database is queried on enumeration, not on return.
 			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName,
-				(_) => expression.Compile()
+				(_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, IQueryable<TResult>>((context, a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11)); }
 			))(
 				this,
 				arg1,
@@ -324,7 +324,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			where TEntity : class
 		{
 			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName,
-				(_) => expression.Compile()
+				(_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, IQueryable<TResult>>((context, a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11)); }
 			))(
 				this,
 				arg1,
@@ -388,7 +388,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			// The delegate is keyed by name only, so a name must always be used with the same
 			// twelve-argument shape.
 			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TResult>)QueryCache.GetOrAdd(queryName,
-				(_) => expression.Compile()
+				(_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TResult>((context, a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11, a12) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11, a12)); }
 			))(
 				this,
 				arg1,
