@@ -255,9 +255,9 @@ namespace WELMEVEX.Galvitix.PocoContext
 
 		public TResult QueryWithCaching<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, TArg9 arg9, TArg10 arg10, TArg11 arg11, TArg12 arg12, TArg13 arg13, TArg14 arg14, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14, TResult>> expression) where TEntity : class
 		{
-			// Arguments 7 to 14 are eight items, which is the largest Tuple arity. No further
-			// nesting level is available in this key shape.
-			var key = new System.Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, System.Tuple<TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14>>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, new System.Tuple<TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14>(arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14));
+			// Arguments 7 to 14 are eight items, and an eight-item Tuple takes a Tuple as its last
+			// item, so argument 14 is nested once more.
+			var key = new System.Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, System.Tuple<TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, System.Tuple<TArg14>>>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, new System.Tuple<TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, System.Tuple<TArg14>>(arg7, arg8, arg9, arg10, arg11, arg12, arg13, new System.Tuple<TArg14>(arg14)));
 			object query;
 			if (!PocoContainer.TryGetValue(key, out query))
 			{
@@ -271,7 +271,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		{
 			// The key matches QueryWithCaching with fourteen arguments, so results stored by
 			// either method are returned by both.
-			var key = new System.Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, System.Tuple<TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14>>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, new System.Tuple<TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, TArg14>(arg7, arg8, arg9, arg10, arg11, arg12, arg13, arg14));
+			var key = new System.Tuple<string, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, System.Tuple<TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, System.Tuple<TArg14>>>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, new System.Tuple<TArg7, TArg8, TArg9, TArg10, TArg11, TArg12, TArg13, System.Tuple<TArg14>>(arg7, arg8, arg9, arg10, arg11, arg12, arg13, new System.Tuple<TArg14>(arg14)));
 			object query;
 			if (!PocoContainer.TryGetValue(key, out query))
 			{
