@@ -268,8 +268,6 @@ namespace Edm_EntityMappingGeneratedViews
         /// </summary>
         private KeyValuePair<string, string> GetExpressionForEntitySet_SecUsers()
         {
-            // The doubled quotes inside the verbatim string become single double-quote characters
-            // in the query text.
             return new KeyValuePair<string, string>("SecUsers", @"SELECT VALUE -- Constructing SecUsers
     [ServerConfigurationHelper.SecUsers](T4.UserID, T4.SecUserName, T4.PasswordData, T4.PasswordSalt)
     FROM (
@@ -279,17 +277,6 @@ namespace Edm_EntityMappingGeneratedViews
     SecUsers.PasswordData AS PasswordData, 
     SecUsers.PasswordSalt AS PasswordSalt
     FROM [JC_WELMEVEX_Security].SecUsers AS SecUsers
-    WHERE ""MEMBER OF(SecUsers.SecUserAndSecGroupsCollection, 
-    SELECT 
-    SecGroups.SecGroupID AS Id, 
-    SecGroups.EntityKey AS EntityKey, 
-    SecGroups.SecGroupName AS SecGroupName, 
-    SecGroups.SecUsersSecGroupsColl_Source AS SecUsersSecGroupsColl, 
-    SecGroups.SecUsersAndSecGroupsColl_Source AS SecUsersAndSecGroupsC, 
-    SecGroups.SecGroupUsersWithDeleteRightC_Source AS SecGroupUsersWithD
-    FROM [JC_WELMEVEX_Security].SecGroups AS SecGroups
-    WHERE (SecGroups.SecGroupName = 'Administrators')
-    )""
     ) AS T4");
         }
 
