@@ -74,9 +74,8 @@ namespace Edm_EntityMappingGeneratedViews
         /// </summary>
         private KeyValuePair<string, string> c988bde0da155197b36bb5e933b6a2342()
         {
-            // Reads through [CodeFirstDatabaseSchema].CallbackLogEntrySet, so this view depends on
-            // that set's own definition.
-            return new KeyValuePair<string, string>("CodeFirstDatabaseSchema.CallbackLogEntrySet", "SELECT VALUE -- Constructing CallbackLogEntry\r\nAS SELECT VALUE EntityRefExpr.[WELMEVEX.Acomba.Entities.CallbackLogEntry]\r\n    FROM (\r\n    SELECT VALUE ExtentK.[WELMEVEX.Acomba.Entities.CallbackLogEntry_both] -- Constructing EntityRefExpr\r\n    FROM [CodeFirstDatabaseSchema].CallbackLogEntrySet AS ExtentK\r\n)\r\n AS EntityRefExpr\r\n");
+            // Reads the [dbo].CallbackLogEntries store table, the one the update views below join.
+            return new KeyValuePair<string, string>("CodeFirstDatabaseSchema.CallbackLogEntrySet", "SELECT VALUE -- Constructing CallbackLogEntry\r\nEntityRefExpr.[WELMEVEX.Acomba.Entities.CallbackLogEntry]\r\n    FROM (\r\n    SELECT VALUE ExtentK.[WELMEVEX.Acomba.Entities.CallbackLogEntry_both] -- Constructing EntityRefExpr\r\n    FROM [dbo].CallbackLogEntries AS ExtentK\r\n)\r\n AS EntityRefExpr\r\n");
         }
         /// <summary>
         /// The constraint pairs an entity reference with a store-set row only when their Id values
