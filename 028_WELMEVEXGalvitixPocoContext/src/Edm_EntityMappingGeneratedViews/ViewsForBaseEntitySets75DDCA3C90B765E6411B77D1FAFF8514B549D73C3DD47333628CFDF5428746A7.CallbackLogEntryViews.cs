@@ -27,11 +27,9 @@ namespace Edm_EntityMappingGeneratedViews
             var sb4 = sb.Append("(\r\n    SELECT PK(CallbackLogEntries.[Id]), VALUE -- Constructing ");
             var sb5 = sb.Append("UnMaterializedCallbackLogEntry");
             var sb6 = sb.Append("\r\nROW(ExtentK.[Id],CallbackLogEntries.[PartitionId],CallbackLogEntries.[Active],CallbackLogEntries.[CreatedBy],CallbackLogEntries.[CreatedOn],CallbackLogEntries.[UpdatedBy],CallbackLogEntries.[UpdatedOn],CallbackLogEntries.[ObjectVersion],CallbackLogEntries.[RefId],CallbackLogEntries.[Outcome],CallbackLogEntries.[OperationType],CallbackLogEntries.[Request],CallbackLogEntries.[Response],CallbackLogEntries.[Exception],CallbackLogEntries.[AddInfo],CallbackLogEntries.[AddInfo3],CallbackLogEntries.[Timestamp]) AS [WELMEVEX.Acomba.Entities.CallbackLogEntry_both]");
-            // Rows are filtered on Active = 1 inside the extent and again in the outer WHERE. They
-            // must also have RefId = @p__linq__0 and OperationType = @p__linq__1. The @p__linq__
-            // names are placeholders that this method never binds. NOLOCK reads without shared
-            // locks, so rows from open transactions can be returned.
-            var sb7 = sb.Append("\r\nFROM (CallbackLogEntries AS CallbackLogEntries WITH (NOLOCK, FORCESCAN, INDEX=[uxCallbackLog_RefId_OperationType])) AS ExtentK\r\n        WHERE ExtentK.[Active] = 1\r\n    )\r\n     AS ExtentK) AS T2\r\n        WHERE ((T2.[RefId] = @p__linq__0) AND (T2.[OperationType] = @p__linq__1)) AND (T2.[Active] = 1)\r\n    )\r\n     AS ExtentK");
+            // Rows are filtered on Active = 1 inside the extent and again in the outer WHERE.
+            // NOLOCK reads without shared locks, so rows from open transactions can be returned.
+            var sb7 = sb.Append("\r\nFROM (CallbackLogEntries AS CallbackLogEntries WITH (NOLOCK, FORCESCAN, INDEX=[uxCallbackLog_RefId_OperationType])) AS ExtentK\r\n        WHERE ExtentK.[Active] = 1\r\n    )\r\n     AS ExtentK) AS T2\r\n        WHERE (T2.[Active] = 1)\r\n    )\r\n     AS ExtentK");
             var sb8 = sb.Append("\r\n)");
             var sb9 = sb.Append(" AS EntityRefExpr");
             // The key must match the extent name the view text is written against.
@@ -39,7 +37,7 @@ namespace Edm_EntityMappingGeneratedViews
         }
         /// <summary>
         /// Builds a second view for the same CallbackLogEntrySet key, filtered through a NOT exists
-        /// test instead of by RefId.
+        /// test.
         /// </summary>
         private KeyValuePair<string, string> caa9ae5c232d7edc9b2f5601bd4808d29()
         {
