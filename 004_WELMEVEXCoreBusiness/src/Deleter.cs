@@ -170,14 +170,12 @@ namespace WELMEVEX.Core.Business
                         {
                             var entitySet = itemsList as IEnumerable;
 
-                            var enu = entitySet.GetEnumerator();
+                            // Walks a copy, because the child delete removes it from this
+                            // collection, which would invalidate a running enumerator.
+                            var enu = entitySet.Cast<object>().ToList().GetEnumerator();
                             while (enu.MoveNext())
                             {
                                 DeleteRecursive((enu.Current) as IPoco);
-                                // Restarts enumeration each time because the child delete removes
-                                // it from this collection, which would invalidate the running
-                                // enumerator.
-                                enu = entitySet.GetEnumerator();
                             }
                         }
                     }

@@ -198,11 +198,12 @@ namespace WELMEVEX.Core.Business
                             else
                             {
                                 var iList = value as IEnumerable;
-                                var list = iList.GetEnumerator();
+                                // Walks a copy, because the child delete removes it from this
+                                // collection, which would invalidate a running enumerator.
+                                var list = iList.Cast<object>().ToList().GetEnumerator();
                                 while (list.MoveNext())
                                 {
                                     Remove(list.Current as IPoco);
-                                    list = iList.GetEnumerator();
                                 }
 
                             }
