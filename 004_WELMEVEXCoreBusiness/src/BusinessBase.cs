@@ -826,7 +826,7 @@ namespace WELMEVEX.Core.Business
 
         /// <summary>
         /// Collisions are checked first, and integration is attempted only when they can be merged.
-        /// Update then runs in every case. The result is discarded and null is always returned.
+        /// Update then runs in every case, and its result is returned.
         /// </summary>
         public TPoco ConcurrentUpdate(TPoco item, TPoco original, TPoco fromdB)
         {
@@ -854,7 +854,7 @@ namespace WELMEVEX.Core.Business
 
             var res = Update(item);
 
-            return null;
+            return res;
         }
 
         /// <summary>
