@@ -171,12 +171,13 @@ namespace WELMEVEX
                 result = result.Take(queryParameters.RequestedItemCount);
             }
 
-           // Both lines assume the composed query is still an ObjectQuery; a query of any other
-           // kind gives null here, and the next line then throws.
+           // Only an ObjectQuery has a merge option; a query of any other kind, such as an
+           // in-memory list from ToQueryable, is returned as it is.
            var objectQuery = result as ObjectQuery<TPoco>;
            // With NoTracking, returned entities are not attached to the context, so changes to
            // them are not picked up on save.
-           objectQuery.MergeOption = MergeOption.NoTracking;  
+           if (objectQuery != null)
+               objectQuery.MergeOption = MergeOption.NoTracking;  
 
             return result;
         }

@@ -24,6 +24,17 @@ namespace Backend.Tests
             public DateTime? Shipped { get; set; }
         }
 
+        public class Tagged : IPoco
+        {
+            public Guid Id { get; set; }
+            public long TimeStamp { get; set; }
+            public PocoMetadata Metadata { get; set; }
+            public ObjectState State { get { return ObjectState.Unchanged; } }
+            public Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResults Validate() { return null; }
+            public string SearchQuery { get { return null; } }
+            public IEnumLookup Kind { get; set; }
+        }
+
         [Fact]
         public void ChangeTrackerRecordsStateOriginalValuesAndCollectionsUntilAccepted()
         {
@@ -129,6 +140,15 @@ namespace Backend.Tests
 
             Assert.Equal(new[] { lines[1], lines[2], lines[0] }, lines.AsQueryable().ApplyQueryParameter(ascending).ToArray());
             Assert.Equal(new[] { lines[0], lines[2], lines[1] }, lines.AsQueryable().ApplyQueryParameter(descending).ToArray());
+        }
+
+        [Fact]
+        public void AnInMemoryReadIsPagedByItsItemsParameters()
+        {
+            Tagged[] items = { new Tagged { Id = Guid.NewGuid() }, new Tagged { Id = Guid.NewGuid() }, new Tagged { Id = Guid.NewGuid() } };
+            QueryItemsParameters page = new QueryItemsParameters(typeof(Tagged)) { SortDescriptions = new List<WELMEVEXSortDescription>(), StartIndex = 1, RequestedItemCount = 1 };
+
+            Assert.Equal(new[] { items.OrderBy(x => x.Id).ElementAt(1) }, items.AsQueryable().ApplyQueryParameter(page, null).ToArray());
         }
     }
 }
