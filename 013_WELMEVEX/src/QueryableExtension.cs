@@ -482,7 +482,7 @@ namespace WELMEVEX
         }
 
        /// <summary>
-       /// Same type dispatch as OrderByHelper, but IEnumLookup is grouped with a string key and
+       /// Same type dispatch as OrderByHelper, but IEnumLookup is grouped by its EnumId string and
        /// Guid is not supported.
        /// </summary>
        private static IEnumerable<GroupValueCountPair> GroupByHelper<TPoco>(this IQueryable<TPoco> query, LambdaExpression expression, SortDirection sortDirection, QueryableExtension.GroupingPropertyType groupingPropertyType, string groupingPropertyName = null) where TPoco : class, new()
@@ -564,7 +564,7 @@ namespace WELMEVEX
 
           if (expression.Body.Type == typeof(IEnumLookup))
           {
-             return Group<TPoco, string>(query, expression, sortDirection, groupingPropertyType, groupingPropertyName);
+             return Group<TPoco, string>(query, Expression.Lambda(Expression.Property(expression.Body, "EnumId"), expression.Parameters), sortDirection, groupingPropertyType, groupingPropertyName);
           }
 
           throw new NotImplementedException("GroupBy not implemented for " + expression.Body.Type);

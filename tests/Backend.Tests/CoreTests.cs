@@ -150,5 +150,15 @@ namespace Backend.Tests
 
             Assert.Equal(new[] { items.OrderBy(x => x.Id).ElementAt(1) }, items.AsQueryable().ApplyQueryParameter(page, null).ToArray());
         }
+
+        [Fact]
+        public void AnInMemoryReadIsGroupedByTheEnumIdOfALookup()
+        {
+            Tagged[] items = { new Tagged { Kind = new EnumLookup { EnumId = "B" } }, new Tagged { Kind = new EnumLookup { EnumId = "A" } }, new Tagged { Kind = new EnumLookup { EnumId = "B" } } };
+            QueryGroupParameters groups = new QueryGroupParameters(typeof(Tagged)) { ChildGroupPropertyName = "Kind", ChildSortDirection = SortDirection.Ascending };
+            groups.QueryInfo.ItemProperties = new System.Collections.ObjectModel.Collection<ItemProperty>();
+
+            Assert.Equal(new[] { "A:1", "B:2" }, items.AsQueryable().GroupBy(groups, null).Select(g => g.Name + ":" + g.ItemCount).ToArray());
+        }
     }
 }
