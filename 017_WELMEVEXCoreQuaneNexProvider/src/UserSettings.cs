@@ -209,11 +209,12 @@ namespace WELMEVEX.Core.QuaneNex.Provider
                     WelmevexSettingProviderConfiguration bspSection = (WelmevexSettingProviderConfiguration)
                         System.Configuration.ConfigurationManager.GetSection("QuaneNex/settingProvider");
 
-                    // Without a settingProvider configuration section, the SQL provider is used as
-                    // is, and Providers stays null.
+                    // Without a settingProvider configuration section, the SQL provider is used with
+                    // its default settings, and Providers stays null.
                     if (bspSection == null)
                     {
                         _Provider = new SqlUserSettingProvider();
+                        _Provider.Initialize(null, new System.Collections.Specialized.NameValueCollection());
                     }
                     else
                     {
@@ -232,6 +233,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider
                         if (_Provider == null)
                         {
                             _Provider = new SqlUserSettingProvider();
+                            _Provider.Initialize(null, new System.Collections.Specialized.NameValueCollection());
                         }
                     }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Configuration;
 using System.Configuration.Provider;
 using System.Web;
@@ -54,7 +55,10 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Helper
                 {
                     var section = (WelmevexSettingProviderConfiguration)ConfigurationManager.GetSection("MembershipValidationProvider");
                     if (section == null)
+                    {
                         _provider = new SqlMembershipValidationProvider();
+                        _provider.Initialize(null, new NameValueCollection());
+                    }
                     else
                     {
                         // Load registered providers and point _provider
@@ -67,7 +71,10 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Helper
                         _provider = _providers[section.Default];
 
                         if (_provider == null)
+                        {
                             _provider = new SqlMembershipValidationProvider();
+                            _provider.Initialize(null, new NameValueCollection());
+                        }
                     }
                     init = true;
                 }

@@ -97,6 +97,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Server
                     if (section == null)
                     {
                         _provider = new SqlServerSettingProvider();
+                        _provider.Initialize(null, new NameValueCollection());
                     }
                     else
                     {
@@ -115,6 +116,7 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Server
 
                             //찾는 공급자가 없으면 기본 공급자를 만듭니다.
                             _provider = new SqlServerSettingProvider();
+                            _provider.Initialize(null, new NameValueCollection());
                         }
                     }
                     // Set only after success, so a failed attempt is recorded in _exception instead.
@@ -281,9 +283,9 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Server
             // If unable to find connectionstring
             if (ConnectionString.IsNullOrEmpty())
             {
-                // Failing here leaves the provider unusable; when it is built from configuration,
-                // the exception reaches ServerSetting.Initialize, which caches it for all later
-                // calls.
+                // Failing here leaves the provider unusable; whether it is built from configuration
+                // or as the fallback, the exception reaches ServerSetting.Initialize, which caches
+                // it for all later calls.
                 throw new System.Configuration.Provider.ProviderException(
                     string.Format(Resource.ConnectionStringNotFound, "connectionstring"));
             }
