@@ -448,8 +448,8 @@ namespace ZalberelWebService.Entities.Acomba
                     paymentTerm.PeriodicFirstPaymentIn = progressionARPaymentTerm.PaymentTermsParam.PeriodicFirstPaymentIn;
                     paymentTerm.PeriodicNumberOfPayments = progressionARPaymentTerm.PaymentTermsParam.PeriodicNumberOfPayments;
                     paymentTerm.Type = progressionARPaymentTerm.PaymentTermsParam.Type;
-                    // NumberOfDaysDue.Value throws if the term has no due-day count.
-                    dueDateDelay = paymentTerm.NumberOfDaysDue.Value;
+                    // A term with no due-day count (periodic, end of month) leaves the sale date.
+                    dueDateDelay = paymentTerm.NumberOfDaysDue ?? 0;
 
                     saleZalbeRel.PaymentTermsParam = paymentTerm;
                     saleZalbeRel.PaymentTermsParamId = paymentTerm.Id;
