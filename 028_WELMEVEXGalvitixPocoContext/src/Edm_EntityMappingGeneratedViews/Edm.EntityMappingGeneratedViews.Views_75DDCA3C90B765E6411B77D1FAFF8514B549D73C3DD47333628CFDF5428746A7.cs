@@ -251,10 +251,9 @@ namespace Edm_EntityMappingGeneratedViews
         private KeyValuePair<string, string> GetExpressionForEntitySet_ServerConfiguration()
         {
             // The verbatim string keeps its line breaks, and that ends the "--" comment before the
-            // constructor. The Id is cast to int so its type matches the constructor's first
-            // parameter.
+            // constructor.
             return new KeyValuePair<string, string>("ServerConfigurations", @"SELECT VALUE -- Constructing ServerConfiguration
-    [ServerConfigurationHelper.ServerConfiguration](CAST(T4.Id AS int), T4.c)
+    [ServerConfigurationHelper.ServerConfiguration](T4.Id, T4.c)
     FROM (SELECT 
     ServerConfiguration.Id AS Id, 
     ServerConfiguration.SerializedServerConfiguration AS c
