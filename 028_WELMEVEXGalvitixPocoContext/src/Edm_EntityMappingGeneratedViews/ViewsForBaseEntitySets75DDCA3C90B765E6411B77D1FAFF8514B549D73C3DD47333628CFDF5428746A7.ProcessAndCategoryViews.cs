@@ -70,7 +70,7 @@ namespace Edm_EntityMappingGeneratedViews
             cachedStringBuilder.Append("Report2, T1.AppFnReport3, T1.AppFnReport4, T1.ApCarPhoto, T1.ApWork, T1.App");
             // This Append is longer than the ones around it. Piece lengths carry no meaning; only
             // the joined string matters.
-            cachedStringBuilder.Append("appShopConst, T1.AppPonshi, T1.AppSheturim, T1.AppReport, T1.AppProjectChange, T1.ApProductionReport, T1.Ma");
+            cachedStringBuilder.Append("ShopConst, T1.AppPonshi, T1.AppSheturim, T1.AppReport, T1.AppProjectChange, T1.ApProductionReport, T1.Ma");
             cachedStringBuilder.Append("rkingNew, T1.ProvidingStatement, T1.ExternalProductionStatement, T1.Me");
             // The string is built to the end of the last Append, and nothing follows it.
             return new System.Collections.Generic.KeyValuePair<string, string>("resultType", cachedStringBuilder.ToString());
