@@ -26,12 +26,8 @@ namespace Edm_EntityMappingGeneratedViews
             // This fragment continues a type name started at the end of the previous Append with
             // no separator. Moving, trimming or reordering either piece changes the name that ends
             // up in the view text.
-            viewGenerator.Append("ober.SqlAccessPrivilege](CASE \r\n ");
-            viewGenerator.Append("               WHEN ([Extent1].[DeleteUserId] IS NULL) THEN CAST(NULL AS var");
-            viewGenerator.Append("char(max)) -- end WHEN\r\n                WHEN ([Extent1].[DeleteTimestamp] IS NU");
-            viewGenerator.Append("LL) THEN CAST(NULL AS datetime) -- end WHEN\r\n                ELSE -- Disc" +
-                    "riminator Predicate\r\n                     [Extent1].[Id]\r\n                " +
-                    "   END, -- end CASE\r\n                   [Extent1].[RoleCode], \r\n               " +
+            viewGenerator.Append("ober.SqlAccessPrivilege](\r\n ");
+            viewGenerator.Append("                    [Extent1].[Id], \r\n                   [Extent1].[RoleCode], \r\n               " +
                     "    [Extent1].[TableName], \r\n                    [Extent1].[ColumnName], \r\n      " +
                     "              [Extent1].[PrivilegeCode], \r\n                    [Extent1].[CreateU" +
                     "serId], \r\n                    [Extent1].[CreateTimestamp], \r\n                    [E" +
@@ -54,12 +50,8 @@ namespace Edm_EntityMappingGeneratedViews
             viewGenerator.Append("                SELECT VALUE -- Constructing SqlAccessPrivilege(CodeFirst" +
                     "Database.AcSecctober.SqlAccessPrivilege)\r\n                     [CodeFirstDatabase.Ac" +
                     "Secct");
-            viewGenerator.Append("ober.SqlAccessPrivilege](CASE \r\n                    ");
-            viewGenerator.Append("           WHEN ([Extent1].[DeleteUserId] IS NULL) THEN CAST(NULL AS varch" +
-                    "ar(max)) -- end WHEN\r\n                        WHEN ([Extent1].[DeleteTimestamp] ");
-            viewGenerator.Append("IS NULL) THEN CAST(NULL AS datetime) -- end WHEN\r\n                     " +
-                    "   ELSE -- Discriminator Predicate\r\n                             [Extent1].[Id]" +
-                    "\r\n                        END, -- end CASE\r\n                           [Extent1].[" +
+            viewGenerator.Append("ober.SqlAccessPrivilege](\r\n                    ");
+            viewGenerator.Append("         [Extent1].[Id], \r\n                           [Extent1].[" +
                     "RoleCode], \r\n                            [Extent1].[TableName], \r\n                " +
                     "            [Extent1].[ColumnName], \r\n                            [Extent1].[Privile" +
                     "geCode], \r\n                            [Extent1].[CreateUserId], \r\n                           " +
@@ -88,12 +80,8 @@ namespace Edm_EntityMappingGeneratedViews
             global::System.Text.StringBuilder viewGenerator = new global::System.Text.StringBuilder(3292);
             viewGenerator.Append("            ");
             viewGenerator.Append("            SELECT VALUE -- Constructing SqlAccessType(CodeFirstDatabase.AcSecctober.SqlAccessTy" +
-                    "pe)\r\n                    [CodeFirstDatabase.AcSecctober.SqlAccessType](CASE \r\n      " +
-                    "                    WHEN ([Extent1].[DeleteUserId] IS NULL) THEN CAST(NULL AS varch" +
-                    "ar(max)) -- end WHEN\r\n                     ");
-            viewGenerator.Append("           WHEN ([Extent1].[DeleteTimestamp] IS NULL) THEN CAST(NULL AS da" +
-                    "tetime) -- end WHEN\r\n                        ELSE -- Discriminator Predicate\r\n      " +
-                    "                    [Extent1].[Id]\r\n                        END, -- end CASE\r\n    ");
+                    "pe)\r\n                    [CodeFirstDatabase.AcSecctober.SqlAccessType](\r\n      " +
+                    "                    [Extent1].[Id], \r\n    ");
             viewGenerator.Append("                [Extent1].[Name], \r\n                        [Extent1].[Create" +
                     "UserId], \r\n                        [Extent1].[CreateTimestamp], \r\n                     " +
                     "   [Extent1].[UpdateUserId], \r\n                        [Extent1].[UpdateTimestamp]" +
@@ -112,12 +100,7 @@ namespace Edm_EntityMappingGeneratedViews
                     "teUserId], [P1].[Reference].[DeleteTimestamp])\r\n                FROM [");
             viewGenerator.Append("                    SELECT VALUE -- Constructing SqlAccessType(CodeFirstD" +
                     "atabase.AcSecctober.SqlAccessType)\r\n                            [CodeFirstDatab" +
-                    "ase.AcSecctober.SqlAccessType](CASE \r\n                                WHEN ([Ext" +
-                    "ent1].[DeleteUserId] IS NULL) THEN CAST(NULL AS varchar(max)) -- end WHEN\r\n       ");
-            viewGenerator.Append("                         WHEN ([Extent1].[DeleteTimestamp] IS NULL) THEN " +
-                    "CAST(NULL AS datetime) -- end WHEN\r\n                                ELSE -- Dis" +
-                    "criminator Predicate\r\n                                    [Extent1].[Id]\r\n     " +
-                    "                       END, -- end CASE\r\n                           ");
+                    "ase.AcSecctober.SqlAccessType](\r\n                                    [Extent1].[Id], \r\n                           ");
             viewGenerator.Append("         [Extent1].[Name], \r\n                                    [Extent" +
                     "1].[CreateUserId], \r\n                                    [Extent1].[CreateTimesta" +
                     "mp], \r\n                                    [Extent1].[UpdateUserId], \r\n             " +
@@ -136,19 +119,15 @@ namespace Edm_EntityMappingGeneratedViews
         #region View Mapping ReportsTo (CodeFirstDatabase.AcSystem.ReportsTo)
         /// <summary>
         /// Returns the pair of entity-set name and view text for ReportsTo. Unlike the two access
-        /// views, the CASE here falls through to ToUserId rather than Id.
+        /// views, the first argument here is ToUserId rather than Id.
         /// </summary>
         private global::System.Collections.Generic.KeyValuePair<string, string> GenerateView2()
         {
             // This is only an initial size hint, and the builder grows when the text exceeds it.
             global::System.Text.StringBuilder viewGenerator = new global::System.Text.StringBuilder(2110);
             viewGenerator.Append("            SELECT VALUE -- Constructing ReportsTo(CodeFirstDatabase.AcSys" +
-                    "tem.ReportsTo)\r\n                    [CodeFirstDatabase.AcSystem.ReportsTo](CASE " +
-                    "\r\n                        WHEN ([Extent1].[DeleteUserId] IS NULL) THEN CAST(NUL" +
-                    "L AS varchar(max)) -- end WHEN\r\n                        WHEN ([Extent1].[Delete" +
-                    "Timestamp] IS NULL) THEN CAST(NULL AS datetime) -- end WHEN\r\n                ");
-            viewGenerator.Append("        ELSE -- Discriminator Predicate\r\n                            [Exte" +
-                    "nt1].[ToUserId]\r\n                        END, -- end CASE\r\n                         " +
+                    "tem.ReportsTo)\r\n                    [CodeFirstDatabase.AcSystem.ReportsTo](" +
+                    "\r\n                            [Extent1].[ToUserId], \r\n                         " +
                     "  [Extent1].[CreateUserId], \r\n                        [Extent1].[CreateTimestamp], " +
                     "\r\n                        [Extent1].[UpdateUserId], \r\n                        [Extent1].[Up" +
                     "dateTimestamp], \r\n                        [Extent1].[DeleteUserId], \r\n               " +
@@ -171,12 +150,7 @@ namespace Edm_EntityMappingGeneratedViews
                     "eUserId], [P1].[Reference].[DeleteTimestamp], [P1].[Reference].[ToUserId])\r\n      " +
                     "         FROM [                    SELECT VALUE -- Constructing ReportsTo(Code" +
                     "FirstDatabase.AcSystem.ReportsTo)\r\n                            [CodeFirstDatabase" +
-                    ".AcSystem.ReportsTo](CASE \r\n                                WHEN ([Extent1].[De" +
-                    "leteUserId] IS NULL) THEN CAST(NULL AS varchar(max)) -- end WHEN\r\n             ");
-            viewGenerator.Append("                   WHEN ([Extent1].[DeleteTimestamp] IS NULL) THEN CAST(N" +
-                    "ULL AS datetime) -- end WHEN\r\n                                ELSE -- Discrimi" +
-                    "nator Predicate\r\n                                    [Extent1].[ToUserId]\r\n        " +
-                    "                END, -- end CASE\r\n                                [Extent1].[Cre" +
+                    ".AcSystem.ReportsTo](\r\n                                    [Extent1].[ToUserId], \r\n                                [Extent1].[Cre" +
                     "ateUserId], \r\n                                [Extent1].[CreateTimestamp], \r\n         " +
                     "                       [Extent1].[UpdateUserId], \r\n                                [E" +
                     "xtent1].[UpdateTimestamp], \r\n                                [Exte");
@@ -226,12 +200,8 @@ namespace Edm_EntityMappingGeneratedViews
             // This is only an initial size hint, and the builder grows as needed.
             global::System.Text.StringBuilder viewGenerator = new global::System.Text.StringBuilder(2124);
             viewGenerator.Append("            SELECT VALUE -- Constructing PrtReport(CodeFirstDatabase.AcS" +
-                    "ystem.PrtReport)\r\n                    [CodeFirstDatabase.AcSystem.PrtReport](CASE" +
-                    " \r\n                        WHEN ([Extent1].[DeleteUserId] IS NULL) THEN CAST(NULL" +
-                    " AS varchar(max)) -- end WHEN\r\n                        WHEN ([Extent1].[DeleteTi" +
-                    "mestamp] IS NULL) THEN CAST(NULL AS datetime) -- end WHEN\r\n                       " +
-                    " ELSE -- Discriminator Predicate\r\n                            [Extent1].[Id]\r\n   " +
-                    "                     END, -- end CASE\r\n                        [Extent1].[PrtRepor" +
+                    "ystem.PrtReport)\r\n                    [CodeFirstDatabase.AcSystem.PrtReport](" +
+                    "\r\n                            [Extent1].[Id], \r\n                        [Extent1].[PrtRepor" +
                     "t1], \r\n                        [Extent1].[PrtReport2], \r\n                        [Extent1]." +
                     "[PrtAmaj], \r\n                        [Extent1].[CreateUserId], \r\n                        [Exte" +
                     "nt1].[CreateTimestamp], \r\n                        [Extent1].[UpdateUserId], \r\n            " +
@@ -249,12 +219,9 @@ namespace Edm_EntityMappingGeneratedViews
                     "ence].[UpdateUserId], [P1].[Reference].[UpdateTimestamp], [P1].[Reference].[Delet" +
                     "eUserId], [P1].[Reference].[DeleteTimestamp])\r\n                FROM [               " +
                     "     SELECT VALUE -- Constructing PrtReport(CodeFirstDatabase.AcSystem.PrtRep" +
-                    "ort)\r\n                            [CodeFirstDatabase.AcSystem.PrtReport](CASE " +
-                    "\r\n                                WHEN ([Extent1].[DeleteUserId] IS NULL) THEN CAST" +
-                    "(NULL AS varchar(max)) -- end WHEN\r\n                                WHEN ([Ext" +
-                    "ent1].[DeleteTimestamp] IS NULL) THEN CAST(NULL AS datetime) -- end WHEN\r\n         " +
-                    "                       ELSE -- Discriminator Predicate\r\n                            ");
-            viewGenerator.Append("        [Extent1].[Id]\r\n                                END, -- end CASE\r" +
+                    "ort)\r\n                            [CodeFirstDatabase.AcSystem.PrtReport](" +
+                    "\r\n                            ");
+            viewGenerator.Append("        [Extent1].[Id], \r" +
                     "\n                                [Extent1].[PrtReport1], \r\n                               " +
                     " [Extent1].[PrtReport2], \r\n                                [Extent1].[PrtAmaj], \r\n   " +
                     "                             [Extent1].[CreateUserId], \r\n                              " +
