@@ -23,15 +23,18 @@ namespace WELMEVEX.CompanyInfo.Common.Shared.FileReader
                 excelApp.DisplayAlerts = false;
             });
 
-            var wb = ExcelHelper.ExecuteFunctionWithRetry(() => excelApp.Workbooks.Open(FilePath));
+            Workbook wb = null;
+            Worksheet ws = null;
             var dt = new DataTable();
-
-            SheetNames = ExcelHelper.ExecuteFunctionWithRetry(() => ExcelHelper.GetSheetNames(wb));
-
-            var ws = ExcelHelper.ExecuteFunctionWithRetry(() => GetWorkSheet(wb));
 
             try
             {
+                wb = ExcelHelper.ExecuteFunctionWithRetry(() => excelApp.Workbooks.Open(FilePath));
+
+                SheetNames = ExcelHelper.ExecuteFunctionWithRetry(() => ExcelHelper.GetSheetNames(wb));
+
+                ws = ExcelHelper.ExecuteFunctionWithRetry(() => GetWorkSheet(wb));
+
                 var range = ExcelHelper.ExecuteFunctionWithRetry(() => ws.UsedRange);
                 var colCount = ExcelHelper.ExecuteFunctionWithRetry(() => range.Columns.Count);
                 // The last row is the used-range row count, capped at StartingRow + stopAtLine -
@@ -94,8 +97,8 @@ namespace WELMEVEX.CompanyInfo.Common.Shared.FileReader
 
                 // The sheet and workbook are released before Quit so no COM references stay open
                 // on the closed workbook.
-                Marshal.ReleaseComObject(ws);
-                Marshal.ReleaseComObject(wb);
+                if (ws != null) Marshal.ReleaseComObject(ws);
+                if (wb != null) Marshal.ReleaseComObject(wb);
 
                 ExcelHelper.ExecuteActionWithRetry(() =>
                 {
