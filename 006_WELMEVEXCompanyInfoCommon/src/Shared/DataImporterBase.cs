@@ -57,7 +57,7 @@ namespace WELMEVEX.CompanyInfo.Common.Shared
         {
             // DataColumnCollection.Contains matches case-insensitively, so "city" satisfies
             // "City".
-            return ColumnsDefinitions.Columns.Where(c => !data.Columns.Contains(c));
+            return ColumnsDefinitions.Columns.Select(c => c.Name).Where(c => !data.Columns.Contains(c));
         }
 
         private string BuildMissingColumnsMessage(IEnumerable<string> missingColumns)
