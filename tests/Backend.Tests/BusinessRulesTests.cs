@@ -226,5 +226,11 @@ namespace Backend.Tests
             Assert.Null(FeaturesManager.FeaturesList);
             Assert.False(FeaturesManager.IsSubscriptionMode);
         }
+
+        [Fact]
+        public void AnAuditRightsLoadThatFailsIsReportedRatherThanGivenAsNoRecords()
+        {
+            Assert.ThrowsAny<Exception>(() => SecurityRight.GetSecurityAuditRights(0, DateTime.Today, DateTime.Today, "E"));
+        }
     }
 }

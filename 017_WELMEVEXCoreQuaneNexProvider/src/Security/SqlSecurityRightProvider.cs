@@ -529,9 +529,6 @@ namespace WELMEVEX.Core.QuaneNex.Provider.Security
                     }
                 }
             }
-            catch (Exception)
-            {
-            }
             finally
             {
                 // The helper is created inside GetSqlCommand through the ref parameter, so it is
