@@ -1,7 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using WELMEVEX.Accounting.Common.Helper;
 using WELMEVEX.CompanyInfo.Common.Shared;
+using WELMEVEX.CRM.Common.Shared.Helpers;
+using WELMEVEX.Galvitix.PocoContext;
 using WELMEVEX.Invoicing.Common.Shared;
 using Xunit;
 
@@ -41,6 +45,23 @@ namespace Backend.Tests
             Assert.Equal(2, data.Rows.Count);
             Assert.Equal(new[] { "C-1", "Roy; Jean" }, data.Rows[0].Values);
             Assert.Equal(new[] { "C-2", "Tremblay" }, data.Rows[1].Values);
+        }
+
+        [Fact]
+        public void APostalCodeGivesItsProvinceInEitherCaseAndX1AIsTheNorthwestTerritories()
+        {
+            var canada = new Country { Id = Guid.NewGuid(), ISOCode = "CA" };
+            var regions = new[] { "QC", "NT" }.Select(c => new Region { Code = c, CountryId = canada.Id }).ToList();
+            var inferer = new CountryRegionInferer(new List<Country> { canada }, regions);
+            Func<string, string> region = zip =>
+            {
+                var contact = new Contact();
+                contact.Addresses.Add(new Address { Sequence = 1, ZipCode = zip });
+                return inferer.InferCountryRegion(contact)?.Item2?.Code;
+            };
+
+            Assert.Equal("QC", region("h2x 1y4"));
+            Assert.Equal("NT", region("X1A 2L9"));
         }
     }
 }

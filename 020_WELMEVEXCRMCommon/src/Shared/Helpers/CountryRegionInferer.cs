@@ -48,7 +48,7 @@ namespace WELMEVEX.CRM.Common.Shared.Helpers
                     countryISOCode = _countryList.FirstOrDefault(cn => cn.Id == containedAddress.CountryId)?.ISOCode ?? string.Empty;
                 // A non-null but blank ZipCode is treated the same as a missing one by the
                 // IsNullOrWhiteSpace checks below.
-                zipCode = containedAddress.ZipCode;
+                zipCode = containedAddress.ZipCode?.ToUpperInvariant();
             }
 
             // Inference using Area Code when Zipcodes isn't present.
@@ -315,7 +315,7 @@ namespace WELMEVEX.CRM.Common.Shared.Helpers
         {
             // Always returns a tuple. A code that fails the shape test gives Canada with no
             // region. A valid shape whose first letter has no branch, or an X code outside the
-            // listed X0 prefixes, leaves result null.
+            // listed X prefixes, leaves result null.
             Tuple<Country, Region> result = null;
 
             if (IsCanadianZipcode(addressZipcode))
@@ -370,7 +370,7 @@ namespace WELMEVEX.CRM.Common.Shared.Helpers
                 {
                     result = InferCountryRegion("CA", "NU");
                 }
-                else if (addressZipcode.StartsWith("X0E") || addressZipcode.StartsWith("X0G"))
+                else if (addressZipcode.StartsWith("X0E") || addressZipcode.StartsWith("X0G") || addressZipcode.StartsWith("X1A"))
                 {
                     result = InferCountryRegion("CA", "NT");
                 }
