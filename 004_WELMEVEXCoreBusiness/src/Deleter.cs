@@ -189,14 +189,14 @@ namespace WELMEVEX.Core.Business
         }
 
         /// <summary>
-        /// Unloaded (null) properties always qualify; loaded ones only when their type implements
-        /// IPoco.
+        /// Unloaded (null) properties always qualify, and so do non-null ones of an IPoco or collection
+        /// type: a collection is created empty on first read, so one that is not null may still be unloaded.
         /// </summary>
         private static bool IsLoadable(IPoco item, PropertyInfo itemsListProperty)
         {
             if (itemsListProperty.GetValue(item, null) != null)
             {
-                return itemsListProperty.PropertyType.GetInterface("IPoco") != null;
+                return itemsListProperty.PropertyType.GetInterface("IPoco") != null || itemsListProperty.PropertyType.GetInterface("IEnumerable") != null;
             }
             else
             {

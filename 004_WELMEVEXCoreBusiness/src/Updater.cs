@@ -260,7 +260,8 @@ namespace WELMEVEX.Core.Business
         {
             if (p.GetValue(obj, null) == null)
                 return true;
-            return p.PropertyType.GetInterface("IPoco") != null;
+            // A collection is created empty on first read, so one that is not null may still be unloaded.
+            return p.PropertyType.GetInterface("IPoco") != null || p.PropertyType.GetInterface("IEnumerable") != null;
         }
 
         public void Dispose()
