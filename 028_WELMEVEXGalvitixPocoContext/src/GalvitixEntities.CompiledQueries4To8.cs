@@ -28,7 +28,7 @@ where TEntity : class
 		{
 			// GetOrAdd compiles only on a miss. Under concurrent first calls, Compile may run more
 			// than once, but only one delegate is kept.
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, IQueryable<TResult>>((context, a1, a2, a3, a4) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4)); })).Invoke(this, arg1, arg2, arg3, arg4).AsEnumerable();
+			return new[] { ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TResult>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TResult>((context, a1, a2, a3, a4) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4)); })).Invoke(this, arg1, arg2, arg3, arg4) };
 		}
 
 		/// <summary>
@@ -59,8 +59,8 @@ where TEntity : class
 		}
 
 		/// <summary>
-		/// Same as QueryWithCaching, but it caches the IEnumerable wrapper from QueryAutoCompiled4
-		/// rather than a single result.
+		/// Same as QueryWithCaching, but it caches the single value from QueryAutoCompiled4's
+		/// one-item sequence.
 		/// </summary>
 		public TResult QueryWithCaching4<TArg1, TArg2, TArg3, TArg4, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TResult>> expression)
 where TEntity : class
@@ -73,7 +73,7 @@ where TEntity : class
 			object res;
 			if (!PocoContainer.TryGetValue(key, out res))
 			{
-				res = QueryAutoCompiled4(queryName, arg1, arg2, arg3, arg4, expression);
+				res = QueryAutoCompiled4(queryName, arg1, arg2, arg3, arg4, expression).Single();
 				PocoContainer[key] = res;
 			}
 			return (TResult)res;
@@ -101,13 +101,13 @@ where TEntity : class
 		}
 
 		/// <summary>
-		/// Returns a sequence. The delegate stored under queryName is treated as producing
-		/// IQueryable&lt;TResult&gt;.
+		/// Returns a sequence holding the one TResult value. The delegate stored under queryName
+		/// is the one the five-argument QueryAutoCompiled stores.
 		/// </summary>
 		public IEnumerable<TResult> QueryAutoCompiled5<TArg1, TArg2, TArg3, TArg4, TArg5, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, IQueryable<TResult>>((context, a1, a2, a3, a4, a5) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5).AsEnumerable();
+			return new[] { ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>((context, a1, a2, a3, a4, a5) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5) };
 		}
 
 		/// <summary>
@@ -129,7 +129,7 @@ where TEntity : class
 		}
 
 		/// <summary>
-		/// Same keying as the five-argument QueryWithCaching, but it stores the sequence from
+		/// Same keying as the five-argument QueryWithCaching, and it stores the single value from
 		/// QueryAutoCompiled5.
 		/// </summary>
 		public TResult QueryWithCaching5<TArg1, TArg2, TArg3, TArg4, TArg5, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>> expression)
@@ -140,7 +140,7 @@ where TEntity : class
 			object res;
 			if (!PocoContainer.TryGetValue(key, out res))
 			{
-				res = QueryAutoCompiled5(queryName, arg1, arg2, arg3, arg4, arg5, expression);
+				res = QueryAutoCompiled5(queryName, arg1, arg2, arg3, arg4, arg5, expression).Single();
 				PocoContainer[key] = res;
 			}
 			return (TResult)res;
@@ -172,7 +172,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiled6<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, IQueryable<TResult>>((context, a1, a2, a3, a4, a5, a6) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6).AsEnumerable();
+			return new[] { ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>((context, a1, a2, a3, a4, a5, a6) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6) };
 		}
 
 		/// <summary>
@@ -193,7 +193,7 @@ where TEntity : class
 		}
 
 		/// <summary>
-		/// Six-argument form that caches the sequence from QueryAutoCompiled6.
+		/// Six-argument form that caches the single value from QueryAutoCompiled6.
 		/// </summary>
 		public TResult QueryWithCaching6<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>> expression)
 where TEntity : class
@@ -203,7 +203,7 @@ where TEntity : class
 			object res;
 			if (!PocoContainer.TryGetValue(key, out res))
 			{
-				res = QueryAutoCompiled6(queryName, arg1, arg2, arg3, arg4, arg5, arg6, expression);
+				res = QueryAutoCompiled6(queryName, arg1, arg2, arg3, arg4, arg5, arg6, expression).Single();
 				PocoContainer[key] = res;
 			}
 			return (TResult)res;
@@ -234,7 +234,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiled7<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, IQueryable<TResult>>((context, a1, a2, a3, a4, a5, a6, a7) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7).AsEnumerable();
+			return new[] { ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>((context, a1, a2, a3, a4, a5, a6, a7) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7) };
 		}
 
 		/// <summary>
@@ -256,7 +256,7 @@ where TEntity : class
 		}
 
 		/// <summary>
-		/// Seven-argument form that caches the sequence from QueryAutoCompiled7.
+		/// Seven-argument form that caches the single value from QueryAutoCompiled7.
 		/// </summary>
 		public TResult QueryWithCaching7<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>> expression)
 where TEntity : class
@@ -266,7 +266,7 @@ where TEntity : class
 			object res;
 			if (!PocoContainer.TryGetValue(key, out res))
 			{
-				res = QueryAutoCompiled7(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, expression);
+				res = QueryAutoCompiled7(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, expression).Single();
 				PocoContainer[key] = res;
 			}
 			return (TResult)res;
@@ -296,7 +296,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiled8<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TResult>> expression)
 where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, IQueryable<TResult>>((context, a1, a2, a3, a4, a5, a6, a7, a8) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8).AsEnumerable();
+			return new[] { ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TResult>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TResult>((context, a1, a2, a3, a4, a5, a6, a7, a8) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8) };
 		}
 
 		/// <summary>

@@ -34,7 +34,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 			{
                 // The result is stored as it comes back. Later calls with an equal key get that
                 // same object back, not a fresh query.
-                _compiled = QueryAutoCompiled8<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, expression);
+                _compiled = QueryAutoCompiled8<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, expression).Single();
                 PocoContainer[_Key] = _compiled;
 			}
             // The cast back to TResult works because the entry under this key was stored by this
@@ -95,14 +95,14 @@ namespace WELMEVEX.Galvitix.PocoContext
 		}
 		
 		/// <summary>
-		/// Returns the compiled query as a sequence, and the query is deferred the same way as in
-		/// the list form above.
+		/// Returns the compiled query's single result as a one-item sequence. The query runs at
+		/// this call.
 		/// </summary>
 		public IEnumerable<TResult> QueryAutoCompiled9<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, TArg9 arg9, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TResult>> expression)
 			where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName,
-				(_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, IQueryable<TResult>>((context, a1, a2, a3, a4, a5, a6, a7, a8, a9) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8, a9)); }
+			return new[] { ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TResult>)QueryCache.GetOrAdd(queryName,
+				(_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TResult>((context, a1, a2, a3, a4, a5, a6, a7, a8, a9) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8, a9)); }
 			))(
 				this,
 				arg1,
@@ -114,7 +114,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 				arg7,
 				arg8,
 				arg9
-			).AsEnumerable<TResult>();
+			) };
 		}
 		
 		/// <summary>
@@ -151,14 +151,11 @@ namespace WELMEVEX.Galvitix.PocoContext
             object _compiled;
 			if(!PocoContainer.TryGetValue(_Key, out _compiled))
 			{
-                // The value stored here comes from the sequence form, while QueryWithCaching with
-                // nine arguments stores the plain result under an equal key. Whichever method runs
-                // first decides what the other one gets back.
-                _compiled = QueryAutoCompiled9<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, expression);
+                // The value stored here is the single item of the sequence form, the same plain
+                // result QueryWithCaching with nine arguments stores under an equal key.
+                _compiled = QueryAutoCompiled9<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, expression).Single();
                 PocoContainer[_Key] = _compiled;
 			}
-            // A stored sequence is returned as the same deferred object, so each enumeration runs
-            // the query again.
             return (TResult)_compiled;
         }		
 		/// <summary>
@@ -215,8 +212,8 @@ namespace WELMEVEX.Galvitix.PocoContext
 		public IEnumerable<TResult> QueryAutoCompiled10<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, TArg9 arg9, TArg10 arg10, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TResult>> expression)
 			where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName,
-				(_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, IQueryable<TResult>>((context, a1, a2, a3, a4, a5, a6, a7, a8, a9, a10) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8, a9, a10)); }
+			return new[] { ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TResult>)QueryCache.GetOrAdd(queryName,
+				(_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TResult>((context, a1, a2, a3, a4, a5, a6, a7, a8, a9, a10) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8, a9, a10)); }
 			))(
 				this,
 				arg1,
@@ -229,7 +226,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 				arg8,
 				arg9,
 				arg10
-			).AsEnumerable<TResult>();
+			) };
 		}
 		
 		/// <summary>
@@ -263,9 +260,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             object _compiled;
 			if(!PocoContainer.TryGetValue(_Key, out _compiled))
 			{
-                // The sequence form is stored here, so the first caller for a key decides what
-                // type of value is kept under it.
-                _compiled = QueryAutoCompiled10<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, expression);
+                _compiled = QueryAutoCompiled10<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, expression).Single();
                 PocoContainer[_Key] = _compiled;
 			}
             return (TResult)_compiled;
@@ -323,8 +318,8 @@ namespace WELMEVEX.Galvitix.PocoContext
 		public IEnumerable<TResult> QueryAutoCompiled11<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, TArg9 arg9, TArg10 arg10, TArg11 arg11, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TResult>> expression)
 			where TEntity : class
 		{
-			return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName,
-				(_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, IQueryable<TResult>>((context, a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11)); }
+			return new[] { ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TResult>)QueryCache.GetOrAdd(queryName,
+				(_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TResult>((context, a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8, a9, a10, a11)); }
 			))(
 				this,
 				arg1,
@@ -338,7 +333,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 				arg9,
 				arg10,
 				arg11
-			).AsEnumerable<TResult>();
+			) };
 		}
 		
 		/// <summary>
@@ -372,9 +367,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             object _compiled;
 			if(!PocoContainer.TryGetValue(_Key, out _compiled))
 			{
-                // The stored value is the sequence from QueryAutoCompiled11, and whichever method
-                // stores first wins for that key.
-                _compiled = QueryAutoCompiled11<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, expression);
+                _compiled = QueryAutoCompiled11<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TArg9, TArg10, TArg11, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, arg9, arg10, arg11, expression).Single();
                 PocoContainer[_Key] = _compiled;
 			}
             return (TResult)_compiled;

@@ -139,11 +139,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public IEnumerable<TResult> QueryAutoCompiled0<TEntity, TResult>(String queryName, Expression<Func<ObjectQuery<TEntity>, TResult>> expression) where TEntity : class
         {
-            return ((Func<GalvitixEntities, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, _ =>
+            return new[] { ((Func<GalvitixEntities, TResult>)QueryCache.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
-                return new Func<GalvitixEntities, IQueryable<TResult>>(context => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>()));
-            }))(this).AsEnumerable();
+                return new Func<GalvitixEntities, TResult>(context => compiledExpression(context.CreateObjectSet<TEntity>()));
+            }))(this) };
         }
 
         public TResult QueryWithCaching<TEntity, TResult>(String queryName, Expression<Func<ObjectQuery<TEntity>, TResult>> expression) where TEntity : class
@@ -162,7 +162,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             var cacheKey = queryName;
             if (!PocoContainer.TryGetValue(cacheKey, out var result))
             {
-                result = QueryAutoCompiled0<TEntity, TResult>(queryName, expression);
+                result = QueryAutoCompiled0<TEntity, TResult>(queryName, expression).Single();
                 PocoContainer[cacheKey] = result;
             }
             return (TResult)result;
@@ -188,11 +188,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public IEnumerable<TResult> QueryAutoCompiled1<TArg1, TEntity, TResult>(String queryName, TArg1 arg1, Expression<Func<ObjectQuery<TEntity>, TArg1, TResult>> expression) where TEntity : class
         {
-            return ((Func<GalvitixEntities, TArg1, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, _ =>
+            return new[] { ((Func<GalvitixEntities, TArg1, TResult>)QueryCache.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
-                return new Func<GalvitixEntities, TArg1, IQueryable<TResult>>((context, a1) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1));
-            }))(this, arg1).AsEnumerable();
+                return new Func<GalvitixEntities, TArg1, TResult>((context, a1) => compiledExpression(context.CreateObjectSet<TEntity>(), a1));
+            }))(this, arg1) };
         }
 
         public TResult QueryWithCaching<TArg1, TEntity, TResult>(String queryName, TArg1 arg1, Expression<Func<ObjectQuery<TEntity>, TArg1, TResult>> expression) where TEntity : class
@@ -211,7 +211,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             var cacheKey = new Tuple<String, TArg1>(queryName, arg1);
             if (!PocoContainer.TryGetValue(cacheKey, out var result))
             {
-                result = QueryAutoCompiled1<TArg1, TEntity, TResult>(queryName, arg1, expression);
+                result = QueryAutoCompiled1<TArg1, TEntity, TResult>(queryName, arg1, expression).Single();
                 PocoContainer[cacheKey] = result;
             }
             return (TResult)result;
@@ -237,11 +237,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public IEnumerable<TResult> QueryAutoCompiled2<TArg1, TArg2, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TResult>> expression) where TEntity : class
         {
-            return ((Func<GalvitixEntities, TArg1, TArg2, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, _ =>
+            return new[] { ((Func<GalvitixEntities, TArg1, TArg2, TResult>)QueryCache.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
-                return new Func<GalvitixEntities, TArg1, TArg2, IQueryable<TResult>>((context, a1, a2) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2));
-            }))(this, arg1, arg2).AsEnumerable();
+                return new Func<GalvitixEntities, TArg1, TArg2, TResult>((context, a1, a2) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2));
+            }))(this, arg1, arg2) };
         }
 
         public TResult QueryWithCaching<TArg1, TArg2, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TResult>> expression) where TEntity : class
@@ -260,7 +260,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             var cacheKey = new Tuple<String, TArg1, TArg2>(queryName, arg1, arg2);
             if (!PocoContainer.TryGetValue(cacheKey, out var result))
             {
-                result = QueryAutoCompiled2<TArg1, TArg2, TEntity, TResult>(queryName, arg1, arg2, expression);
+                result = QueryAutoCompiled2<TArg1, TArg2, TEntity, TResult>(queryName, arg1, arg2, expression).Single();
                 PocoContainer[cacheKey] = result;
             }
             return (TResult)result;
@@ -286,11 +286,11 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public IEnumerable<TResult> QueryAutoCompiled3<TArg1, TArg2, TArg3, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TResult>> expression) where TEntity : class
         {
-            return ((Func<GalvitixEntities, TArg1, TArg2, TArg3, IQueryable<TResult>>)QueryCache.GetOrAdd(queryName, _ =>
+            return new[] { ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TResult>)QueryCache.GetOrAdd(queryName, _ =>
             {
                 var compiledExpression = expression.Compile();
-                return new Func<GalvitixEntities, TArg1, TArg2, TArg3, IQueryable<TResult>>((context, a1, a2, a3) => (IQueryable<TResult>)(object)compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3));
-            }))(this, arg1, arg2, arg3).AsEnumerable();
+                return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TResult>((context, a1, a2, a3) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3));
+            }))(this, arg1, arg2, arg3) };
         }
 
         public TResult QueryWithCaching<TArg1, TArg2, TArg3, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TResult>> expression) where TEntity : class
@@ -309,7 +309,7 @@ namespace WELMEVEX.Galvitix.PocoContext
             var cacheKey = new Tuple<String, TArg1, TArg2, TArg3>(queryName, arg1, arg2, arg3);
             if (!PocoContainer.TryGetValue(cacheKey, out var result))
             {
-                result = QueryAutoCompiled3<TArg1, TArg2, TArg3, TEntity, TResult>(queryName, arg1, arg2, arg3, expression);
+                result = QueryAutoCompiled3<TArg1, TArg2, TArg3, TEntity, TResult>(queryName, arg1, arg2, arg3, expression).Single();
                 PocoContainer[cacheKey] = result;
             }
             return (TResult)result;
