@@ -30,7 +30,7 @@ namespace WELMEVEX.Galvitix.PocoContext
         {
             get
             {
-                return Metrics.SCParameterType.Items.FirstOrDefault(CheckDisplayPriceDecimalPlace);
+                return Metrics.DecimalPlaceType.Items.FirstOrDefault(CheckDisplayPriceDecimalPlace);
             }
         }
     #endregion
@@ -725,7 +725,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         private bool CheckDisplayPriceDecimalPlace(Core.Poco.SysEnumPair value)
         {
-            return value.WorkingValue == Type;
+            return value.WorkingValue == StringValue;
         }
     }       
 }

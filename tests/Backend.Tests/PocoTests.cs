@@ -80,6 +80,7 @@ namespace Backend.Tests
             Assert.Equal(TransaxionLogEntityType.Sale, log.DisplayParentEntityType.WorkingValue);
             Assert.Contains(TransaxionLogEntityType.Items, pair => pair.WorkingValue == TransaxionLogEntityType.SaleLine);
             Assert.Contains(DepositSlipState.Items, pair => pair.WorkingValue == DepositSlipState.Validated);
+            Assert.Equal(DecimalPlaceType.Two, new SCParameterValue { Type = SCParameterType.NumberOfDecimalForUnitPrice, StringValue = DecimalPlaceType.Two }.DisplayPriceDecimalPlace.WorkingValue);
         }
     }
 }
