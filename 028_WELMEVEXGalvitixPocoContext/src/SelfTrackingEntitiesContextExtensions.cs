@@ -1061,7 +1061,13 @@ namespace WELMEVEX.Galvitix.PocoContext
                     {
                         foreach (var removedObject in ((List<object>)removedCollection.Value))
                         {
-                            (removedObject as IObjectWithChangeTracker).MarkAsDeleted();
+                            // Only a foreign-key child is deleted with its removal. An independent
+                            // association (e.g. many-to-many) loses only the relationship, which
+                            // ProcessRelationshipState marks deleted.
+                            if (((AssociationType)ose.GetRelatedEnd(removedCollection.Key).RelationshipSet.ElementType).IsForeignKey)
+                            {
+                                (removedObject as IObjectWithChangeTracker).MarkAsDeleted();
+                            }
                         }
                         
                         this.crossReferences.Enqueue(
