@@ -26,9 +26,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 		public IEnumerable<TResult> QueryAutoCompiled4<TArg1, TArg2, TArg3, TArg4, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TResult>> expression)
 where TEntity : class
 		{
-			// GetOrAdd compiles only on a miss. Under concurrent first calls, Compile may run more
-			// than once, but only one delegate is kept.
-			return new[] { ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TResult>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TResult>((context, a1, a2, a3, a4) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4)); })).Invoke(this, arg1, arg2, arg3, arg4) };
+			return new[] { QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, expression) };
 		}
 
 		/// <summary>
@@ -107,7 +105,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiled5<TArg1, TArg2, TArg3, TArg4, TArg5, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>> expression)
 where TEntity : class
 		{
-			return new[] { ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TResult>((context, a1, a2, a3, a4, a5) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5) };
+			return new[] { QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, expression) };
 		}
 
 		/// <summary>
@@ -172,7 +170,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiled6<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>> expression)
 where TEntity : class
 		{
-			return new[] { ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TResult>((context, a1, a2, a3, a4, a5, a6) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6) };
+			return new[] { QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, expression) };
 		}
 
 		/// <summary>
@@ -234,7 +232,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiled7<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>> expression)
 where TEntity : class
 		{
-			return new[] { ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TResult>((context, a1, a2, a3, a4, a5, a6, a7) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7) };
+			return new[] { QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, expression) };
 		}
 
 		/// <summary>
@@ -296,7 +294,7 @@ where TEntity : class
 		public IEnumerable<TResult> QueryAutoCompiled8<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TEntity, TResult>(string queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, TArg4 arg4, TArg5 arg5, TArg6 arg6, TArg7 arg7, TArg8 arg8, System.Linq.Expressions.Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TResult>> expression)
 where TEntity : class
 		{
-			return new[] { ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TResult>)QueryCache.GetOrAdd(queryName, (_) => { var compiledExpression = expression.Compile(); return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TResult>((context, a1, a2, a3, a4, a5, a6, a7, a8) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3, a4, a5, a6, a7, a8)); })).Invoke(this, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8) };
+			return new[] { QueryAutoCompiled<TArg1, TArg2, TArg3, TArg4, TArg5, TArg6, TArg7, TArg8, TEntity, TResult>(queryName, arg1, arg2, arg3, arg4, arg5, arg6, arg7, arg8, expression) };
 		}
 
 		/// <summary>

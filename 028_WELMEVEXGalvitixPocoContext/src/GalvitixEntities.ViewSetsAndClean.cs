@@ -139,11 +139,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public IEnumerable<TResult> QueryAutoCompiled0<TEntity, TResult>(String queryName, Expression<Func<ObjectQuery<TEntity>, TResult>> expression) where TEntity : class
         {
-            return new[] { ((Func<GalvitixEntities, TResult>)QueryCache.GetOrAdd(queryName, _ =>
-            {
-                var compiledExpression = expression.Compile();
-                return new Func<GalvitixEntities, TResult>(context => compiledExpression(context.CreateObjectSet<TEntity>()));
-            }))(this) };
+            return new[] { QueryAutoCompiled<TEntity, TResult>(queryName, expression) };
         }
 
         public TResult QueryWithCaching<TEntity, TResult>(String queryName, Expression<Func<ObjectQuery<TEntity>, TResult>> expression) where TEntity : class
@@ -188,11 +184,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public IEnumerable<TResult> QueryAutoCompiled1<TArg1, TEntity, TResult>(String queryName, TArg1 arg1, Expression<Func<ObjectQuery<TEntity>, TArg1, TResult>> expression) where TEntity : class
         {
-            return new[] { ((Func<GalvitixEntities, TArg1, TResult>)QueryCache.GetOrAdd(queryName, _ =>
-            {
-                var compiledExpression = expression.Compile();
-                return new Func<GalvitixEntities, TArg1, TResult>((context, a1) => compiledExpression(context.CreateObjectSet<TEntity>(), a1));
-            }))(this, arg1) };
+            return new[] { QueryAutoCompiled<TArg1, TEntity, TResult>(queryName, arg1, expression) };
         }
 
         public TResult QueryWithCaching<TArg1, TEntity, TResult>(String queryName, TArg1 arg1, Expression<Func<ObjectQuery<TEntity>, TArg1, TResult>> expression) where TEntity : class
@@ -237,11 +229,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public IEnumerable<TResult> QueryAutoCompiled2<TArg1, TArg2, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TResult>> expression) where TEntity : class
         {
-            return new[] { ((Func<GalvitixEntities, TArg1, TArg2, TResult>)QueryCache.GetOrAdd(queryName, _ =>
-            {
-                var compiledExpression = expression.Compile();
-                return new Func<GalvitixEntities, TArg1, TArg2, TResult>((context, a1, a2) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2));
-            }))(this, arg1, arg2) };
+            return new[] { QueryAutoCompiled<TArg1, TArg2, TEntity, TResult>(queryName, arg1, arg2, expression) };
         }
 
         public TResult QueryWithCaching<TArg1, TArg2, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TResult>> expression) where TEntity : class
@@ -286,11 +274,7 @@ namespace WELMEVEX.Galvitix.PocoContext
 
         public IEnumerable<TResult> QueryAutoCompiled3<TArg1, TArg2, TArg3, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TResult>> expression) where TEntity : class
         {
-            return new[] { ((Func<GalvitixEntities, TArg1, TArg2, TArg3, TResult>)QueryCache.GetOrAdd(queryName, _ =>
-            {
-                var compiledExpression = expression.Compile();
-                return new Func<GalvitixEntities, TArg1, TArg2, TArg3, TResult>((context, a1, a2, a3) => compiledExpression(context.CreateObjectSet<TEntity>(), a1, a2, a3));
-            }))(this, arg1, arg2, arg3) };
+            return new[] { QueryAutoCompiled<TArg1, TArg2, TArg3, TEntity, TResult>(queryName, arg1, arg2, arg3, expression) };
         }
 
         public TResult QueryWithCaching<TArg1, TArg2, TArg3, TEntity, TResult>(String queryName, TArg1 arg1, TArg2 arg2, TArg3 arg3, Expression<Func<ObjectQuery<TEntity>, TArg1, TArg2, TArg3, TResult>> expression) where TEntity : class
